@@ -1,0 +1,23 @@
+using UnityEngine;
+
+[System.Serializable]
+public class DragPlayerEdit : MonoBehaviour
+{
+
+    // Use this for initialization
+    public virtual void Start()
+    {
+
+    }
+
+    // Update is called once per frame
+    public virtual void Update()
+    {
+
+    }
+
+    /// <summary>
+    /// Empty Main, as in DragGarage; Unity never calls it.
+    /// </summary>
+    public virtual void Main() { }
+}

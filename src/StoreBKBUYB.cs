@@ -1,0 +1,21 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty behaviour; its Start, Update and Main do nothing.
+/// </summary>
+public class StoreBKBUYB : MonoBehaviour {
+
+	// Use this for initialization
+	void Start () {
+		
+	}
+
+	// Update is called once per frame
+	void Update () {
+		
+	}
+	
+	void Main ()
+	{
+	}
+}

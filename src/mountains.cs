@@ -1,0 +1,20 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class mountains : MonoBehaviour
+{
+
+/// <summary>
+/// Empty Start and Update are kept here.
+/// </summary>
+public virtual void  Start ()
+{
+
+}
+
+public virtual void  Update ()
+{
+}
+
+}
