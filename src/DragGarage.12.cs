@@ -8,7 +8,7 @@ public partial class DragGarage : MonoBehaviour
 	/// text summary. Each selector is matched against a fixed list of values. A value outside that
 	/// list leaves the matching material, object or stat exactly as it was before.
 	/// </summary>
-	public override void bikechanges()
+	public virtual void bikechanges()
 	{
 		if (roomwalltextureint == 0) 
 		{

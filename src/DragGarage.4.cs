@@ -666,4 +666,29 @@ public partial class DragGarage : MonoBehaviour
 			
 		}
 	}
+
+	/// <summary>
+	/// Reads back what SaveGameSettings writes and LoadGameSettings leaves out: the money, the bike
+	/// type of each of the five slots (a missing key is an empty slot, -1, as the bike store reads
+	/// it) and of the active slot, the team name, the music volumes and the cash spent, and the
+	/// unlocked race that the race scene saves.
+	/// </summary>
+	public virtual void LoadBikesSave (){
+		money = PlayerPrefs.GetFloat("Money");
+		if (PlayerPrefs.HasKey("bikeslot1biketype")) {bikeslot1biketype = PlayerPrefs.GetInt("bikeslot1biketype");} else {bikeslot1biketype=-1;}
+		if (PlayerPrefs.HasKey("bikeslot2biketype")) {bikeslot2biketype = PlayerPrefs.GetInt("bikeslot2biketype");} else {bikeslot2biketype=-1;}
+		if (PlayerPrefs.HasKey("bikeslot3biketype")) {bikeslot3biketype = PlayerPrefs.GetInt("bikeslot3biketype");} else {bikeslot3biketype=-1;}
+		if (PlayerPrefs.HasKey("bikeslot4biketype")) {bikeslot4biketype = PlayerPrefs.GetInt("bikeslot4biketype");} else {bikeslot4biketype=-1;}
+		if (PlayerPrefs.HasKey("bikeslot5biketype")) {bikeslot5biketype = PlayerPrefs.GetInt("bikeslot5biketype");} else {bikeslot5biketype=-1;}
+		if (bikeslot == 1) biketype = bikeslot1biketype;
+		else if (bikeslot == 2) biketype = bikeslot2biketype;
+		else if (bikeslot == 3) biketype = bikeslot3biketype;
+		else if (bikeslot == 4) biketype = bikeslot4biketype;
+		else if (bikeslot == 5) biketype = bikeslot5biketype;
+		if (PlayerPrefs.HasKey("TeamName")) {teamname = PlayerPrefs.GetString("TeamName");} else {teamname="Team";}
+		if (PlayerPrefs.HasKey("MusicPlayerVolume")) {musicplayervolume = PlayerPrefs.GetFloat("MusicPlayerVolume");}
+		if (PlayerPrefs.HasKey("ingamemusicvolume")) {ingamemusicvolume = PlayerPrefs.GetFloat("ingamemusicvolume");}
+		if (PlayerPrefs.HasKey("TeamCashSpend")) {TeamCashSpend = PlayerPrefs.GetInt("TeamCashSpend");} else {TeamCashSpend=0;}
+		if (PlayerPrefs.HasKey("levelunlock")) {levelunlock = PlayerPrefs.GetInt("levelunlock");} else {levelunlock=1;}
+	}
 }

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 
-[Serializable]
 public partial class DragGarage : MonoBehaviour {
     /// <summary>
     /// Wipes every PlayerPrefs entry tied to the garage slot in bikeslot, marks that slot empty,
