@@ -32,6 +32,7 @@ namespace UnityEngine
 			persistentDataPath = dataPath = dir;
 			internetReachability = NetworkReachability.NotReachable;
 			systemLanguage = SystemLanguage.English;
+			Quitting = false;
 		}
 		public static void LoadLevel(int index) { Engine.LoadLevel(index); }
 		public static void LoadLevel(string name) { Engine.LoadLevel(name); }
@@ -89,8 +90,12 @@ namespace UnityEngine
 		public static float GetFloat(string key, float def) { object v; return values.TryGetValue(key, out v) && v is float ? (float)v : def; }
 		public static string GetString(string key) { return GetString(key, ""); }
 		public static string GetString(string key, string def) { object v; return values.TryGetValue(key, out v) && v is string ? (string)v : def; }
-		/// <summary>Every key with its type and value, one a line, sorted.</summary>
-		public static IEnumerable<string> Dump()
+		/// <summary>Every key and its value, sorted, as the host shows them.</summary>
+		public static IEnumerable<string> Entries()
+		{
+			return values.OrderBy(k => k.Key, StringComparer.Ordinal).Select(k => k.Key + " = " + (k.Value is float ? ((float)k.Value).ToString(CultureInfo.InvariantCulture) : k.Value));
+		}
+		static IEnumerable<string> Dump()
 		{
 			return values.OrderBy(k => k.Key, StringComparer.Ordinal).Select(k => Line(k.Key, k.Value));
 		}

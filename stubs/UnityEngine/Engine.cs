@@ -20,8 +20,9 @@ namespace UnityEngine
 		static bool building;
 		static bool sceneHasPlaceholders;
 		public static float FrameTime = 1f / 60f;
-		// Array fields that a scene leaves null get this many placeholders.
-		public const int PlaceholderArrayLength = 8;
+		// Array fields that a scene leaves null get this many placeholders (the longest that the
+		// scripts index, DragGarage's bikeoutput, takes 23).
+		public const int PlaceholderArrayLength = 24;
 		public static Action<string> Output = Console.WriteLine;
 		public static List<string> Log = new List<string>();
 
@@ -32,7 +33,7 @@ namespace UnityEngine
 		/// <summary>Forgets every object and all engine state; PlayerPrefs then live in dataDir.</summary>
 		public static void Reset(string dataDir)
 		{
-			objects.Clear(); coroutines.Clear(); invokes.Clear(); doomed.Clear(); Log.Clear();
+			objects.Clear(); coroutines.Clear(); invokes.Clear(); doomed.Clear(); Log.Clear(); Errors.Clear();
 			pendingLevel = null; fixedAccum = 0; sceneHasPlaceholders = false;
 			Time.Reset(); Input.Reset(); GUI.Reset(); Screen.Reset(); Application.Reset(dataDir);
 			PlayerPrefs.Load();
@@ -90,10 +91,11 @@ namespace UnityEngine
 				if (f.IsInitOnly || f.GetValue(script) != null) continue;
 				Type t = f.FieldType;
 				if (t == typeof(string)) f.SetValue(script, "");
-				else if (t.IsArray && IsEngineType(t.GetElementType()))
+				else if (t.IsArray && (IsEngineType(t.GetElementType()) || t.GetElementType().IsPrimitive || t.GetElementType() == typeof(string)))
 				{
 					var arr = Array.CreateInstance(t.GetElementType(), PlaceholderArrayLength);
-					if (!t.GetElementType().IsValueType)
+					if (t.GetElementType() == typeof(string)) for (int i = 0; i < arr.Length; i++) arr.SetValue("", i);
+					else if (!t.GetElementType().IsValueType)
 						for (int i = 0; i < arr.Length; i++) arr.SetValue(MakePlaceholder(t.GetElementType(), f.Name + i, owner), i);
 					f.SetValue(script, arr);
 				}
@@ -147,7 +149,16 @@ namespace UnityEngine
 			var m = Method(target.GetType(), name);
 			if (m == null) return null;
 			try { return m.Invoke(target, m.GetParameters().Length == 0 ? null : args); }
-			catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
+			catch (TargetInvocationException e) { Error(e.InnerException, target.GetType().Name + "." + name); return null; }
+		}
+
+		/// <summary>What the game's code threw; as in Unity, the exception is logged and the frame goes on.</summary>
+		public static List<string> Errors = new List<string>();
+		static void Error(Exception e, string where)
+		{
+			string line = e.GetType().Name + ": " + e.Message + " (" + where + ")";
+			Errors.Add(line + "\n" + e.StackTrace);
+			Print(line);
 		}
 
 		/// <summary>Calls a message; one that returns IEnumerator runs as a coroutine, as Unity does.</summary>
@@ -316,7 +327,8 @@ namespace UnityEngine
 		{
 			co.waitFor = null; co.endOfFrame = false;
 			bool more;
-			more = co.routine.MoveNext();
+			try { more = co.routine.MoveNext(); }
+			catch (Exception e) { Error(e, co.owner.GetType().Name + " coroutine"); more = false; }
 			if (!more) { co.done = true; coroutines.Remove(co); return; }
 			object y = co.routine.Current;
 			co.resumeAt = y is WaitForSeconds ? Time.time + ((WaitForSeconds)y).seconds : 0;
