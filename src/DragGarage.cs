@@ -78,8 +78,8 @@ public partial class DragGarage : MonoBehaviour
     /// The reference resolution that GUI layout is scaled from. A value of zero in either field
     /// would make any division by it invalid.
     /// </summary>
-    public float native_width;
-    public float native_height;
+    public float native_width = 800;
+    public float native_height = 450;
     public int lastslot;
     public Vector2 scrollPosition;
     public Boolean touchingscroll;

@@ -51,7 +51,8 @@ namespace UnityEngine
 		public static int sleepTimeout;
 		public static ScreenOrientation orientation;
 		public static Resolution currentResolution { get { return new Resolution { width = width, height = height, refreshRate = 60 }; } }
-		public static void SetResolution(int w, int h, bool full) { width = w; height = h; fullScreen = full; }
+		// A screen of no size is refused, as a device does.
+		public static void SetResolution(int w, int h, bool full) { if (w > 0 && h > 0) { width = w; height = h; fullScreen = full; } }
 		internal static void Reset() { width = 800; height = 450; }
 	}
 	public enum ScreenOrientation { Unknown, Portrait, PortraitUpsideDown, LandscapeLeft, LandscapeRight, AutoRotation }

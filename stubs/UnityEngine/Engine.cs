@@ -112,7 +112,8 @@ namespace UnityEngine
 				if (t == typeof(GameObject)) return go;
 				return go.GetComponent(t);
 			}
-			var o = Activator.CreateInstance(t);
+			// an image asset is a Texture2D, whatever the field's type
+			var o = Activator.CreateInstance(t == typeof(Texture) ? typeof(Texture2D) : t);
 			if (o is Object) ((Object)o).name = name;
 			if (o is GUIStyle) ((GUIStyle)o).name = name;
 			return o;

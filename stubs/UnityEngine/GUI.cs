@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine's immediate-mode GUI: every control drawn is recorded (kind, rect
-// after GUI.matrix, text, style, texture) so the host can show the screen; a click is taken by the
+// after GUI.matrix on the 800x450 canvas, text, style, texture) so the host can show the screen; a click is taken by the
 // first Button or slider drawn under it in the next OnGUI pass.
 using System.Collections.Generic;
 using System.Linq;
@@ -97,7 +97,9 @@ namespace UnityEngine
 			Vector3 c = matrix.MultiplyPoint3x4(new Vector3(r.x, r.yMax, 0)), d = matrix.MultiplyPoint3x4(new Vector3(r.xMax, r.y, 0));
 			float x0 = Mathf.Min(Mathf.Min(a.x, b.x), Mathf.Min(c.x, d.x)), x1 = Mathf.Max(Mathf.Max(a.x, b.x), Mathf.Max(c.x, d.x));
 			float y0 = Mathf.Min(Mathf.Min(a.y, b.y), Mathf.Min(c.y, d.y)), y1 = Mathf.Max(Mathf.Max(a.y, b.y), Mathf.Max(c.y, d.y));
-			return new Rect(x0, y0, x1 - x0, y1 - y0);
+			// back from the screen to the 800x450 canvas that the host clicks on
+			float sx = 800f / Mathf.Max(1, Screen.width), sy = 450f / Mathf.Max(1, Screen.height);
+			return new Rect(x0 * sx, y0 * sy, (x1 - x0) * sx, (y1 - y0) * sy);
 		}
 		static DrawnControl Record(string kind, Rect r, string text, GUIStyle style, Texture tex)
 		{

@@ -3,14 +3,152 @@ using Xunit;
 
 public class DragGarageTests : Host
 {
+	// Points on the garage screen (DragGarage.15.cs).
+	const float IconX = 40, StoreY = 164, TuneY = 228, RacesY = 292, DeleteY = 356;
+	const float FirstItemX = 250, ItemY = 340, BuyX = 310, DialogY = 305;
+
+	/// <summary>A garage whose slot 1 holds a bike of type 0, with that much money.</summary>
+	static DragGarage Garage(float money, int levelunlock = 1)
+	{
+		PlayerPrefs.SetFloat("Money", money);
+		PlayerPrefs.SetInt("bikeslot1biketype", 0);
+		PlayerPrefs.SetInt("levelunlock", levelunlock);
+		Engine.Scene("DragGarage", "StartGraphics", "DragGarage");
+		Engine.Frames(2);
+		return (DragGarage)Engine.Find(typeof(DragGarage));
+	}
+
+	static void OpenEngineMenu() { Click(IconX, TuneY); Click(FirstItemX, ItemY); }
+
+	[Fact]
+	public void BuyingAPartTakesItsPriceAndSavesItUnderTheSlot()
+	{
+		var g = Garage(1000);
+		OpenEngineMenu();
+		Click(FirstItemX, ItemY);
+		Assert.True(g.store);
+		Assert.Equal(1, g.itemid);
+		Click(BuyX, DialogY);
+		Assert.False(g.store);
+		Assert.Equal(1000 - DragGarage.itemprice(1), PlayerPrefs.GetFloat("Money"));
+		Assert.Equal(1, PlayerPrefs.GetInt("engine1buy1"));
+		Assert.Equal(1, PlayerPrefs.GetInt("engineints1"));
+	}
+
+	[Fact]
+	public void AnOwnedPartIsFittedAgainForFreeAndTooLittleMoneyBuysNothing()
+	{
+		PlayerPrefs.SetInt("engine1buy1", 1);
+		var g = Garage(100);
+		OpenEngineMenu();
+		Click(FirstItemX, ItemY);
+		Click(BuyX, DialogY);
+		Assert.Equal(100f, PlayerPrefs.GetFloat("Money"));
+		Assert.Equal(1, PlayerPrefs.GetInt("engineints1"));
+
+		Click(FirstItemX + 240, ItemY);
+		Assert.Equal(3, g.itemid);
+		Click(BuyX, DialogY);
+		Assert.True(g.store);
+		Assert.Equal(100f, DragGarage.money);
+		Assert.Equal(0, g.engine3buy);
+		Assert.Equal(1, DragGarage.engineint);
+	}
+
+	[Fact]
+	public void ChoosingASlotLoadsThatSlotsBike()
+	{
+		PlayerPrefs.SetInt("bikeslot2biketype", 3);
+		PlayerPrefs.SetInt("engineints2", 2);
+		var g = Garage(0);
+		Assert.Equal(0, DragGarage.biketype);
+		Click(155, 420);
+		Assert.Equal(2, DragGarage.bikeslot);
+		Assert.Equal(3, DragGarage.biketype);
+		Assert.Equal(2, DragGarage.engineint);
+		Assert.Equal(2, PlayerPrefs.GetInt("lastslot"));
+		Click(100, 420);
+		Assert.Equal(0, DragGarage.biketype);
+		Assert.Equal(0, DragGarage.engineint);
+	}
+
+	[Fact]
+	public void DeletingASlotEmptiesIt()
+	{
+		var g = Garage(0);
+		Click(IconX, DeleteY);
+		Assert.True(g.deletegame);
+		Click(450, 215);
+		Assert.Equal(0, g.bikeslot1biketype);
+		Click(IconX, DeleteY);
+		Click(320, 215);
+		Assert.Equal(-1, g.bikeslot1biketype);
+		Assert.Equal(-1, PlayerPrefs.GetInt("bikeslot1biketype"));
+	}
+
+	[Fact]
+	public void ARaceChoiceSetsTheRaceAndLoadsIt()
+	{
+		DragGarage.TestDrive = true;
+		Garage(0, 6);
+		Click(IconX, RacesY);
+		Click(187 + 145, 117 + 85);
+		Assert.Equal(6, DragGarage.level);
+		Assert.Equal(3, DragAI.dificult);
+		Assert.Equal(1, DragFinish.lenght);
+		Assert.Equal(1, TrackSelect.trackint);
+		Assert.False(DragGarage.TestDrive);
+		Engine.Wait(6);
+		Assert.True(Loaded("Drag"));
+	}
+
+	[Fact]
+	public void ALockedRaceDoesNotStart()
+	{
+		Garage(0, 1);
+		Click(IconX, RacesY);
+		DragGarage.level = 0;
+		Click(187 + 145, 117);
+		Assert.Equal(0, DragGarage.level);
+		Engine.Wait(6);
+		Assert.False(Loaded("Drag"));
+	}
+
+	[Fact]
+	public void TheStoreIconLoadsTheBikeStore()
+	{
+		Garage(0);
+		Click(IconX, StoreY);
+		Engine.Wait(6);
+		Assert.True(Loaded("BikeStore"));
+	}
+
+	[Fact]
+	public void ABikeBoughtInTheStoreStandsInItsSlot()
+	{
+		PlayerPrefs.SetFloat("Money", 1000);
+		var store = Scene<BikeStore>();
+		Engine.Wait(8);
+		Click(400, 415);
+		Click(280, 180);
+		Click(320, 230);
+		Assert.Equal(1000f - store.priceint, PlayerPrefs.GetFloat("Money"));
+		Engine.Wait(6);
+		Assert.True(Loaded("DragGarage"));
+
+		Engine.Scene("DragGarage", "StartGraphics", "DragGarage");
+		Engine.Frames(2);
+		var g = (DragGarage)Engine.Find(typeof(DragGarage));
+		Assert.Equal(0, g.bikeslot1biketype);
+		Assert.Equal(1, DragGarage.bikeslot);
+		Assert.Equal(0, PlayerPrefs.GetInt("bikeslot1biketype"));
+	}
+
 	[Fact]
 	public void LoadBikesSaveReadsBackWhatSaveGameSettingsWrote()
 	{
-		var g = Scene<DragGarage>();
-		Engine.Frames(1);
-		Assert.Equal(-1, g.bikeslot3biketype);
-		DragGarage.money = 1234;
-		g.bikeslot1biketype = 2; g.bikeslot3biketype = 4;
+		var g = Garage(1234);
+		g.bikeslot3biketype = 4;
 		g.musicplayervolume = 0.25f; g.ingamemusicvolume = 0.5f; g.TeamCashSpend = 77;
 		g.SaveGameSettings();
 		PlayerPrefs.SetString("TeamName", "Riders");
@@ -19,10 +157,11 @@ public class DragGarageTests : Host
 		Restart();
 		DragGarage.money = 0; DragGarage.levelunlock = 1;
 
-		g = Scene<DragGarage>();
+		Engine.Scene("DragGarage", "DragGarage");
 		Engine.Frames(1);
+		g = (DragGarage)Engine.Find(typeof(DragGarage));
 		Assert.Equal(1234f, DragGarage.money);
-		Assert.Equal(2, g.bikeslot1biketype);
+		Assert.Equal(0, g.bikeslot1biketype);
 		Assert.Equal(-1, g.bikeslot2biketype);
 		Assert.Equal(4, g.bikeslot3biketype);
 		Assert.Equal(4, DragGarage.biketype);

@@ -21,7 +21,7 @@ public abstract class Host : IDisposable
 
 	public void Dispose()
 	{
-		Assert.Empty(Engine.Errors);
+		Assert.True(Engine.Errors.Count == 0, string.Join("\n", Engine.Errors));
 		try { Directory.Delete(Data, true); } catch (IOException) { }
 	}
 

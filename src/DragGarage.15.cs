@@ -1,0 +1,289 @@
+using UnityEngine;
+
+public partial class DragGarage : MonoBehaviour
+{
+	/// <summary>
+	/// The market's price list: the item id that marketstorebuy knows, and its cost.
+	/// </summary>
+	public static readonly int[,] itemprices = {
+		{1, 200}, {2, 450}, {3, 900},
+		{4, 100}, {5, 200}, {6, 350}, {7, 500},
+		{8, 150}, {9, 300}, {10, 500}, {11, 700},
+		{12, 80}, {13, 120}, {14, 180}, {15, 250}, {16, 320}, {97, 320}, {98, 400}, {100, 480},
+		{17, 60}, {18, 80}, {19, 100}, {20, 120}, {21, 150}, {22, 180},
+		{23, 20}, {24, 20}, {25, 20}, {26, 20}, {27, 20}, {28, 20},
+		{29, 90}, {30, 140},
+		{31, 60}, {32, 90}, {33, 130}, {34, 180}, {35, 240},
+		{36, 40}, {37, 40}, {38, 40}, {39, 40}, {40, 40}, {41, 40},
+		{42, 40}, {43, 40}, {44, 40}, {45, 40}, {46, 40}, {47, 40},
+		{48, 25}, {49, 25}, {50, 25}, {51, 25}, {52, 25}, {53, 25}, {54, 25}, {55, 25}, {56, 25},
+		{57, 150}, {58, 250},
+		{59, 200}, {60, 400}, {61, 650},
+		{62, 50}, {63, 50}, {64, 50}, {65, 50}, {66, 50}, {67, 50}, {68, 50},
+		{69, 30}, {70, 30}, {71, 30},
+		{72, 30}, {73, 30}, {74, 30}, {75, 30}, {76, 30}, {77, 120}, {78, 30}, {79, 30},
+		{80, 1600}, {81, 700}, {82, 350}, {83, 100}, {91, 600},
+		{85, 150}, {86, 150}, {87, 150}, {88, 150}, {89, 150}, {90, 150},
+		{92, 150}, {93, 150}, {94, 150}, {95, 150}, {96, 150}, {99, 150}
+	};
+
+	public static float itemprice (int id)
+	{
+		for (int i = 0; i < itemprices.GetLength(0); i++)
+			if (itemprices[i, 0] == id)
+				return itemprices[i, 1];
+		return 0;
+	}
+
+	public static readonly string[] marketnames = {"", "", "Engine", "Suspension", "Gearbox", "Exhaust", "Rims", "Tires", "Brakes", "Lights", "Handles", "Extra", "Chassis", "ECM", "Paint", "Colours", "Wheel hubs", "Skins", "Bikes", "Service"};
+
+	/// <summary>
+	/// The item ids of a market menu (scrollmenu 2 and up); scrollmenu 1 lists the menus.
+	/// </summary>
+	public virtual int[] marketitems (int menu)
+	{
+		switch (menu) {
+		case 2: return new int[] {1, 2, 3};
+		case 3: return new int[] {4, 5, 6, 7};
+		case 4: return new int[] {8, 9, 10, 11};
+		case 5: return new int[] {12, 13, 14, 15, 16, 98, 100};
+		case 6: return new int[] {17, 18, 19, 20, 21, 22};
+		case 7: return new int[] {29, 30};
+		case 8: return new int[] {31, 32, 33, 34, 35};
+		case 9: return new int[] {36, 37, 38, 39, 40, 41, 42, 43, 44, 45, 46, 47};
+		case 10: return new int[] {48, 49, 50, 51, 52, 53, 54, 55, 56};
+		case 11: return new int[] {57, 58};
+		case 12: return new int[] {59, 60, 61};
+		case 13: return new int[] {82};
+		case 14: return new int[] {62, 63, 64, 65, 66, 67, 68, 69, 70, 71};
+		case 15: return new int[] {72, 73, 74, 75, 76, 77, 78, 79};
+		case 16: return new int[] {23, 24, 25, 26, 27, 28};
+		case 17: return new int[] {85, 86, 87, 88, 89, 90, 92, 93, 94, 95, 96, 99};
+		case 18: return new int[] {91, 81, 80};
+		case 19: return new int[] {83};
+		}
+		return new int[0];
+	}
+
+	public virtual Texture[] marketicons (int menu)
+	{
+		switch (menu) {
+		case 1: return new Texture[] {null, scrollmenumainengine, scrollmenumainsuspension, scrollmenumaingearbox, scrollmenumainexhust, scrollmenumainrims, scrollmenumaintires, scrollmenumainbrakes, scrollmenumainlights, scrollmenumainhandles, scrollmenumainpsalidi, scrollmenumainchassis, scrollmenuecmt, scrollmenumaincolorpaint, scrollmenubikemetalpartscolortexture, scrollmenuzanta7, skinstickersico, laptopbike4, bikeserviceico};
+		case 2: return new Texture[] {scrollmenuengine1, scrollmenuengine2, scrollmenuengine3};
+		case 3: return new Texture[] {scrollmenususpension1, scrollmenususpension2, scrollmenususpension3, scrollmenususpensioncustom};
+		case 4: return new Texture[] {scrollmenugearbox1, scrollmenugearbox2, scrollmenugearbox3, scrollmenugearboxcustom};
+		case 5: return new Texture[] {scrollmenuexhust1, scrollmenuexhust2, scrollmenuexhust3, scrollmenuexhust4, scrollmenuexhust5, scrollmenuexhust6, scrollmenuexhust7};
+		case 6: return new Texture[] {rim1, rim2, rim3, rim4, rim5, rim6};
+		case 7: return new Texture[] {scrollmenutire_ff, scrollmenutire_fs};
+		case 8: return new Texture[] {scrollmenudiskoplaka1, scrollmenudiskoplaka2, scrollmenudiskoplaka3, scrollmenudiskoplaka4, scrollmenudiskoplaka5};
+		case 9: return new Texture[] {scrollmenufrontlightstab, scrollmenufrontlightstab, scrollmenufrontlightstab, scrollmenufrontlightstab, scrollmenufrontlightstab, scrollmenufrontlightstab, scrollmenubacklightstab, scrollmenubacklightstab, scrollmenubacklightstab, scrollmenubacklightstab, scrollmenubacklightstab, scrollmenubacklightstab};
+		case 10: return new Texture[] {scrollmenuhandleblack, scrollmenuhandlewhite, scrollmenuhandlewhiteblue, scrollmenuhandleyellow, scrollmenuhandlered, scrollmenuhandlepurple, scrollmenuhandleseablue, scrollmenuhandleorange, scrollmenuhandlegreen};
+		case 11: return new Texture[] {psalidi1t, psalidi2t};
+		case 12: return new Texture[] {scrollmenuchassis1, scrollmenuchassis2, scrollmenuchassis3};
+		case 13: return new Texture[] {scrollmenuecm1};
+		case 14: return new Texture[] {scrollmenucolor_red, scrollmenucolor_blue, scrollmenucolor_gold, scrollmenucolor_green, scrollmenucolor_white, scrollmenucolor_black, scrollmenucolor_carbon, scrollmenutype_mat, scrollmenutype_gloss, scrollmenutype_mate};
+		case 15: return new Texture[] {scrollmenucolor_silver, scrollmenucolor_black, scrollmenucolor_gold, scrollmenucolor_white, scrollmenucolor_black, scrollmenucolor_carbon_real, scrollmenucolor_white, scrollmenucolor_black};
+		case 16: return new Texture[] {scrollmenuzanta1, scrollmenuzanta2, scrollmenuzanta3, scrollmenuzanta4, scrollmenuzanta5, scrollmenuzanta6};
+		case 17: return new Texture[] {xskin1icon, xskin2icon, xskin3icon, xskin4icon, xskin5icon, xskin6icon, xskin7icon, xskin8icon, xskin9icon, xskin10icon, xskin11icon, xskin12icon};
+		case 18: return new Texture[] {laptopbike1, laptopbike2, laptopbike3};
+		case 19: return new Texture[] {freebikeserviceico};
+		}
+		return new Texture[0];
+	}
+
+	/// <summary>
+	/// The owned flag of an item, 1 when the slot has bought it; items without a flag are never
+	/// owned.
+	/// </summary>
+	public virtual int itembought (int id)
+	{
+		if (id >= 1 && id <= 3) return new int[] {engine1buy, engine2buy, engine3buy}[id - 1];
+		if (id >= 4 && id <= 7) return new int[] {suspension1buy, suspension2buy, suspension3buy, suspension4buy}[id - 4];
+		if (id >= 8 && id <= 11) return new int[] {gearbox1buy, gearbox2buy, gearbox3buy, gearbox4buy}[id - 8];
+		if (id >= 12 && id <= 16) return new int[] {exhust1buy, exhust2buy, exhust3buy, exhust4buy, exhust5buy}[id - 12];
+		if (id >= 17 && id <= 22) return new int[] {rim1buy, rim2buy, rim3buy, rim4buy, rim5buy, rim6buy}[id - 17];
+		if (id == 29) return tire1buy;
+		if (id == 30) return tire2buy;
+		if (id >= 31 && id <= 35) return new int[] {diskoplaka1buy, diskoplaka2buy, diskoplaka3buy, diskoplaka4buy, diskoplaka5buy}[id - 31];
+		if (id >= 48 && id <= 56) return new int[] {handlebuy0, handlebuy1, handlebuy2, handlebuy3, handlebuy4, handlebuy5, handlebuy6, handlebuy7, handlebuy8}[id - 48];
+		if (id == 57) return psalidi1buy;
+		if (id == 58) return psalidi2buy;
+		if (id >= 59 && id <= 61) return new int[] {chasis1buy, chasis2buy, chasis3buy}[id - 59];
+		if (id == 82) return ecmbuy;
+		if (id == 97) return exhust5buy;
+		if (id == 98) return exhust6buy;
+		if (id == 100) return exhust7buy;
+		return 0;
+	}
+
+	/// <summary>
+	/// Buys the chosen item: an owned item is fitted again at no cost; otherwise the money must
+	/// cover the cost, which it then loses. Too little money buys nothing.
+	/// </summary>
+	public virtual void buyitem ()
+	{
+		if (itembought(itemid) != 1) {
+			if (money < itemcost)
+				return;
+			money -= itemcost;
+		}
+		GetComponent<AudioSource>().PlayOneShot(buyaudio);
+		marketstorebuy();
+		StoreSave();
+		SaveGameSettings();
+		store = false;
+	}
+
+	/// <summary>
+	/// Makes a slot the active one, as Start does for the last slot, and remembers it.
+	/// </summary>
+	public virtual void selectslot (int slot)
+	{
+		bikeslot = slot;
+		lastslot = slot;
+		PlayerPrefs.SetInt("lastslot", lastslot);
+		StoreLoad();
+		bikechange();
+		search();
+		LoadGameSettings();
+		bikechanges();
+		scrollmenu = 0;
+	}
+
+	/// <summary>
+	/// Race n of the twelve: its level, opponent and length on track 1, then the race scene.
+	/// </summary>
+	public virtual void startrace (int race)
+	{
+		level = race;
+		DragAI.dificult = (race + 1) / 2;
+		DragFinish.lenght = (race - 1) % 4;
+		TrackSelect.trackint = 1;
+		TestDrive = false;
+		Rideing.challengeWheelie = false;
+		gotolevel("Drag");
+	}
+
+	public virtual void gotolevel (string level)
+	{
+		loadlevel = level;
+		loading = true;
+	}
+
+	public virtual void OnGUI ()
+	{
+		GUI.skin = UISKIN;
+		float rx = Screen.width / native_width;
+		float ry = Screen.height / native_height;
+		GUI.matrix = Matrix4x4.TRS(new Vector3(0, 0, 0), Quaternion.identity, new Vector3(rx, ry, 1));
+
+		// Header: money, team, slot and bike.
+		GUI.DrawTexture(new Rect(10, 10, 180, 40), moneyUI);
+		GUI.Label(new Rect(50, 15, 140, 30), money_s + "$", GUI.skin.GetStyle("money"));
+		GUI.Label(new Rect(200, 15, 200, 30), teamname, GUI.skin.GetStyle("teamname"));
+		GUI.Label(new Rect(410, 15, 100, 30), "Slot " + bikeslot, GUI.skin.GetStyle("slot"));
+		GUI.DrawTexture(new Rect(520, 10, 270, 40), biketitlebg);
+		GUI.Label(new Rect(530, 15, 250, 30), biketitle, GUI.skin.GetStyle("biketitle"));
+
+		if (store == true) {
+			// The buy dialog.
+			bool owned = itembought(itemid) == 1;
+			GUI.DrawTexture(new Rect(200, 100, 400, 250), buystorebackground);
+			GUI.Label(new Rect(220, 120, 360, 30), itemdescription, GUI.skin.GetStyle("itemdescription"));
+			GUI.Label(new Rect(220, 160, 360, 30), owned ? "Owned" : itemcost + "$", GUI.skin.GetStyle("itemcost"));
+			if (GUI.Button(new Rect(230, 280, 160, 50), owned ? buystorepurchased : money >= itemcost ? buystorebuyon : buystorebuyoff))
+				buyitem();
+			if (GUI.Button(new Rect(410, 280, 160, 50), buystorecancel))
+				store = false;
+		} else if (deletegame == true) {
+			if (GUI.Button(new Rect(250, 180, 140, 70), deletesavebutton_yes)) {
+				ResetSlot();
+				SaveGameSettings();
+				deletegame = false;
+			}
+			if (GUI.Button(new Rect(410, 180, 140, 70), deletesavebutton_no))
+				deletegame = false;
+		} else if (racetab == 1) {
+			// The races: won below levelunlock, to win at it, locked above it.
+			GUI.DrawTexture(new Rect(100, 60, 600, 330), RaceselectBg);
+			for (int race = 1; race <= 12; race++) {
+				Rect r = new Rect(120 + (race - 1) % 4 * 145, 80 + (race - 1) / 4 * 85, 135, 75);
+				Texture t = race > levelunlock ? lockedList : race < levelunlock ? raceswon : racestowin;
+				if (GUI.Button(r, new GUIContent("Race " + race, t)) && race <= levelunlock && norace == false)
+					startrace(race);
+			}
+			if (GUI.Button(new Rect(120, 335, 50, 50), testdriveico) && norace == false) {
+				TestDrive = true;
+				Rideing.challengeWheelie = false;
+				gotolevel("Drag");
+			}
+			if (GUI.Button(new Rect(180, 335, 140, 50), "Wheelie challenge", GUI.skin.GetStyle("racebutton")) && norace == false) {
+				Rideing.challengeWheelie = true;
+				TestDrive = false;
+				gotolevel("Drag");
+			}
+			if (GUI.Button(new Rect(560, 335, 120, 50), buystorecancel))
+				racetab = 0;
+		} else {
+			// The garage's icons.
+			if (GUI.Button(new Rect(10, 70, 60, 60), mainmenuico))
+				gotolevel("GameModeSelect");
+			if (GUI.Button(new Rect(10, 134, 60, 60), bikestoreico))
+				gotolevel("BikeStore");
+			if (GUI.Button(new Rect(10, 198, 60, 60), tuneico) && scrollmenulocked == false)
+				scrollmenu = scrollmenu == 0 ? 1 : 0;
+			if (GUI.Button(new Rect(10, 262, 60, 60), "Races", GUI.skin.GetStyle("racebutton")))
+				racetab = 1;
+			if (GUI.Button(new Rect(10, 326, 60, 60), deletesavebutton) && biketype != -1)
+				deletegame = true;
+
+			// The five slots.
+			for (int slot = 1; slot <= 5; slot++)
+				if (GUI.Button(new Rect(80 + (slot - 1) * 55, 400, 50, 40), new GUIContent("" + slot, slot == bikeslot ? tabactive : tabnotactive)))
+					selectslot(slot);
+
+			if (biketype == -1) {
+				if (GUI.Button(new Rect(300, 180, 200, 90), new GUIContent("Bike store", bikestoreico)))
+					gotolevel("BikeStore");
+			} else if (scrollmenu >= 1) {
+				// The market: its menus, then each menu's items.
+				int menu = scrollmenu;
+				int[] items = marketitems(menu);
+				Texture[] icons = marketicons(menu);
+				int count = menu == 1 ? icons.Length - 1 : items.Length;
+				float widthleft = count * 120 - 590;
+				if (widthleft > 0)
+					scrollPosition.x = GUI.HorizontalSlider(new Rect(200, 270, 590, 20), scrollPosition.x, 0, widthleft);
+				else
+					scrollPosition.x = 0;
+				if (GUI.Button(new Rect(80, 300, 110, 90), scrollmenubackt))
+					scrollmenu = scrollmenu == 1 ? 0 : 1;
+				GUI.BeginGroup(new Rect(200, 300, 590, 90));
+				for (int i = 0; i < count; i++) {
+					Rect r = new Rect(i * 120 - scrollPosition.x, 0, 110, 90);
+					if (r.xMax <= 0 || r.x >= 590)
+						continue;
+					if (menu == 1) {
+						if (GUI.Button(r, new GUIContent(marketnames[i + 2], icons[i + 1]))) {
+							scrollmenu = i + 2;
+							scrollPosition.x = 0;
+						}
+					} else {
+						if (GUI.Button(r, icons[i])) {
+							itemid = items[i];
+							itemcost = itemprice(itemid);
+							itemdescription = marketnames[menu] + " " + (i + 1);
+							store = true;
+						}
+						GUI.DrawTexture(new Rect(r.x + 80, 60, 25, 25), itembought(items[i]) == 1 ? boughticon : buyicon);
+					}
+				}
+				GUI.EndGroup();
+			}
+		}
+
+		// The loading overlay, centred on the 800x450 screen.
+		if (loading == true || deload == true)
+			GUI.DrawTexture(new Rect(native_width / 2 - loadingw / 2, native_height / 2 - loadingh / 2, loadingw, loadingh), loadingtexture);
+	}
+}
