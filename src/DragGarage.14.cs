@@ -184,6 +184,7 @@ public partial class DragGarage : MonoBehaviour
 								skinUrl.Replace("/", @"\");
 								PlayerPrefs.SetString("skinUrl",skinUrl);
 								PlayerPrefs.Save();
+								skinint = 13;
 								StartCoroutine_Auto ( LoadCustomSkinPath() );
 								bikechanges();
 								SaveGameSettings ();

@@ -170,8 +170,138 @@ public partial class DragGarage : MonoBehaviour
 		loading = true;
 	}
 
+	/// <summary>
+	/// A button that shows whether a setting is on; a click turns it over.
+	/// </summary>
+	public virtual int onoffbutton (Rect r, int value, Texture on, Texture off)
+	{
+		if (GUI.Button(r, value == 1 ? on : off))
+			return value == 1 ? 0 : 1;
+		return value;
+	}
+
+	/// <summary>
+	/// A row of buttons for the values 0 to count-1 of a choice; the chosen one is shown
+	/// selected.
+	/// </summary>
+	public virtual int choicebuttons (float x, float y, int count, int value, Texture icon)
+	{
+		for (int i = 0; i < count; i++)
+			if (GUI.Button(new Rect(x + i * 50, y, 45, 40), new GUIContent("" + (i + 1), i == value ? selectedTexture : icon)))
+				value = i;
+		return value;
+	}
+
+	/// <summary>
+	/// The laptop's settings: graphics, gameplay, audio and the room, each saved as it changes.
+	/// </summary>
+	public virtual void settingsgui ()
+	{
+		GUI.DrawTexture(new Rect(100, 60, 600, 330), laptopsettings);
+		if (GUI.Button(new Rect(120, 70, 100, 40), laptoptabint == 1 ? graphicstab : graphicstab_off)) laptoptabint = 1;
+		if (GUI.Button(new Rect(225, 70, 100, 40), laptoptabint == 2 ? gameplaytab : gameplaytab_off)) laptoptabint = 2;
+		if (GUI.Button(new Rect(330, 70, 100, 40), laptoptabint == 3 ? audiotab : audiotab_off)) laptoptabint = 3;
+		if (GUI.Button(new Rect(435, 70, 100, 40), laptoptabint == 4 ? othertab : othertab_off)) laptoptabint = 4;
+		if (GUI.Button(new Rect(640, 70, 50, 40), laptopshutdown_icon)) laptopwindowint = 0;
+		if (laptoptabint == 1) {
+			int quality = choicebuttons(120, 130, 4, GraphicSlider - 1, graphicstab_off) + 1;
+			float distance = GUI.HorizontalSlider(new Rect(120, 190, 400, 30), drawdistance, 50, 1000);
+			int poop = onoffbutton(new Rect(120, 240, 60, 60), poopint, poopbutton_on, poopbutton_off);
+			int ambient = onoffbutton(new Rect(190, 240, 60, 60), AmbientButtonint, AmbientButton_on, AmbientButton_off);
+			int ssao = onoffbutton(new Rect(260, 240, 60, 60), SSAOButtonint, SSAOButton_on, SSAOButton_off);
+			int aa = onoffbutton(new Rect(330, 240, 60, 60), AAButtonint, AAButton_on, AAButton_off);
+			if (quality != GraphicSlider || distance != drawdistance || poop != poopint || ambient != AmbientButtonint || ssao != SSAOButtonint || aa != AAButtonint) {
+				PlayerPrefs.SetInt("GraphicQualityLevel", quality);
+				PlayerPrefs.SetFloat("DrawDistance", distance);
+				PlayerPrefs.SetInt("poopint", poop);
+				AmbientButtonint = ambient;
+				SSAOButtonint = ssao;
+				AAButtonint = aa;
+				SaveGameSettings();
+				GraphicChange();
+			}
+		} else if (laptoptabint == 2) {
+			braketoggle = onoffbutton(new Rect(120, 130, 60, 60), braketoggle, braketoggleicon_on, braketoggleicon_off);
+			rotatecamerainrace = onoffbutton(new Rect(190, 130, 60, 60), rotatecamerainrace, rotatecamerainracebutton_on, rotatecamerainracebutton_off);
+			if (GUI.Button(new Rect(260, 130, 140, 60), AutomaticGearbox == 1 ? "Automatic" : "Manual", GUI.skin.GetStyle("settingsbutton")))
+				AutomaticGearbox = AutomaticGearbox == 1 ? 0 : 1;
+			sensitivityscroll = (int)Mathf.Round(GUI.HorizontalSlider(new Rect(120, 220, 400, 30), sensitivityscroll, 1, 5));
+		} else if (laptoptabint == 3) {
+			musicplayervolume = GUI.HorizontalSlider(new Rect(120, 140, 400, 30), musicplayervolume, 0, 1);
+			ingamemusicvolume = GUI.HorizontalSlider(new Rect(120, 200, 400, 30), ingamemusicvolume, 0, 1);
+		} else if (laptoptabint == 4) {
+			roomwalltextureint = choicebuttons(120, 130, 3, roomwalltextureint, wall1icon);
+			roomfloortextureint = choicebuttons(120, 190, 6, roomfloortextureint, floor1icon);
+			outsidetextureint = choicebuttons(120, 250, 2, outsidetextureint, floorout1icon);
+		}
+		if (GUI.changed && laptoptabint > 1) {
+			bikechanges();
+			SaveGameSettings();
+		}
+	}
+
+	/// <summary>
+	/// The bike's looks: a custom skin from an address, the shared skins, the speedometer, the
+	/// stickers and the rim rings.
+	/// </summary>
+	public virtual void skinsgui ()
+	{
+		GUI.DrawTexture(new Rect(100, 60, 600, 330), laptoproombackground);
+		skinUrl = GUI.TextField(new Rect(120, 70, 420, 30), skinUrl, GUI.skin.GetStyle("skinurl"));
+		if (GUI.Button(new Rect(550, 70, 65, 30), "Preview", GUI.skin.GetStyle("settingsbutton")))
+			StartCoroutine(LoadWWW(false));
+		if (GUI.Button(new Rect(620, 70, 65, 30), "Keep", GUI.skin.GetStyle("settingsbutton")))
+			StartCoroutine(LoadWWW(true));
+		GUI.Label(new Rect(120, 105, 560, 20), DebugString, GUI.skin.GetStyle("debug"));
+		if (GUI.Button(new Rect(120, 130, 40, 40), "<", GUI.skin.GetStyle("settingsbutton")) && GetDataSkins.id > 1) {
+			GetDataSkins.id--;
+			GetDataSkins.getinfo = true;
+		}
+		GUI.Label(new Rect(170, 135, 100, 30), "Skin " + GetDataSkins.id + "/" + GetDataSkins.maxid, GUI.skin.GetStyle("settingslabel"));
+		if (GUI.Button(new Rect(280, 130, 40, 40), ">", GUI.skin.GetStyle("settingsbutton")) && GetDataSkins.id < GetDataSkins.maxid) {
+			GetDataSkins.id++;
+			GetDataSkins.getinfo = true;
+		}
+		speedoskinint = choicebuttons(120, 180, 5, speedoskinint, speedoico1);
+		sticker1slot = choicebuttons(120, 230, 7, sticker1slot, stickerslot1texture);
+		sticker2slot = choicebuttons(120, 280, 7, sticker2slot, stickerslot21texture);
+		stickercolor1 = onoffbutton(new Rect(480, 230, 45, 40), stickercolor1, stickercolortexture, stickerslotnone);
+		stickercolor2 = onoffbutton(new Rect(480, 280, 45, 40), stickercolor2, stickercolortexture, stickerslotnone);
+		rimringtextureint = onoffbutton(new Rect(120, 330, 45, 40), rimringtextureint, rimringt2, rimringt1);
+		if (GUI.Button(new Rect(640, 330, 50, 40), laptopshutdown_icon))
+			laptopwindowint = 0;
+		if (GUI.changed) {
+			bikechanges();
+			SaveGameSettings();
+		}
+	}
+
+	/// <summary>
+	/// The rider: suit, helmet, and the custom helmet's colour.
+	/// </summary>
+	public virtual void ridergui ()
+	{
+		GUI.DrawTexture(new Rect(100, 60, 600, 330), clothesbg);
+		playersuitint = choicebuttons(120, 80, 11, playersuitint, suiticon);
+		playerhelmetint = choicebuttons(120, 140, 7, playerhelmetint, helmeticon);
+		if (playerhelmetint == 6) {
+			customhelmR = GUI.HorizontalSlider(new Rect(120, 200, 400, 30), customhelmR, 0, 255);
+			customhelmG = GUI.HorizontalSlider(new Rect(120, 240, 400, 30), customhelmG, 0, 255);
+			customhelmB = GUI.HorizontalSlider(new Rect(120, 280, 400, 30), customhelmB, 0, 255);
+			custommatc = new Color32((byte)customhelmR, (byte)customhelmG, (byte)customhelmB, 255);
+			playerhelmetmat.color = custommatc;
+		}
+		if (GUI.Button(new Rect(640, 330, 50, 40), buystorecancel))
+			clothesmenuint = 0;
+		if (GUI.changed) {
+			bikechanges();
+			SaveGameSettings();
+		}
+	}
+
 	public virtual void OnGUI ()
 	{
+		GUI.changed = false;
 		GUI.skin = UISKIN;
 		float rx = Screen.width / native_width;
 		float ry = Screen.height / native_height;
@@ -224,7 +354,40 @@ public partial class DragGarage : MonoBehaviour
 			}
 			if (GUI.Button(new Rect(560, 335, 120, 50), buystorecancel))
 				racetab = 0;
+		} else if (laptopwindowint == 1) {
+			settingsgui();
+		} else if (laptopwindowint == 2) {
+			skinsgui();
+		} else if (clothesmenuint == 1) {
+			ridergui();
+		} else if (photomenu == true) {
+			// Photo mode: the shutter, and back to the garage.
+			if (GUI.Button(new Rect(700, 350, 80, 80), screenshotshotbutton))
+				screenshot = true;
+			if (GUI.Button(new Rect(20, 350, 80, 80), photomenu_ui_backbutton)) {
+				photomenu = false;
+				photoshootenabled = false;
+			}
 		} else {
+			// The settings, photo, skin, rider and ad icons.
+			if (GUI.Button(new Rect(730, 70, 60, 60), pcicon)) {
+				laptopwindowint = 1;
+				laptoptabint = 1;
+			}
+			if (GUI.Button(new Rect(730, 134, 60, 60), bikephotoshootico)) {
+				photomenu = true;
+				photoshootenabled = true;
+				StartCoroutine(showphotoshootbuttons());
+			}
+			if (GUI.Button(new Rect(730, 198, 60, 60), xcustomskin) && biketype != -1) {
+				laptopwindowint = 2;
+				GetDataSkins.getinfo = true;
+			}
+			if (GUI.Button(new Rect(730, 262, 60, 60), clothesico))
+				clothesmenuint = 1;
+			if (GUI.Button(new Rect(730, 326, 60, 60), "+" + RewardGarage.Amount + "$", GUI.skin.GetStyle("adbutton")))
+				RewardGarage.showad = true;
+
 			// The garage's icons.
 			if (GUI.Button(new Rect(10, 70, 60, 60), mainmenuico))
 				gotolevel("GameModeSelect");

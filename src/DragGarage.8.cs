@@ -94,8 +94,7 @@ public partial class DragGarage : MonoBehaviour
             Screen.SetResolution((int)(StartGraphics.Original_Resolution.x / 4), (int)(StartGraphics.Original_Resolution.y / 4), true);
         }
 
-        // These toggles are only loaded here and default to 0 when unsaved; nothing in this method
-        // applies them.
+        // These toggles default to 0 when unsaved; they switch the image effects on the cameras.
         if (PlayerPrefs.HasKey("AmbientButtonint"))
         {
             AmbientButtonint = PlayerPrefs.GetInt("AmbientButtonint");
@@ -122,5 +121,9 @@ public partial class DragGarage : MonoBehaviour
         {
             AAButtonint = 0;
         }
+
+        GraphicConfig.AmbientSwitch = AmbientButtonint == 1;
+        GraphicConfig.SSAOSwitch = SSAOButtonint == 1;
+        GraphicConfig.AASwitch = AAButtonint == 1;
     }
 }

@@ -42,6 +42,8 @@ public class RewardGarage : MonoBehaviour
         Debug.Log((object) "Ad Finished. Rewarding player...");
         // Money is added only for a fully watched ad; skipped and failed results grant nothing.
         DragGarage.money = DragGarage.money + RewardGarage.Amount;
+        PlayerPrefs.SetFloat("Money", DragGarage.money);
+        PlayerPrefs.Save();
         break;
       case ShowResult.Skipped:
         Debug.Log((object) "Ad Skipped");
