@@ -131,6 +131,27 @@ public class GameModeSelectScene : MonoBehaviour
 			lowtext = "Arcade Mode is all about getting to enjoying a ride right away without a hustle!";
 		}
 		
+		// The choice of mode, then the start of the chosen one.
+		if(cameralook == 0)
+		{
+			if(GUI.Button(new Rect(120, 150, 260, 120), "Simulation Mode", GUI.skin.GetStyle("modebutton")))
+			{
+				cameralook = 1;
+				audio.PlayOneShot(clickSound);
+			}
+			if(GUI.Button(new Rect(420, 150, 260, 120), "Arcade Mode", GUI.skin.GetStyle("modebutton")))
+			{
+				cameralook = 2;
+				audio.PlayOneShot(clickSound);
+			}
+		}
+		else if(GUI.Button(new Rect(300, 200, 200, 80), "Start", GUI.skin.GetStyle("modebutton")))
+		{
+			leveltoload = cameralook == 1 ? "DragGarage" : "ArcadeGarage";
+			loading = true;
+			audio.PlayOneShot(clickSound);
+		}
+		
 		if(loading == true || deload == true)
 		GUI.DrawTexture(new Rect(native_width/2-loadingw/2, native_height/2-loadingh/2, loadingw, loadingh), loadingtexture);
 	}
