@@ -4,7 +4,8 @@ using UnityEngine;
 
 /// <summary>
 /// Posts the best time to the leaderboard: once postscorebo is raised, the team, the bike and the
-/// score go once to the address in addScoreURL, and the flag is lowered.
+/// score go to the address in addScoreURL, and the flag is lowered. The race's end screen raises
+/// it on every frame, so a race posts once.
 /// </summary>
 [Serializable]
 public class HSController : MonoBehaviour
@@ -18,12 +19,16 @@ public class HSController : MonoBehaviour
 	[NonSerialized]
 	public static bool postscorebo;
 	public string addScoreURL;
+	public bool posted;
 
 	public virtual void Update ()
 	{
 		if (!postscorebo)
 			return;
 		postscorebo = false;
+		if (posted)
+			return;
+		posted = true;
 		StartCoroutine(PostScores());
 	}
 

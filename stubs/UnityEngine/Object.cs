@@ -212,8 +212,18 @@ namespace UnityEngine
 		}
 		public Transform root { get { return parent_ == null ? this : parent_.root; } }
 		public int childCount { get { return children.Count; } }
-		public Transform GetChild(int i) { return children[i]; }
-		public Transform Find(string n) { return children.FirstOrDefault(c => c.name == n); }
+		// A placeholder stands for missing scene content: it has whatever child is asked of it.
+		public Transform GetChild(int i)
+		{
+			while (gameObject.placeholder && i >= children.Count) new GameObject(name + " child", true).transform.SetParent(this, false);
+			return children[i];
+		}
+		public Transform Find(string n)
+		{
+			var found = children.FirstOrDefault(c => c.name == n);
+			if (found == null && gameObject.placeholder) (found = new GameObject(n, true).transform).SetParent(this, false);
+			return found;
+		}
 		public IEnumerator GetEnumerator() { return children.ToList().GetEnumerator(); }
 		public bool IsChildOf(Transform t) { return this == t || (parent_ != null && parent_.IsChildOf(t)); }
 
