@@ -617,8 +617,15 @@ public class Driving : MonoBehaviour {
 	}
 
 
+	/// <summary>
+	/// The police car's siren, looping, while it is on.
+	/// </summary>
 	public virtual void copsirinafun (){
-
+		if (!cop.audio.isPlaying){
+			cop.audio.clip = sirina;
+			cop.audio.loop = true;
+			cop.audio.Play();
+		}
 	}
 
 	/// <summary>
