@@ -87,8 +87,8 @@ public partial class DragGarage : MonoBehaviour
 				// left as it was.
 				if (backlightsint == 7){
 					backlightscolor.r = (byte)PlayerPrefs.GetInt("backlightsints1_r");
-					backlightscolor.g = (byte)PlayerPrefs.GetInt("backlightsints1_r");
-					backlightscolor.b = (byte)PlayerPrefs.GetInt("backlightsints1_r");
+					backlightscolor.g = (byte)PlayerPrefs.GetInt("backlightsints1_g");
+					backlightscolor.b = (byte)PlayerPrefs.GetInt("backlightsints1_b");
 				}
 			
 			
@@ -236,8 +236,8 @@ public partial class DragGarage : MonoBehaviour
 				
 				if (backlightsint == 7){
 					backlightscolor.r = (byte)PlayerPrefs.GetInt("backlightsints2_r");
-					backlightscolor.g = (byte)PlayerPrefs.GetInt("backlightsints2_r");
-					backlightscolor.b = (byte)PlayerPrefs.GetInt("backlightsints2_r");
+					backlightscolor.g = (byte)PlayerPrefs.GetInt("backlightsints2_g");
+					backlightscolor.b = (byte)PlayerPrefs.GetInt("backlightsints2_b");
 				}
 			
 			
@@ -335,7 +335,7 @@ public partial class DragGarage : MonoBehaviour
 		}
 		else if (bikeslot == 3){
 			if (PlayerPrefs.HasKey("BikeWins3")) {BikeWins = PlayerPrefs.GetInt("BikeWins3");} else {BikeWins=0;}
-			if (PlayerPrefs.HasKey("BikeLose1")) {BikeLose = PlayerPrefs.GetInt("BikeLose1");} else {BikeLose=0;}
+			if (PlayerPrefs.HasKey("BikeLose3")) {BikeLose = PlayerPrefs.GetInt("BikeLose3");} else {BikeLose=0;}
 		
 			if (PlayerPrefs.HasKey("engineints3")) {engineint = PlayerPrefs.GetInt("engineints3");} else {engineint=0;}
 			if (PlayerPrefs.HasKey("suspensionints3")) {suspensionint = PlayerPrefs.GetInt("suspensionints3");} else {suspensionint=0;}
@@ -355,8 +355,8 @@ public partial class DragGarage : MonoBehaviour
 				
 				if (backlightsint == 7){
 					backlightscolor.r = (byte)PlayerPrefs.GetInt("backlightsints3_r");
-					backlightscolor.g = (byte)PlayerPrefs.GetInt("backlightsints3_r");
-					backlightscolor.b = (byte)PlayerPrefs.GetInt("backlightsints3_r");
+					backlightscolor.g = (byte)PlayerPrefs.GetInt("backlightsints3_g");
+					backlightscolor.b = (byte)PlayerPrefs.GetInt("backlightsints3_b");
 				}
 			
 			
@@ -449,7 +449,7 @@ public partial class DragGarage : MonoBehaviour
 		}
 		else if (bikeslot == 4){
 			if (PlayerPrefs.HasKey("BikeWins4")) {BikeWins = PlayerPrefs.GetInt("BikeWins4");} else {BikeWins=0;}
-			if (PlayerPrefs.HasKey("BikeLose1")) {BikeLose = PlayerPrefs.GetInt("BikeLose1");} else {BikeLose=0;}
+			if (PlayerPrefs.HasKey("BikeLose4")) {BikeLose = PlayerPrefs.GetInt("BikeLose4");} else {BikeLose=0;}
 		
 			if (PlayerPrefs.HasKey("engineints4")) {engineint = PlayerPrefs.GetInt("engineints4");} else {engineint=0;}
 			if (PlayerPrefs.HasKey("suspensionints4")) {suspensionint = PlayerPrefs.GetInt("suspensionints4");} else {suspensionint=0;}
@@ -469,8 +469,8 @@ public partial class DragGarage : MonoBehaviour
 				
 				if (backlightsint == 7){
 					backlightscolor.r = (byte)PlayerPrefs.GetInt("backlightsints4_r");
-					backlightscolor.g = (byte)PlayerPrefs.GetInt("backlightsints4_r");
-					backlightscolor.b = (byte)PlayerPrefs.GetInt("backlightsints4_r");
+					backlightscolor.g = (byte)PlayerPrefs.GetInt("backlightsints4_g");
+					backlightscolor.b = (byte)PlayerPrefs.GetInt("backlightsints4_b");
 				}
 			
 			
@@ -559,7 +559,7 @@ public partial class DragGarage : MonoBehaviour
 		}
 		else if (bikeslot == 5){
 			if (PlayerPrefs.HasKey("BikeWins5")) {BikeWins = PlayerPrefs.GetInt("BikeWins5");} else {BikeWins=0;}
-			if (PlayerPrefs.HasKey("BikeLose1")) {BikeLose = PlayerPrefs.GetInt("BikeLose1");} else {BikeLose=0;}
+			if (PlayerPrefs.HasKey("BikeLose5")) {BikeLose = PlayerPrefs.GetInt("BikeLose5");} else {BikeLose=0;}
 		
 			if (PlayerPrefs.HasKey("engineints5")) {engineint = PlayerPrefs.GetInt("engineints5");} else {engineint=0;}
 			if (PlayerPrefs.HasKey("suspensionints5")) {suspensionint = PlayerPrefs.GetInt("suspensionints5");} else {suspensionint=0;}
@@ -579,8 +579,8 @@ public partial class DragGarage : MonoBehaviour
 				
 				if (backlightsint == 7){
 					backlightscolor.r = (byte)PlayerPrefs.GetInt("backlightsints5_r");
-					backlightscolor.g = (byte)PlayerPrefs.GetInt("backlightsints5_r");
-					backlightscolor.b = (byte)PlayerPrefs.GetInt("backlightsints5_r");
+					backlightscolor.g = (byte)PlayerPrefs.GetInt("backlightsints5_g");
+					backlightscolor.b = (byte)PlayerPrefs.GetInt("backlightsints5_b");
 				}
 			
 			

@@ -641,6 +641,8 @@ public class bikeselect : MonoBehaviour {
 		
 		if(PlayerPrefs.HasKey("graphics") == false){graphicqualityint = 1;} else {graphicqualityint = PlayerPrefs.GetInt("graphics");}
 		
+		if(PlayerPrefs.HasKey("musicvolume") == false){} else {musicplayer.audiovolumesongs = PlayerPrefs.GetFloat("musicvolume");}
+		
 		
 		// GetInt returns 0 for a missing key, so a player with no runs sees a score of 0.
 		hscr = PlayerPrefs.GetInt("scorenormal");
@@ -1297,10 +1299,9 @@ public class bikeselect : MonoBehaviour {
 		PlayerPrefs.SetInt("c50_zanta",zantaint);
 		PlayerPrefs.SetInt("c50_skin",skinint);
 		PlayerPrefs.SetInt("c50_laspotiras",extrastatus);
-		// The front light colour for this bike is stored from fotamatglx.
-		PlayerPrefs.SetFloat("c50_fota_r",fotamatglx.color.r);
-		PlayerPrefs.SetFloat("c50_fota_g",fotamatglx.color.g);
-		PlayerPrefs.SetFloat("c50_fota_b",fotamatglx.color.b);
+		PlayerPrefs.SetFloat("c50_fota_r",fotamatc50.color.r);
+		PlayerPrefs.SetFloat("c50_fota_g",fotamatc50.color.g);
+		PlayerPrefs.SetFloat("c50_fota_b",fotamatc50.color.b);
 		PlayerPrefs.SetInt("c50_diskoplaka",diskoplakaint);
 		PlayerPrefs.SetInt("c50_fanaripiso",fanaripisoint);
 		PlayerPrefs.SetInt("c50_xeroulia",xerouliaint);
@@ -1493,10 +1494,9 @@ public class bikeselect : MonoBehaviour {
 			if(PlayerPrefs.HasKey("c50_eksatmisi") == false){eksatmisi = 0;} else {eksatmisi = PlayerPrefs.GetInt("c50_eksatmisi");}
 		if(PlayerPrefs.HasKey("c50_zanta") == false){zantaint = 0;} else {zantaint = PlayerPrefs.GetInt("c50_zanta");}
 		if(PlayerPrefs.HasKey("c50_laspotiras") == false){extrastatus = 0;} else {extrastatus = PlayerPrefs.GetInt("c50_laspotiras");}
-		// The c50 front light loads into the same material the glx uses.
-		if(PlayerPrefs.HasKey("c50_fota_r") == false){fotamatglx.color = setr(fotamatglx.color, 0.6f);} else {fotamatglx.color = setr(fotamatglx.color, PlayerPrefs.GetFloat("c50_fota_r"));}
-		if(PlayerPrefs.HasKey("c50_fota_g") == false){fotamatglx.color = setg(fotamatglx.color, 0.6f);} else {fotamatglx.color = setg(fotamatglx.color, PlayerPrefs.GetFloat("c50_fota_g"));}
-		if(PlayerPrefs.HasKey("c50_fota_b") == false){fotamatglx.color = setb(fotamatglx.color, 0.6f);} else {fotamatglx.color = setb(fotamatglx.color, PlayerPrefs.GetFloat("c50_fota_b"));}
+		if(PlayerPrefs.HasKey("c50_fota_r") == false){fotamatc50.color = setr(fotamatc50.color, 0.6f);} else {fotamatc50.color = setr(fotamatc50.color, PlayerPrefs.GetFloat("c50_fota_r"));}
+		if(PlayerPrefs.HasKey("c50_fota_g") == false){fotamatc50.color = setg(fotamatc50.color, 0.6f);} else {fotamatc50.color = setg(fotamatc50.color, PlayerPrefs.GetFloat("c50_fota_g"));}
+		if(PlayerPrefs.HasKey("c50_fota_b") == false){fotamatc50.color = setb(fotamatc50.color, 0.6f);} else {fotamatc50.color = setb(fotamatc50.color, PlayerPrefs.GetFloat("c50_fota_b"));}
 		
 		if(PlayerPrefs.HasKey("c50_diskoplaka") == false){diskoplakaint = 0;} else {diskoplakaint = PlayerPrefs.GetInt("c50_diskoplaka");}
 		if(PlayerPrefs.HasKey("c50_fanaripiso") == false){fanaripisoint = 0;} else {fanaripisoint = PlayerPrefs.GetInt("c50_fanaripiso");}

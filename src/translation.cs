@@ -11,9 +11,8 @@ public class translation : MonoBehaviour
 {
     
     	/// <summary>
-    	/// Language index: 0 is English, 1 Greek, 2 Thai. Any other value leaves every static text
-    	/// and texture unset. Start reads it only once, so it must be set before this object
-    	/// starts.
+    	/// Language index: 0 is English, 1 Greek, 2 Thai, chosen by Start from the device's
+    	/// language; any other language is English.
     	/// </summary>
     	[System.NonSerialized] public static int iy;
 	/// <summary>
@@ -130,6 +129,9 @@ public class translation : MonoBehaviour
  /// again, such as when its scene reloads.
  /// </summary>
  void Start () {
+	 if(Application.systemLanguage == SystemLanguage.Greek) iy = 1;
+	 else if(Application.systemLanguage == SystemLanguage.Thai) iy = 2;
+	 else iy = 0;
 	 // Each branch must assign the same full set of fields, or the fields it skips keep the
 	 // previous language's values.
 	 if(iy==0)
