@@ -365,11 +365,12 @@ namespace UnityEngine
 			return Live().FirstOrDefault(g => g.name == name) ?? Live().FirstOrDefault(g => g.tag == name);
 		}
 
-		/// <summary>The player taps an object: its scripts get OnMouseDown.</summary>
+		/// <summary>The player taps an object: its scripts get OnMouseDown, unless its collider is
+		/// switched off.</summary>
 		public static void Tap(string name)
 		{
-			var go = Object(name);
-			if (go == null) throw new ArgumentException("no object " + name);
+			var go = Live().FirstOrDefault(g => g.name == name && g.activeInHierarchy && g.components.OfType<Collider>().All(c => c.enabled));
+			if (go == null) throw new ArgumentException("nothing to tap named " + name);
 			foreach (var b in go.components.OfType<MonoBehaviour>().ToList()) Send(b, "OnMouseDown");
 		}
 

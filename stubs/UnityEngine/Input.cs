@@ -40,6 +40,9 @@ namespace UnityEngine
 		static List<Touch> touchList = new List<Touch>();
 		static bool[] mouse = new bool[3], mouseDown = new bool[3], mouseUp = new bool[3];
 		public static Vector3 mousePosition;
+		/// <summary>What the mouse moved and scrolled this frame ("Mouse X", "Mouse Y", "Mouse ScrollWheel").</summary>
+		public static Vector2 mouseMove;
+		public static float mouseScroll;
 		public static Vector3 acceleration;
 		public static Gyroscope gyro = new Gyroscope();
 		public static bool multiTouchEnabled = true;
@@ -89,6 +92,7 @@ namespace UnityEngine
 			foreach (var k in pressedOnce) { held.Remove(k); up.Add(k); }
 			pressedOnce.Clear();
 			for (int i = 0; i < 3; i++) mouseDown[i] = mouseUp[i] = false;
+			mouseMove = Vector2.zero; mouseScroll = 0;
 			touchList = touchList.Where(t => t.phase != TouchPhase.Ended).Select(t => { t.phase = TouchPhase.Ended; return t; }).ToList();
 		}
 
@@ -105,6 +109,9 @@ namespace UnityEngine
 		public static float GetAxis(string axis)
 		{
 			if (axis == "Horizontal") return (GetKey(KeyCode.RightArrow) || GetKey(KeyCode.D) ? 1 : 0) - (GetKey(KeyCode.LeftArrow) || GetKey(KeyCode.A) ? 1 : 0);
+			if (axis == "Mouse X") return mouseMove.x;
+			if (axis == "Mouse Y") return mouseMove.y;
+			if (axis == "Mouse ScrollWheel") return mouseScroll;
 			if (axis == "Vertical") return (GetKey(KeyCode.UpArrow) || GetKey(KeyCode.W) ? 1 : 0) - (GetKey(KeyCode.DownArrow) || GetKey(KeyCode.S) ? 1 : 0);
 			return 0;
 		}

@@ -6,6 +6,8 @@ public class WheelieRideTests : Host
 	/// <summary>The wheelie game's garage sets the bike's tuning; then the ride starts.</summary>
 	static Driving Ride(bool practice = false, bool cop = false)
 	{
+		bikeselect.bikeint = killer.bikeint = 0;
+		bikeselect.hardmode = false;
 		Engine.Scene("2", "bikeselect@MainCamera", "SmoothLookAt");
 		Engine.Frames(2);
 		Driving.practice = practice;
