@@ -52,7 +52,24 @@ static class Program
 			case "prefs": foreach (var p in PlayerPrefs.Entries()) Console.WriteLine("  " + p); break;
 			case "set": Field(w[1], out object target, out FieldInfo f); f.SetValue(target, Parse(f.FieldType, line.Substring(line.IndexOf(w[1]) + w[1].Length + 1))); break;
 			case "get": Field(w[1], out target, out f); Console.WriteLine(w[1] + " = " + Show(f.GetValue(target))); break;
+			case "until": Until(w[1], w[2], w.Length > 3 ? F(w[3]) : 60); break;
 			default: Console.WriteLine("error: unknown command " + w[0]); break;
+		}
+	}
+
+	/// <summary>Runs frames until the field shows that value, or another one for "!value" (the
+	/// other player's process may be behind), at most that many seconds of real time.</summary>
+	static void Until(string name, string value, float seconds)
+	{
+		var clock = System.Diagnostics.Stopwatch.StartNew();
+		while (true)
+		{
+			Field(name, out object target, out FieldInfo f);
+			string now = Show(f.GetValue(target));
+			if (value.StartsWith("!") ? now != value.Substring(1) : now == value) return;
+			if (clock.Elapsed.TotalSeconds > seconds) throw new TimeoutException(name + " is not " + value);
+			Engine.Frame();
+			System.Threading.Thread.Sleep(2);
 		}
 	}
 

@@ -18,6 +18,7 @@ public partial class DragGarage : MonoBehaviour
 		rotatespeed = 0.8f;
 		walkingspeed = 7;
 		DragBikeSelect.arcade = false;
+		MultiPlayerLAN.multiplayer = false;
 		biketun = false;
 		loadingw = 945;
 		loadingh = 945;

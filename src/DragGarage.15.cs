@@ -299,6 +299,39 @@ public partial class DragGarage : MonoBehaviour
 		}
 	}
 
+	/// <summary>
+	/// The LAN race tab: the bet, then host or join; the race starts on both sides once the other
+	/// player is there. A loss costs the bet (multiBet is what a loss adds to the money).
+	/// </summary>
+	public virtual void lanracegui ()
+	{
+		MultiPlayerLAN lan = (MultiPlayerLAN)FindObjectOfType(typeof(MultiPlayerLAN));
+		GUI.DrawTexture(new Rect(100, 60, 600, 330), racempbg);
+		if (GUI.Button(new Rect(510, 20, 90, 35), new GUIContent("Races", tabnotactive)))
+			racetab = 1;
+		if (MultiPlayerLAN.multiplayer == false) {
+			if (GUI.Button(new Rect(150, 100, 50, 50), "-", GUI.skin.GetStyle("racebutton")) && -multiBet >= 10)
+				multiBet += 10;
+			GUI.Label(new Rect(210, 110, 180, 30), "Bet " + (-multiBet) + "$", GUI.skin.GetStyle("money"));
+			if (GUI.Button(new Rect(400, 100, 50, 50), "+", GUI.skin.GetStyle("racebutton")) && -multiBet + 10 <= money)
+				multiBet -= 10;
+			if (GUI.Button(new Rect(150, 200, 200, 100), HostServer) && biketype != -1 && norace == false)
+				lan.Host(-multiBet);
+			if (GUI.Button(new Rect(450, 200, 200, 100), JoinServer) && biketype != -1 && norace == false)
+				lan.Join(-multiBet);
+		} else if (MultiPlayerLAN.host == true) {
+			GUI.DrawTexture(new Rect(150, 100, 200, 60), HostDark);
+			if (GUI.Button(new Rect(150, 200, 200, 100), HostServerDisband))
+				lan.Disband();
+		} else {
+			GUI.DrawTexture(new Rect(450, 100, 200, 60), ClientDark);
+			if (GUI.Button(new Rect(450, 200, 200, 100), JoinServerDisband))
+				lan.Disband();
+		}
+		if (GUI.Button(new Rect(560, 335, 120, 50), buystorecancel))
+			racetab = 0;
+	}
+
 	public virtual void OnGUI ()
 	{
 		GUI.changed = false;
@@ -333,9 +366,13 @@ public partial class DragGarage : MonoBehaviour
 			}
 			if (GUI.Button(new Rect(410, 180, 140, 70), deletesavebutton_no))
 				deletegame = false;
+		} else if (racetab == 2) {
+			lanracegui();
 		} else if (racetab == 1) {
 			// The races: won below levelunlock, to win at it, locked above it.
 			GUI.DrawTexture(new Rect(100, 60, 600, 330), RaceselectBg);
+			if (GUI.Button(new Rect(600, 20, 90, 35), new GUIContent("LAN", tabnotactive)))
+				racetab = 2;
 			for (int race = 1; race <= 12; race++) {
 				Rect r = new Rect(120 + (race - 1) % 4 * 145, 80 + (race - 1) / 4 * 85, 135, 75);
 				Texture t = race > levelunlock ? lockedList : race < levelunlock ? raceswon : racestowin;

@@ -35,6 +35,7 @@ namespace UnityEngine
 		{
 			objects.Clear(); coroutines.Clear(); invokes.Clear(); doomed.Clear(); Log.Clear(); Errors.Clear();
 			pendingLevel = null; fixedAccum = 0; sceneHasPlaceholders = false;
+			Network.Disconnect();
 			Time.Reset(); Input.Reset(); GUI.Reset(); Screen.Reset(); Application.Reset(dataDir);
 			PlayerPrefs.Load();
 		}
@@ -188,6 +189,7 @@ namespace UnityEngine
 		{
 			float dt = FrameTime * Time.timeScale;
 			Time.deltaTime = dt;
+			Network.Poll();
 			foreach (var b in Running()) if (!b.started && b.isActiveAndEnabled) { b.started = true; Send(b, "Start"); }
 			fixedAccum += dt;
 			while (fixedAccum >= Time.fixedDeltaTime && Time.fixedDeltaTime > 0)

@@ -113,6 +113,7 @@ namespace UnityEngine
 		public HingeJoint hingeJoint { get { return GetComponent<HingeJoint>(); } }
 		public ParticleEmitter particleEmitter { get { return GetComponent<ParticleEmitter>(); } }
 		public GUITexture guiTexture { get { return GetComponent<GUITexture>(); } }
+		public NetworkView networkView { get { return GetComponent<NetworkView>(); } }
 
 		public static GameObject Find(string name)
 		{
@@ -153,6 +154,7 @@ namespace UnityEngine
 		public HingeJoint hingeJoint { get { return gameObject.hingeJoint; } }
 		public ParticleEmitter particleEmitter { get { return gameObject.particleEmitter; } }
 		public GUITexture guiTexture { get { return gameObject.guiTexture; } }
+		public NetworkView networkView { get { return gameObject.networkView; } }
 	}
 
 	public class Behaviour : Component
