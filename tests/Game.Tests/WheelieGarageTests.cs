@@ -67,6 +67,14 @@ public class WheelieGarageTests : Host
 		Assert.Equal(new Color(0.6f, 0, 0), b.bikematerial.color);
 		Click(705, 225);
 		Assert.Equal(new Color(0.0f, 0.1f, 0.4f), b.bikematerial.color);
+		Click(85, 225);
+		Click(35, 415);
+		Assert.Equal(2, b.skinint);
+		Assert.Equal(Color.white, b.bikematerial.color);
+		Click(515, 415);
+		Click(210, 435);
+		Engine.Frames(1);
+		Assert.Equal(0.5f, b.bikematerial.color.r, 2);
 	}
 
 	[Fact]
