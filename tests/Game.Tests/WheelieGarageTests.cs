@@ -43,6 +43,10 @@ public class WheelieGarageTests : Host
 	{
 		Garage();
 		Click(397, 278);
+		Screen.SetResolution(1600, 900, false);
+		Click(320, 407);
+		Assert.Equal(800, Screen.width);
+		Assert.True(Screen.fullScreen);
 		Click(580, 290);
 		Click(765, 35);
 		Assert.Equal(3, PlayerPrefs.GetInt("graphics"));
