@@ -251,7 +251,7 @@ namespace UnityEngine
 	/// <summary>Fetched at construction: file:// paths, and http:// on this machine only (no other network here).</summary>
 	public class WWW : YieldInstruction
 	{
-		static readonly System.Net.Http.HttpClient http = new System.Net.Http.HttpClient { Timeout = TimeSpan.FromSeconds(10) };
+		static readonly System.Net.Http.HttpClient http = new System.Net.Http.HttpClient(new System.Net.Http.HttpClientHandler { UseProxy = false }) { Timeout = TimeSpan.FromSeconds(10) };
 		public string url { get; private set; }
 		public byte[] bytes { get; private set; }
 		public string error { get; private set; }
