@@ -57,9 +57,7 @@ namespace UnityEngine
 		/// placeholders as a loaded scene holds them.</summary>
 		public static GameObject[] Scene(string name, params string[] scripts)
 		{
-			foreach (var g in Live().Where(g => !g.keep)) g.destroyed = true;
-			objects.RemoveAll(g => g.destroyed);
-			coroutines.RemoveAll(c => c.owner.gameObject.destroyed);
+			Unload();
 			Application.loadedLevelName = name;
 			sceneHasPlaceholders = true;
 			building = true;
@@ -231,13 +229,19 @@ namespace UnityEngine
 			if (pendingLevel != null)
 			{
 				object level = pendingLevel; pendingLevel = null;
-				foreach (var g in Live().Where(g => !g.keep)) Kill(g);
-				objects.RemoveAll(g => g.destroyed);
+				Unload();
 				if (level is int) { Application.loadedLevel = (int)level; Application.loadedLevelName = level.ToString(); }
 				else Application.loadedLevelName = (string)level;
-				coroutines.RemoveAll(c => c.owner.destroyed || c.owner.gameObject.destroyed);
-				invokes.RemoveAll(i => i.target.destroyed || i.target.gameObject.destroyed);
 			}
+		}
+
+		/// <summary>The scene goes: every object not kept by DontDestroyOnLoad, with its coroutines and invokes.</summary>
+		static void Unload()
+		{
+			foreach (var g in Live().Where(g => !g.keep)) Kill(g);
+			objects.RemoveAll(g => g.destroyed);
+			coroutines.RemoveAll(c => c.owner.destroyed || c.owner.gameObject.destroyed);
+			invokes.RemoveAll(i => i.target.destroyed || i.target.gameObject.destroyed);
 		}
 
 		static void Kill(Object o)
