@@ -42,6 +42,7 @@ static class Program
 			case "key": Input.Press(Input.Key(w[1])); Engine.Frame(); break;
 			case "hold": Input.Hold(Input.Key(w[1])); break;
 			case "release": Input.Release(Input.Key(w[1])); break;
+			case "mouse": Input.mouseMove = new Vector2(F(w[1]), F(w[2])); Engine.Frame(); break;
 			case "touch": Input.TouchAt(F(w[1]), F(w[2])); Engine.Frame(); break;
 			case "tap": Engine.Tap(w[1]); break;
 			case "trigger": Engine.Trigger(w[1], w.Length > 2 ? w[2] : null); break;
@@ -78,14 +79,29 @@ static class Program
 	{
 		int dot = name.LastIndexOf('.');
 		string tn = name.Substring(0, dot);
-		Type t = Assembly.Load("Assembly-CSharp").GetType(tn) ?? typeof(Engine).Assembly.GetType("UnityEngine." + tn) ?? throw new ArgumentException("no type " + tn);
-		f = t.GetField(name.Substring(dot + 1), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance)
-			?? throw new ArgumentException("no field " + name);
+		var all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
+		Type t = Assembly.Load("Assembly-CSharp").GetType(tn) ?? typeof(Engine).Assembly.GetType("UnityEngine." + tn);
+		if (t == null)
+		{
+			// an object's name: the first of its scripts that holds the field
+			var c = Engine.Object(tn)?.GetComponents<MonoBehaviour>().FirstOrDefault(m => m.GetType().GetField(name.Substring(dot + 1), all) != null)
+				?? throw new ArgumentException("no type or object " + tn);
+			f = c.GetType().GetField(name.Substring(dot + 1), all);
+			target = c;
+			return;
+		}
+		f = t.GetField(name.Substring(dot + 1), all) ?? throw new ArgumentException("no field " + name);
 		target = f.IsStatic ? null : Engine.Find(t) ?? throw new ArgumentException("no " + t.Name + " in the scene");
 	}
 
 	static object Parse(Type t, string s)
 	{
+		// an engine object: the scene's object of that name, as a scene links one object to another
+		if (typeof(UnityEngine.Object).IsAssignableFrom(t))
+		{
+			var go = Engine.Object(s) ?? throw new ArgumentException("no object " + s);
+			return t == typeof(GameObject) ? go : (object)go.GetComponent(t);
+		}
 		if (t.IsEnum) return Enum.Parse(t, s, true);
 		if (t == typeof(string)) return s;
 		return Convert.ChangeType(s, t, CultureInfo.InvariantCulture);
@@ -94,6 +110,9 @@ static class Program
 	static string Show(object v)
 	{
 		if (v is float) return ((float)v).ToString(CultureInfo.InvariantCulture);
+		// a scene object: its name, where it stands and how it is turned
+		if (v is GameObject) v = ((GameObject)v).transform;
+		if (v is Component) return ((Component)v).name + " at " + ((Component)v).transform.position + " turned " + ((Component)v).transform.eulerAngles;
 		if (v is UnityEngine.Object) return ((UnityEngine.Object)v).name;
 		return v == null ? "null" : v.ToString();
 	}

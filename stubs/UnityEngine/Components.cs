@@ -113,13 +113,13 @@ namespace UnityEngine
 			return isGrounded;
 		}
 
-		// Motor torque pushes the nearest body up the hierarchy along its forward axis; brake torque
-		// slows it towards rest; rpm follows the ground speed.
+		// Motor torque pushes the nearest body up the hierarchy along the wheel's own forward axis,
+		// where the wheel faces; brake torque slows it towards rest; rpm follows the ground speed.
 		internal void Step(float dt)
 		{
 			var body = attachedRigidbody;
 			if (body == null || body.isKinematic) return;
-			Vector3 fwd = body.transform.forward;
+			Vector3 fwd = transform.forward;
 			float r = radius > 0 ? radius : 0.5f;
 			float speed = Vector3.Dot(body.velocity, fwd);
 			float dv = motorTorque / r / body.mass * dt;

@@ -53,8 +53,8 @@ namespace UnityEngine
 		}
 
 		/// <summary>A new scene: every object not kept by DontDestroyOnLoad goes; each script gets its
-		/// own GameObject named after it ("Script@Tag" tags it), its engine-typed fields filled with
-		/// placeholders as a loaded scene holds them.</summary>
+		/// own GameObject named after it ("Script@Tag" tags it, "Script:Name" names it), its
+		/// engine-typed fields filled with placeholders as a loaded scene holds them.</summary>
 		public static GameObject[] Scene(string name, params string[] scripts)
 		{
 			Unload();
@@ -67,8 +67,8 @@ namespace UnityEngine
 			{
 				foreach (var s in scripts)
 				{
-					string[] parts = s.Split('@');
-					var go = new GameObject(parts[0], true);
+					string[] named = s.Split(':'), parts = named[0].Split('@');
+					var go = new GameObject(named.Length > 1 ? named[1] : parts[0], true);
 					if (parts.Length > 1) go.tag = parts[1];
 					made.Add((MonoBehaviour)go.AddComponent(FindScript(parts[0])));
 					gos.Add(go);

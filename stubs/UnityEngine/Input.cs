@@ -74,8 +74,9 @@ namespace UnityEngine
 		// ---- what the host sets ----
 		/// <summary>Pressed for one frame.</summary>
 		public static void Press(KeyCode k) { down.Add(k); held.Add(k); pressedOnce.Add(k); }
-		public static void Hold(KeyCode k) { if (held.Add(k)) down.Add(k); }
-		public static void Release(KeyCode k) { if (held.Remove(k)) up.Add(k); }
+		/// <summary>Mouse0-2 are the mouse buttons, as Unity's KeyCode gives them.</summary>
+		public static void Hold(KeyCode k) { if (held.Add(k)) down.Add(k); if (k >= KeyCode.Mouse0) MouseButton(k - KeyCode.Mouse0, true); }
+		public static void Release(KeyCode k) { if (held.Remove(k)) up.Add(k); if (k >= KeyCode.Mouse0) MouseButton(k - KeyCode.Mouse0, false); }
 		static HashSet<KeyCode> pressedOnce = new HashSet<KeyCode>();
 		/// <summary>A touch: Began this frame; Ended the next; gone after that.</summary>
 		public static void TouchAt(float x, float y) { touchList.Add(new Touch { position = new Vector2(x, y), phase = TouchPhase.Began, tapCount = 1 }); }

@@ -103,20 +103,17 @@ public class WheelieGarageTests : Host
 	[Fact]
 	public void PartEditorsAreEnteredByTappingTheParts()
 	{
-		var b = InGarage("modding", "allagilaspotira", "eksatmisiselect", "zantaselect", "newmodding");
+		var b = InGarage("modding", "allagilaspotira", "eksatmisiselect:eksatmisi2", "zantaselect:zanta3", "newmodding:newmodingzanta");
 		Engine.Tap("modding");
 		Assert.Same(((modding)Engine.Find(typeof(modding))).moding1, SmoothLookAt.target);
-		Engine.Object("eksatmisiselect").name = "eksatmisi2";
 		Engine.Tap("eksatmisi2");
 		Assert.Equal(2, bikeselect.eksatmisi);
-		Engine.Object("zantaselect").name = "zanta3";
 		Engine.Tap("zanta3");
 		Assert.Equal(2, bikeselect.zantaint);
 		bikeselect.extrastatus = 0;
 		Engine.Tap("allagilaspotira");
 		Engine.Frames(1);
 		Assert.Equal(1, bikeselect.extrastatus);
-		Engine.Object("newmodding").name = "newmodingzanta";
 		Engine.Tap("newmodingzanta");
 		Engine.Frames(1);
 		Assert.True(bikeselect.newmodingzanta);
@@ -281,12 +278,11 @@ public class WheelieGarageTests : Host
 	public void TheBikeStoreBrowsesPaintsAndKeepsTheLastBikeForChampions()
 	{
 		PlayerPrefs.SetFloat("Money", 10000);
-		var s = Scene<BikeStore>("ColorBubleTrigger", "bublecolorpress");
+		var s = Scene<BikeStore>("ColorBubleTrigger", "bublecolorpress:c4");
 		Engine.Frames(2);
 		Engine.Tap("ColorBubleTrigger");
 		Engine.Frames(1);
 		Assert.True(((ColorBubleTrigger)Engine.Find(typeof(ColorBubleTrigger))).color1.activeSelf);
-		Engine.Object("bublecolorpress").name = "c4";
 		Engine.Tap("c4");
 		Engine.Frames(1);
 		Assert.Equal(4, s.bike1colorint);

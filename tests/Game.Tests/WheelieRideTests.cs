@@ -4,9 +4,9 @@ using Xunit;
 public class WheelieRideTests : Host
 {
 	/// <summary>The wheelie game's garage sets the bike's tuning; then the ride starts.</summary>
-	static Driving Ride(bool practice = false, bool cop = false)
+	static Driving Ride(bool practice = false, bool cop = false, int bike = 0)
 	{
-		bikeselect.bikeint = killer.bikeint = 0;
+		bikeselect.bikeint = killer.bikeint = bike;
 		bikeselect.hardmode = false;
 		Engine.Scene("2", "bikeselect@MainCamera", "SmoothLookAt");
 		Engine.Frames(2);
@@ -35,6 +35,20 @@ public class WheelieRideTests : Host
 		Click(470, 355);
 		Assert.Equal(2, loading.loadinglevel);
 		Assert.True(Loaded("loading"));
+	}
+
+	[Theory]
+	[InlineData(1)]
+	[InlineData(2)]
+	public void BikesTurnedByResetRideForward(int bike)
+	{
+		var d = Ride(bike: bike);
+		Input.Hold(KeyCode.RightArrow);
+		Engine.Wait(1);
+		float z = d.transform.position.z, score = d.score;
+		Engine.Wait(1);
+		Assert.True(d.transform.position.z > z + 5);
+		Assert.True(d.score > score && score > 0);
 	}
 
 	[Fact]
