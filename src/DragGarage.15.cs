@@ -129,6 +129,7 @@ public partial class DragGarage : MonoBehaviour
 		}
 		GetComponent<AudioSource>().PlayOneShot(buyaudio);
 		marketstorebuy();
+		bikechanges();
 		StoreSave();
 		SaveGameSettings();
 		store = false;
@@ -262,6 +263,12 @@ public partial class DragGarage : MonoBehaviour
 			GetDataSkins.id++;
 			GetDataSkins.getinfo = true;
 		}
+		// The shown shared skin kept as the custom skin: its file's address ends where the id
+		// belongs, as the uploader's and the name's do.
+		if (GUI.Button(new Rect(330, 130, 60, 40), getskin_b) && GetDataSkins.Skin_file_path != null) {
+			skinUrl = GetDataSkins.Skin_file_path + GetDataSkins.id;
+			StartCoroutine(LoadWWW(true));
+		}
 		speedoskinint = choicebuttons(120, 180, 5, speedoskinint, speedoico1);
 		sticker1slot = choicebuttons(120, 230, 7, sticker1slot, stickerslot1texture);
 		sticker2slot = choicebuttons(120, 280, 7, sticker2slot, stickerslot21texture);
@@ -296,6 +303,91 @@ public partial class DragGarage : MonoBehaviour
 		if (GUI.changed) {
 			bikechanges();
 			SaveGameSettings();
+		}
+	}
+
+	/// <summary>
+	/// The custom gearbox's range for each gear of each bikegearbox (3, 4, 6, 5 or 6 gears): from
+	/// the lowest to the highest value of the stock tables in bikechanges.
+	/// </summary>
+	public static readonly float[][] gearmin = {
+		null, new float[] {13, 33, 54}, new float[] {30, 70, 90, 115}, new float[] {18, 36, 54, 72, 90, 108},
+		new float[] {38, 75, 98, 117, 124}, new float[] {70, 100, 128, 150, 170, 195}
+	};
+	public static readonly float[][] gearmax = {
+		null, new float[] {45, 80, 90}, new float[] {70, 120, 140, 160}, new float[] {27.5f, 55, 82.5f, 110, 137.5f, 165},
+		new float[] {70, 120, 140, 150, 160}, new float[] {130, 170, 195, 210, 225, 235}
+	};
+
+	/// <summary>
+	/// The custom gearbox's editor: a slider for each gear of the bike's gearbox, saved as it
+	/// changes (SaveGameSettings keeps the gears of gearbox 4).
+	/// </summary>
+	public virtual void customgeargui ()
+	{
+		GUI.DrawTexture(new Rect(200, 60, 520, 200), laptopgearbox);
+		float[] gears = {bikegear1, bikegear2, bikegear3, bikegear4, bikegear5, bikegear6};
+		for (int i = 0; i < gearmin[bikegearbox].Length; i++) {
+			GUI.Label(new Rect(210, 70 + i * 30, 100, 25), "Gear " + (i + 1) + ": " + Mathf.Round(gears[i]), GUI.skin.GetStyle("settingslabel"));
+			gears[i] = Mathf.Clamp(GUI.HorizontalSlider(new Rect(320, 70 + i * 30, 380, 25), gears[i], gearmin[bikegearbox][i], gearmax[bikegearbox][i]), gearmin[bikegearbox][i], gearmax[bikegearbox][i]);
+		}
+		if (gears[0] != bikegear1 || gears[1] != bikegear2 || gears[2] != bikegear3 || gears[3] != bikegear4 || gears[4] != bikegear5 || gears[5] != bikegear6) {
+			bikegear1 = gears[0]; bikegear2 = gears[1]; bikegear3 = gears[2];
+			bikegear4 = gears[3]; bikegear5 = gears[4]; bikegear6 = gears[5];
+			SaveGameSettings();
+		}
+	}
+
+	/// <summary>
+	/// The custom suspension: one slider lowers the body within the stock tiers' range.
+	/// </summary>
+	public virtual void customsuspgui ()
+	{
+		GUI.DrawTexture(new Rect(200, 180, 520, 80), customsusspensionbg);
+		GUI.Label(new Rect(210, 200, 100, 25), "Suspension", GUI.skin.GetStyle("settingslabel"));
+		float susp = Mathf.Clamp(GUI.HorizontalSlider(new Rect(320, 200, 380, 25), bsuspension, 0, -0.21f), -0.21f, 0);
+		if (susp != bsuspension) {
+			bsuspension = susp;
+			bikechanges();
+			SaveGameSettings();
+		}
+	}
+
+	public static readonly string[] customcolornames = {"Front light", "Back light", "Rim inside", "Rim outside", "Body", "Pearl", "Metal parts", "Colour 2", "Colour 3"};
+
+	/// <summary>
+	/// The colour editor: a button chooses the part (customcolorid 2 to 10) and shows its colour on
+	/// the sliders; moving them paints the part, a light becoming the custom-colour light (7).
+	/// </summary>
+	public virtual void customcolorgui ()
+	{
+		GUI.DrawTexture(new Rect(100, 60, 600, 330), laptoproombackground);
+		for (int i = 0; i < customcolornames.Length; i++) {
+			if (GUI.Button(new Rect(120 + i % 5 * 115, 80 + i / 5 * 50, 110, 40), new GUIContent(customcolornames[i], i + 2 == customcolorid ? selectedTexture : null), GUI.skin.GetStyle("settingsbutton"))) {
+				customcolorid = i + 2;
+				Color32 c = i == 0 ? (Color)lightscolor : i == 1 ? (Color)backlightscolor : i == 5 ? bikecolormain.GetColor("_SpecColor") : new Material[] {zantainmat, zantaout, bikecolormain, null, bikecolormetal, bikecolor2, bikecolor3}[i - 2].color;
+				colorsliderr = c.r;
+				colorsliderg = c.g;
+				colorsliderb = c.b;
+			}
+		}
+		float r = GUI.HorizontalSlider(new Rect(120, 200, 400, 30), colorsliderr, 0, 255);
+		float g = GUI.HorizontalSlider(new Rect(120, 240, 400, 30), colorsliderg, 0, 255);
+		float b = GUI.HorizontalSlider(new Rect(120, 280, 400, 30), colorsliderb, 0, 255);
+		if (customcolorid > 1 && (r != colorsliderr || g != colorsliderg || b != colorsliderb)) {
+			colorsliderr = r;
+			colorsliderg = g;
+			colorsliderb = b;
+			if (customcolorid == 2)
+				lightsint = 7;
+			if (customcolorid == 3)
+				backlightsint = 7;
+			bikechanges();
+			SaveGameSettings();
+		}
+		if (GUI.Button(new Rect(640, 330, 50, 40), laptopshutdown_icon)) {
+			customcoloreditor = false;
+			customcolorid = 0;
 		}
 	}
 
@@ -397,6 +489,8 @@ public partial class DragGarage : MonoBehaviour
 			skinsgui();
 		} else if (clothesmenuint == 1) {
 			ridergui();
+		} else if (customcoloreditor == true) {
+			customcolorgui();
 		} else if (photomenu == true) {
 			// Photo mode: the shutter, and back to the garage.
 			if (GUI.Button(new Rect(700, 350, 80, 80), screenshotshotbutton))
@@ -479,6 +573,12 @@ public partial class DragGarage : MonoBehaviour
 					}
 				}
 				GUI.EndGroup();
+				if (menu == 4 && shopcustomgear == 1 && gearboxint == 4)
+					customgeargui();
+				if (menu == 3 && shopcustomsusp == 1)
+					customsuspgui();
+				if ((menu == 9 || menu == 14 || menu == 15) && GUI.Button(new Rect(80, 240, 110, 50), "Custom colour", GUI.skin.GetStyle("racebutton")))
+					customcoloreditor = true;
 			}
 		}
 

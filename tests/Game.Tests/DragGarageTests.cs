@@ -171,4 +171,78 @@ public class DragGarageTests : Host
 		Assert.Equal(77, g.TeamCashSpend);
 		Assert.Equal(5, DragGarage.levelunlock);
 	}
+
+	/// <summary>Opens market menu n (the n-th of the menu list) and buys its item i.</summary>
+	static void Buy(int menu, int item)
+	{
+		Click(IconX, TuneY);
+		Click(FirstItemX + menu * 120, ItemY);
+		Click(FirstItemX + item * 120, ItemY);
+		Click(BuyX, DialogY);
+	}
+
+	[Fact]
+	public void CustomGearRatiosReachTheRace()
+	{
+		var g = Garage(1000);
+		Buy(2, 3);
+		Assert.Equal(4, g.gearboxint);
+		Assert.Equal(1, g.shopcustomgear);
+		Click(320 + 380 * 0.5f, 82);
+		Click(320 + 380 * 0.25f, 172);
+		Assert.Equal(50f, DragGarage.bikegear1);
+		Assert.Equal(126.25f, DragGarage.bikegear4);
+		DragGarage.bikegear1 = DragGarage.bikegear4 = 0;
+		Restart();
+
+		Garage(0);
+		Click(IconX, RacesY);
+		Click(187, 117);
+		Engine.Wait(6);
+		Engine.Scene("Drag", "Drag", "DragBikeSelect", "Rideing@Player");
+		Engine.Frames(2);
+		var r = (Rideing)Engine.Find(typeof(Rideing));
+		Assert.Equal(50f, r.gear1size);
+		Assert.Equal(126.25f, r.gear4size);
+	}
+
+	[Fact]
+	public void ACustomSuspensionIsKept()
+	{
+		var g = Garage(1000);
+		Buy(1, 3);
+		Assert.Equal(1, g.shopcustomsusp);
+		Click(320 + 380 * 0.5f, 212);
+		Assert.Equal(-0.105f, DragGarage.bsuspension, 4);
+		DragGarage.bsuspension = 0;
+		Restart();
+
+		Garage(0);
+		Assert.Equal(-0.105f, DragGarage.bsuspension, 4);
+	}
+
+	[Fact]
+	public void ACustomBackLightColourIsKeptUnderTheSlot()
+	{
+		var g = Garage(0);
+		Click(IconX, TuneY);
+		Click(200 + 590 * 840f / 1570, 280);
+		Click(FirstItemX, ItemY);
+		Assert.Equal(9, g.scrollmenu);
+		Click(135, 265);
+		Click(290, 100);
+		Assert.Equal(3, g.customcolorid);
+		Click(420, 215);
+		Click(220, 255);
+		Click(320, 295);
+		Assert.Equal(7, PlayerPrefs.GetInt("backlightsints1"));
+		Assert.Equal(191, PlayerPrefs.GetInt("backlightsints1_r"));
+		Click(665, 350);
+		Assert.False(g.customcoloreditor);
+		Restart();
+
+		g = Garage(0);
+		Color32 c = g.backlightmaterialx.color;
+		Assert.Equal(new[] { 191, 63, 127 }, new int[] { c.r, c.g, c.b });
+	}
 }

@@ -85,19 +85,21 @@ public class GarageSettingsTests : Host
 	}
 
 	[Fact]
-	public void SharedSkinArrowsFetchUploaderAndName()
+	public void SharedSkinArrowsFetchUploaderAndNameAndTheShownSkinIsKept()
 	{
 		File.WriteAllText(Path.Combine(Data, "max"), "2");
 		File.WriteAllText(Path.Combine(Data, "up1"), "Anna");
 		File.WriteAllText(Path.Combine(Data, "up2"), "Nikos");
 		File.WriteAllText(Path.Combine(Data, "name1"), "Red");
 		File.WriteAllText(Path.Combine(Data, "name2"), "Flames");
+		File.WriteAllBytes(Path.Combine(Data, "skin2"), new Texture2D(8, 2).EncodeToPNG());
 		PlayerPrefs.SetInt("bikeslot1biketype", 0);
 		Engine.Scene("DragGarage", "StartGraphics", "DragGarage", "GetDataSkins");
 		var shared = (GetDataSkins)Engine.Find(typeof(GetDataSkins));
 		shared.uploader = "file://" + Data + "/up";
 		shared.ID_req_text = "file://" + Data + "/max";
 		shared.skinnameurl = "file://" + Data + "/name";
+		shared.skin_file = "file://" + Data + "/skin";
 		GetDataSkins.id = 1; GetDataSkins.maxid = 0;
 		Engine.Frames(2);
 		Click(IconX, SkinsY);
@@ -111,6 +113,12 @@ public class GarageSettingsTests : Host
 		Assert.Equal("Flames", shared.SkinName.text);
 		Click(300, 150);
 		Assert.Equal(2, GetDataSkins.id);
+
+		// the shown skin becomes the custom skin
+		Click(360, 150);
+		Engine.Frames(2);
+		Assert.Equal(13, PlayerPrefs.GetInt("SkinINT_1"));
+		Assert.Equal(8, ((DragGarage)Engine.Find(typeof(DragGarage))).bikecolormain.mainTexture.width);
 	}
 
 	[Fact]
