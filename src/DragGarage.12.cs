@@ -99,6 +99,7 @@ public partial class DragGarage : MonoBehaviour
 		else if (playerhelmetint == 6)
 		{
 			customhelmetcolor = true;
+			playerhelmetmat.color = (Color)custommatc;
 		}
 		if (playersuitint == 0) 
 		{

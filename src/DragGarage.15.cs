@@ -126,6 +126,8 @@ public partial class DragGarage : MonoBehaviour
 			if (money < itemcost)
 				return;
 			money -= itemcost;
+			TeamCashSpend += (int)itemcost;
+			tunbikecost += (int)itemcost;
 		}
 		GetComponent<AudioSource>().PlayOneShot(buyaudio);
 		marketstorebuy();
@@ -296,7 +298,6 @@ public partial class DragGarage : MonoBehaviour
 			customhelmG = GUI.HorizontalSlider(new Rect(120, 240, 400, 30), customhelmG, 0, 255);
 			customhelmB = GUI.HorizontalSlider(new Rect(120, 280, 400, 30), customhelmB, 0, 255);
 			custommatc = new Color32((byte)customhelmR, (byte)customhelmG, (byte)customhelmB, 255);
-			playerhelmetmat.color = custommatc;
 		}
 		if (GUI.Button(new Rect(640, 330, 50, 40), buystorecancel))
 			clothesmenuint = 0;
@@ -391,6 +392,24 @@ public partial class DragGarage : MonoBehaviour
 		}
 	}
 
+	public bool bikestatsmenu;
+
+	/// <summary>
+	/// The records: the slot's bike and the team's.
+	/// </summary>
+	public virtual void statsgui ()
+	{
+		GUI.DrawTexture(new Rect(100, 60, 600, 330), bikestatsbg);
+		GUI.DrawTexture(new Rect(540, 90, 120, 120), bikestatscircle);
+		GUI.Label(new Rect(540, 135, 120, 30), "Used " + usedlevel + "%", GUI.skin.GetStyle("settingslabel"));
+		string[] lines = {"Wins: " + BikeWins, "Losses: " + BikeLose, "Km: " + bikekm.ToString("0.0"), "Tuning spent: " + tunbikecost + "$",
+			"Team wins: " + TeamWins, "Team losses: " + TeamLost, "Team cash spent: " + TeamCashSpend + "$"};
+		for (int i = 0; i < lines.Length; i++)
+			GUI.Label(new Rect(130, 80 + i * 35, 380, 30), lines[i], GUI.skin.GetStyle("settingslabel"));
+		if (GUI.Button(new Rect(640, 330, 50, 40), buystorecancel))
+			bikestatsmenu = false;
+	}
+
 	/// <summary>
 	/// The LAN race tab: the bet, then host or join; the race starts on both sides once the other
 	/// player is there. A loss costs the bet (multiBet is what a loss adds to the money).
@@ -437,8 +456,6 @@ public partial class DragGarage : MonoBehaviour
 		GUI.Label(new Rect(50, 15, 140, 30), money_s + "$", GUI.skin.GetStyle("money"));
 		GUI.Label(new Rect(200, 15, 200, 30), teamname, GUI.skin.GetStyle("teamname"));
 		GUI.Label(new Rect(410, 15, 100, 30), "Slot " + bikeslot, GUI.skin.GetStyle("slot"));
-		GUI.DrawTexture(new Rect(520, 10, 270, 40), biketitlebg);
-		GUI.Label(new Rect(530, 15, 250, 30), biketitle, GUI.skin.GetStyle("biketitle"));
 
 		if (store == true) {
 			// The buy dialog.
@@ -452,8 +469,10 @@ public partial class DragGarage : MonoBehaviour
 				store = false;
 		} else if (deletegame == true) {
 			if (GUI.Button(new Rect(250, 180, 140, 70), deletesavebutton_yes)) {
+				// the empty slot is saved, and its wiped keys are read back as they stand
 				ResetSlot();
-				SaveGameSettings();
+				PlayerPrefs.SetInt("bikeslot" + bikeslot + "biketype", -1);
+				selectslot(bikeslot);
 				deletegame = false;
 			}
 			if (GUI.Button(new Rect(410, 180, 140, 70), deletesavebutton_no))
@@ -468,15 +487,18 @@ public partial class DragGarage : MonoBehaviour
 			for (int race = 1; race <= 12; race++) {
 				Rect r = new Rect(120 + (race - 1) % 4 * 145, 80 + (race - 1) / 4 * 85, 135, 75);
 				Texture t = race > levelunlock ? lockedList : race < levelunlock ? raceswon : racestowin;
-				if (GUI.Button(r, new GUIContent("Race " + race, t)) && race <= levelunlock && norace == false)
+				if (GUI.Button(r, new GUIContent("Race " + race, t)) && race <= levelunlock && norace == false && biketype != -1)
 					startrace(race);
 			}
-			if (GUI.Button(new Rect(120, 335, 50, 50), testdriveico) && norace == false) {
+			// Level 0 is unranked: a test drive and the wheelie challenge count no win and unlock nothing.
+			if (GUI.Button(new Rect(120, 335, 50, 50), testdriveico) && norace == false && biketype != -1) {
+				level = 0;
 				TestDrive = true;
 				Rideing.challengeWheelie = false;
 				gotolevel("Drag");
 			}
-			if (GUI.Button(new Rect(180, 335, 140, 50), "Wheelie challenge", GUI.skin.GetStyle("racebutton")) && norace == false) {
+			if (GUI.Button(new Rect(180, 335, 140, 50), "Wheelie challenge", GUI.skin.GetStyle("racebutton")) && norace == false && biketype != -1) {
+				level = 0;
 				Rideing.challengeWheelie = true;
 				TestDrive = false;
 				gotolevel("Drag");
@@ -491,8 +513,22 @@ public partial class DragGarage : MonoBehaviour
 			ridergui();
 		} else if (customcoloreditor == true) {
 			customcolorgui();
+		} else if (bikestatsmenu == true) {
+			statsgui();
 		} else if (photomenu == true) {
-			// Photo mode: the shutter, and back to the garage.
+			// Photo mode: the places, the shutter, and back to the garage.
+			for (int place = 0; place < photoshootplaces.Length; place++) {
+				if (GUI.Button(new Rect(110 + place % 8 * 75, 60 + place / 8 * 50, 70, 45), photomenu_ui_backgroundplace_B[place])) {
+					photoshootplaceint = place;
+					changephotoshoot();
+					dophotoshootload = true;
+					photoshootloadsize = native_width;
+				}
+			}
+			GUI.DrawTexture(new Rect(110, 215, 580, 40), photomenu_ui_textborder);
+			GUI.Label(new Rect(120, 220, 560, 30), photomenu_description_text[photoshootplaceint], GUI.skin.GetStyle("settingslabel"));
+			if (dophotoshootload == true)
+				GUI.DrawTexture(new Rect(native_width / 2 - photoshootloadsize / 2, native_height / 2 - photoshootloadsize / 2, photoshootloadsize, photoshootloadsize), photoshootload);
 			if (GUI.Button(new Rect(700, 350, 80, 80), screenshotshotbutton))
 				screenshot = true;
 			if (GUI.Button(new Rect(20, 350, 80, 80), photomenu_ui_backbutton)) {
@@ -518,6 +554,11 @@ public partial class DragGarage : MonoBehaviour
 				clothesmenuint = 1;
 			if (GUI.Button(new Rect(730, 326, 60, 60), "+" + RewardGarage.Amount + "$", GUI.skin.GetStyle("adbutton")))
 				RewardGarage.showad = true;
+			if (GUI.Button(new Rect(730, 390, 60, 60), bikestatsico)) {
+				TeamWins = PlayerPrefs.GetInt("TeamWins");
+				TeamLost = PlayerPrefs.GetInt("TeamLost");
+				bikestatsmenu = true;
+			}
 
 			// The garage's icons.
 			if (GUI.Button(new Rect(10, 70, 60, 60), mainmenuico))

@@ -33,6 +33,8 @@ public class DragGarageTests : Host
 		Assert.Equal(1000 - DragGarage.itemprice(1), PlayerPrefs.GetFloat("Money"));
 		Assert.Equal(1, PlayerPrefs.GetInt("engine1buy1"));
 		Assert.Equal(1, PlayerPrefs.GetInt("engineints1"));
+		Assert.Equal(200, PlayerPrefs.GetInt("TeamCashSpend"));
+		Assert.Equal(200, PlayerPrefs.GetInt("tunebikecost_1"));
 	}
 
 	[Fact]
@@ -75,6 +77,8 @@ public class DragGarageTests : Host
 	[Fact]
 	public void DeletingASlotEmptiesIt()
 	{
+		PlayerPrefs.SetInt("engine2buy1", 1);
+		PlayerPrefs.SetInt("engineints1", 2);
 		var g = Garage(0);
 		Click(IconX, DeleteY);
 		Assert.True(g.deletegame);
@@ -84,6 +88,9 @@ public class DragGarageTests : Host
 		Click(320, 215);
 		Assert.Equal(-1, g.bikeslot1biketype);
 		Assert.Equal(-1, PlayerPrefs.GetInt("bikeslot1biketype"));
+		Assert.Equal(-1, DragGarage.biketype);
+		Assert.Equal(0, PlayerPrefs.GetInt("engineints1"));
+		Assert.Equal(0, PlayerPrefs.GetInt("engine2buy1"));
 	}
 
 	[Fact]

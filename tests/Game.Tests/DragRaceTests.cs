@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Net;
 using System.Threading.Tasks;
 using UnityEngine;
@@ -76,6 +77,43 @@ public class DragRaceTests : Host
 		Assert.Equal(2, PlayerPrefs.GetInt("levelunlock"));
 		Assert.Equal(1, PlayerPrefs.GetInt("usedlevel_1"));
 		Assert.True(PlayerPrefs.GetFloat("bikekm_1") > 0);
+	}
+
+	[Fact]
+	public void TheStatsPanelShowsTheRecordsOfAWonAndALostRace()
+	{
+		StartRace(1);
+		Ride(true);
+		Continue();
+		StartRace(1, bikepower: 1);
+		Ride(false);
+		Continue();
+		Engine.Scene("DragGarage", "StartGraphics", "DragGarage");
+		Engine.Frames(2);
+		Click(760, 420);
+		Engine.Frames(1);
+		var labels = GUI.Drawn.Select(c => c.text).ToList();
+		foreach (var l in new[] { "Wins: 1", "Losses: 1", "Team wins: 1", "Team losses: 1", "Used 2%" })
+			Assert.Contains(l, labels);
+		Assert.Contains(labels, l => l != null && l.StartsWith("Km: ") && l != "Km: 0.0");
+	}
+
+	[Fact]
+	public void ATestDriveAfterRaceOneUnlocksNothing()
+	{
+		StartRace(1);
+		PlayerPrefs.SetInt("levelunlock", 1);
+		Engine.Scene("DragGarage", "StartGraphics", "DragGarage");
+		Engine.Frames(2);
+		Click(40, 292);
+		Click(145, 360);
+		Engine.Wait(6);
+		Go();
+		Ride(true);
+		Continue();
+		Assert.Equal(1, PlayerPrefs.GetInt("levelunlock"));
+		Assert.False(PlayerPrefs.HasKey("TeamWins"));
+		DragGarage.TestDrive = false;
 	}
 
 	[Fact]

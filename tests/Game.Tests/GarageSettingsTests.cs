@@ -145,4 +145,18 @@ public class GarageSettingsTests : Host
 		g = Garage();
 		Assert.Equal(3, g.playersuitint);
 	}
+
+	[Fact]
+	public void TheCustomHelmetsColourIsShownInANewGarage()
+	{
+		var g = Garage();
+		Click(IconX, RiderY);
+		Click(442, 160);
+		Assert.Equal(6, g.playerhelmetint);
+		Click(320, 215);
+		Restart();
+		g = Garage();
+		Color32 c = g.playerhelmetmat.color;
+		Assert.Equal(new[] { 127, 0, 0 }, new int[] { c.r, c.g, c.b });
+	}
 }
