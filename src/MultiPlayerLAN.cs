@@ -3,8 +3,8 @@ using UnityEngine;
 
 /// <summary>
 /// The LAN race between two players: one hosts, the other joins the address and port set here.
-/// Each side's bet goes to the other, the ready flags and the finish time are kept in step through
-/// RPCs, and both load the race together. It outlives the scene loads, as the connection does.
+/// Each side's bet goes to the other, the ready flags, the progress and the finish time are kept in
+/// step through RPCs, and both load the race together. It outlives the scene loads, as the connection does.
 /// </summary>
 [Serializable]
 public class MultiPlayerLAN : MonoBehaviour
@@ -36,6 +36,7 @@ public class MultiPlayerLAN : MonoBehaviour
 	public Texture waitbutton;
 	public bool readysent;
 	public bool timesent;
+	public float progresssent;
 
 	public virtual void Awake ()
 	{
@@ -51,6 +52,9 @@ public class MultiPlayerLAN : MonoBehaviour
 		P2time = 0;
 		readysent = false;
 		timesent = false;
+		progresssent = 0;
+		AIPDistance.MP_P1 = 0;
+		AIPDistance.MP_P2 = 0;
 	}
 
 	public virtual void Host (int bet)
@@ -104,10 +108,28 @@ public class MultiPlayerLAN : MonoBehaviour
 			networkView.RPC("SetReady", RPCMode.Others, Network.isServer ? 1 : 2);
 			readysent = true;
 		}
+		// Only a player who reached the line has a finish time: a crash or an overheat ends the
+		// race short of it, and the other player, who sees 0, wins.
 		if (Rideing.dragend && Rideing.mpplayertime > 0 && !timesent) {
-			networkView.RPC("SetTime", RPCMode.Others, Rideing.mpplayertime);
+			DragFinish line = (DragFinish)FindObjectOfType(typeof(DragFinish));
+			if (line.Player.transform.position.z >= line.transform.position.z)
+				networkView.RPC("SetTime", RPCMode.Others, Rideing.mpplayertime);
 			timesent = true;
 		}
+		// The progress bars: MP_P1 is the host's progress and MP_P2 the client's, on both sides.
+		if (AIPDistance.MP_Player != progresssent) {
+			progresssent = AIPDistance.MP_Player;
+			networkView.RPC("SetProgress", RPCMode.All, Network.isServer ? 1 : 2, progresssent);
+		}
+	}
+
+	[RPC]
+	public virtual void SetProgress (int player, float progress)
+	{
+		if (player == 1)
+			AIPDistance.MP_P1 = progress;
+		else
+			AIPDistance.MP_P2 = progress;
 	}
 
 	[RPC]

@@ -6,7 +6,7 @@ using Xunit;
 
 public class DragRaceTests : Host
 {
-	static readonly string[] RaceScene = { "Drag", "DragFinish", "DragAISelect", "DragBikeSelect", "DragAI@AI", "Rideing@Player", "PlayerHit", "CameraDrag", "AIPDistance", "checkwheelair", "rewardfinishline", "HSController" };
+	static readonly string[] RaceScene = { "Drag", "DragFinish@FinishLine", "DragAISelect", "DragBikeSelect", "DragAI@AI", "Rideing@Player", "PlayerHit", "CameraDrag", "AIPDistance", "checkwheelair", "rewardfinishline", "HSController" };
 
 	/// <summary>Chooses race n in the garage, then builds the race scene and starts it: after
 	/// the countdown, Drag.Go is set.</summary>

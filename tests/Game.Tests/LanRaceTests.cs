@@ -32,16 +32,18 @@ public class LanRaceTests : Host
 		"frames 2", "click 40 292", "click 645 37", "click 425 125", "click 425 125",
 		host ? "click 250 250" : "click 550 250",
 		"until Application.loadedLevelName Drag",
-		"scene Drag Drag DragFinish DragBikeSelect Rideing@Player PlayerHit CameraDrag AIPDistance checkwheelair",
+		"scene Drag Drag DragFinish@FinishLine DragBikeSelect Rideing@Player PlayerHit CameraDrag AIPDistance checkwheelair",
 		"set Rideing.bikepower " + bikepower,
-		"wait 10", "click 680 398", "until Drag.Go True", "hold UpArrow", "until Rideing.dragend True",
-		"until MultiPlayerLAN.P2time !0", "wait 12",
-		"get Rideing.mpplayertime", "get MultiPlayerLAN.P2time", "show", "click 700 398", "wait 6", "prefs", "") + "\n"; }
+		"wait 10", "click 680 398", "until Drag.Go True", "hold UpArrow",
+		// the host crashes; the client finishes, and only its time goes to the other side
+		host ? "wait 2\ntrigger PlayerHit ground\nuntil MultiPlayerLAN.P2time !0" : "until Rideing.dragend True", "wait 12",
+		"get Rideing.mpplayertime", "get MultiPlayerLAN.P2time", "get AIPDistance.MP_P1", "get AIPDistance.MP_P2",
+		"show", "click 700 398", "wait 6", "prefs", "") + "\n"; }
 
 	static string Value(string output, string name) { return Regex.Match(output, Regex.Escape(name) + " = (\\S+)").Groups[1].Value; }
 
 	[Fact]
-	public void HostAndClientRaceAndEachSeesTheOthersTime()
+	public void WhenTheHostCrashesTheClientWhoFinishesWinsTheBet()
 	{
 		int port = 26000 + System.Environment.ProcessId % 1000;
 		string hostData = Path.Combine(Data, "host"), clientData = Path.Combine(Data, "client");
@@ -61,11 +63,15 @@ public class LanRaceTests : Host
 		if (!done) { try { host.Kill(); client.Kill(); } catch (System.Exception) { } }
 		Assert.True(done);
 		string h = hostRead.Result, c = clientRead.Result;
-		Assert.Equal(Value(h, "Rideing.mpplayertime"), Value(c, "MultiPlayerLAN.P2time"));
+		Assert.Equal("0", Value(c, "MultiPlayerLAN.P2time"));
 		Assert.Equal(Value(c, "Rideing.mpplayertime"), Value(h, "MultiPlayerLAN.P2time"));
-		Assert.Contains("\"win!\"", h);
-		Assert.Contains("\"lose!\"", c);
-		Assert.Equal("520", Value(h, "Money"));
-		Assert.Equal("480", Value(c, "Money"));
+		Assert.Contains("\"lose!\"", h);
+		Assert.Contains("\"win!\"", c);
+		Assert.Equal("480", Value(h, "Money"));
+		Assert.Equal("520", Value(c, "Money"));
+		// both bars follow both players: the client, who finished, is ahead of the host on each side
+		Assert.Equal(Value(h, "AIPDistance.MP_P2"), Value(c, "AIPDistance.MP_P2"));
+		foreach (string o in new[] { h, c })
+			Assert.True(float.Parse(Value(o, "AIPDistance.MP_P2")) > float.Parse(Value(o, "AIPDistance.MP_P1")) && float.Parse(Value(o, "AIPDistance.MP_P1")) > 0, o);
 	}
 }
