@@ -78,19 +78,19 @@ static class Program
 	static void Field(string name, out object target, out FieldInfo f)
 	{
 		int dot = name.LastIndexOf('.');
-		string tn = name.Substring(0, dot);
+		string tn = name.Substring(0, dot), field = name.Substring(dot + 1);
 		var all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
 		Type t = Assembly.Load("Assembly-CSharp").GetType(tn) ?? typeof(Engine).Assembly.GetType("UnityEngine." + tn);
 		if (t == null)
 		{
 			// an object's name: the first of its scripts that holds the field
-			var c = Engine.Object(tn)?.GetComponents<MonoBehaviour>().FirstOrDefault(m => m.GetType().GetField(name.Substring(dot + 1), all) != null)
+			var c = Engine.Object(tn)?.GetComponents<MonoBehaviour>().FirstOrDefault(m => m.GetType().GetField(field, all) != null)
 				?? throw new ArgumentException("no type or object " + tn);
-			f = c.GetType().GetField(name.Substring(dot + 1), all);
+			f = c.GetType().GetField(field, all);
 			target = c;
 			return;
 		}
-		f = t.GetField(name.Substring(dot + 1), all) ?? throw new ArgumentException("no field " + name);
+		f = t.GetField(field, all) ?? throw new ArgumentException("no field " + name);
 		target = f.IsStatic ? null : Engine.Find(t) ?? throw new ArgumentException("no " + t.Name + " in the scene");
 	}
 

@@ -328,9 +328,10 @@ public partial class DragGarage : MonoBehaviour
 	{
 		GUI.DrawTexture(new Rect(200, 60, 520, 200), laptopgearbox);
 		float[] gears = {bikegear1, bikegear2, bikegear3, bikegear4, bikegear5, bikegear6};
-		for (int i = 0; i < gearmin[bikegearbox].Length; i++) {
+		float[] lo = gearmin[bikegearbox], hi = gearmax[bikegearbox];
+		for (int i = 0; i < lo.Length; i++) {
 			GUI.Label(new Rect(210, 70 + i * 30, 100, 25), "Gear " + (i + 1) + ": " + Mathf.Round(gears[i]), GUI.skin.GetStyle("settingslabel"));
-			gears[i] = Mathf.Clamp(GUI.HorizontalSlider(new Rect(320, 70 + i * 30, 380, 25), gears[i], gearmin[bikegearbox][i], gearmax[bikegearbox][i]), gearmin[bikegearbox][i], gearmax[bikegearbox][i]);
+			gears[i] = Mathf.Clamp(GUI.HorizontalSlider(new Rect(320, 70 + i * 30, 380, 25), gears[i], lo[i], hi[i]), lo[i], hi[i]);
 		}
 		if (gears[0] != bikegear1 || gears[1] != bikegear2 || gears[2] != bikegear3 || gears[3] != bikegear4 || gears[4] != bikegear5 || gears[5] != bikegear6) {
 			bikegear1 = gears[0]; bikegear2 = gears[1]; bikegear3 = gears[2];
