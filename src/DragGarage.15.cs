@@ -587,17 +587,19 @@ public partial class DragGarage : MonoBehaviour
 				int[] items = marketitems(menu);
 				Texture[] icons = marketicons(menu);
 				int count = menu == 1 ? icons.Length - 1 : items.Length;
-				float widthleft = count * 120 - 590;
+				// The row ends at x 720, left of the right-hand icons.
+				float rowwidth = 520;
+				float widthleft = count * 120 - rowwidth;
 				if (widthleft > 0)
-					scrollPosition.x = GUI.HorizontalSlider(new Rect(200, 270, 590, 20), scrollPosition.x, 0, widthleft);
+					scrollPosition.x = GUI.HorizontalSlider(new Rect(200, 270, rowwidth, 20), scrollPosition.x, 0, widthleft);
 				else
 					scrollPosition.x = 0;
 				if (GUI.Button(new Rect(80, 300, 110, 90), scrollmenubackt))
 					scrollmenu = scrollmenu == 1 ? 0 : 1;
-				GUI.BeginGroup(new Rect(200, 300, 590, 90));
+				GUI.BeginGroup(new Rect(200, 300, rowwidth, 90));
 				for (int i = 0; i < count; i++) {
 					Rect r = new Rect(i * 120 - scrollPosition.x, 0, 110, 90);
-					if (r.xMax <= 0 || r.x >= 590)
+					if (r.xMax <= 0 || r.x >= rowwidth)
 						continue;
 					if (menu == 1) {
 						if (GUI.Button(r, new GUIContent(marketnames[i + 2], icons[i + 1]))) {

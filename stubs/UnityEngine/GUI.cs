@@ -78,6 +78,7 @@ namespace UnityEngine
 		public static Color color = Color.white, backgroundColor = Color.white, contentColor = Color.white;
 		public static bool enabled = true, changed;
 		static List<Vector2> groups = new List<Vector2>();
+		static List<Rect> clips = new List<Rect>();
 		static List<DrawnControl> drawing = new List<DrawnControl>();
 		static Vector2? click, pendingClick;
 		/// <summary>The controls drawn in the last frame.</summary>
@@ -87,7 +88,7 @@ namespace UnityEngine
 		/// <summary>The host clicks at a point on the screen; the next OnGUI pass takes it.</summary>
 		public static void Click(float x, float y) { pendingClick = new Vector2(x, y); }
 		internal static void BeginFrame() { drawing = new List<DrawnControl>(); click = pendingClick; pendingClick = null; }
-		internal static void BeginBehaviour() { matrix = Matrix4x4.identity; skin_ = null; groups.Clear(); depth = 0; enabled = true; color = Color.white; }
+		internal static void BeginBehaviour() { matrix = Matrix4x4.identity; skin_ = null; groups.Clear(); clips.Clear(); depth = 0; enabled = true; color = Color.white; }
 		internal static void EndFrame() { Drawn = drawing; click = null; }
 
 		static Rect ToScreen(Rect r)
@@ -109,7 +110,7 @@ namespace UnityEngine
 		}
 		static bool Take(DrawnControl c)
 		{
-			if (click == null || !enabled || !c.rect.Contains(click.Value)) return false;
+			if (click == null || !enabled || !c.rect.Contains(click.Value) || clips.Any(g => !g.Contains(click.Value))) return false;
 			lastTaken = click.Value;
 			click = null;
 			changed = true;
@@ -166,8 +167,9 @@ namespace UnityEngine
 		}
 		static Vector2 lastTaken;
 
-		public static void BeginGroup(Rect r) { groups.Add(new Vector2(r.x, r.y)); }
-		public static void EndGroup() { if (groups.Count > 0) groups.RemoveAt(groups.Count - 1); }
+		/// <summary>A group moves what is drawn in it and clips its clicks to its own rect.</summary>
+		public static void BeginGroup(Rect r) { clips.Add(ToScreen(r)); groups.Add(new Vector2(r.x, r.y)); }
+		public static void EndGroup() { if (groups.Count > 0) { groups.RemoveAt(groups.Count - 1); clips.RemoveAt(clips.Count - 1); } }
 	}
 
 	public static class GUIUtility

@@ -229,11 +229,21 @@ public class DragGarageTests : Host
 	}
 
 	[Fact]
+	public void TheMarketsLastItemScrollsIntoViewLeftOfTheIcons()
+	{
+		var g = Garage(0);
+		Click(IconX, TuneY);
+		Click(719, 280);
+		Click(700, ItemY);
+		Assert.Equal(19, g.scrollmenu);
+	}
+
+	[Fact]
 	public void ACustomBackLightColourIsKeptUnderTheSlot()
 	{
 		var g = Garage(0);
 		Click(IconX, TuneY);
-		Click(200 + 590 * 840f / 1570, 280);
+		Click(200 + 520 * 840f / 1640, 280);
 		Click(FirstItemX, ItemY);
 		Assert.Equal(9, g.scrollmenu);
 		Click(135, 265);
