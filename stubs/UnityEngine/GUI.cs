@@ -77,8 +77,8 @@ namespace UnityEngine
 		public static int depth;
 		public static Color color = Color.white, backgroundColor = Color.white, contentColor = Color.white;
 		public static bool enabled = true, changed;
-		static List<Vector2> groups = new List<Vector2>();
-		static List<Rect> clips = new List<Rect>();
+		/// <summary>The open groups: each one's offset and its rect on the screen, which clips clicks.</summary>
+		static List<(Vector2 offset, Rect clip)> groups = new List<(Vector2 offset, Rect clip)>();
 		static List<DrawnControl> drawing = new List<DrawnControl>();
 		static Vector2? click, pendingClick;
 		/// <summary>The controls drawn in the last frame.</summary>
@@ -88,12 +88,12 @@ namespace UnityEngine
 		/// <summary>The host clicks at a point on the screen; the next OnGUI pass takes it.</summary>
 		public static void Click(float x, float y) { pendingClick = new Vector2(x, y); }
 		internal static void BeginFrame() { drawing = new List<DrawnControl>(); click = pendingClick; pendingClick = null; }
-		internal static void BeginBehaviour() { matrix = Matrix4x4.identity; skin_ = null; groups.Clear(); clips.Clear(); depth = 0; enabled = true; color = Color.white; }
+		internal static void BeginBehaviour() { matrix = Matrix4x4.identity; skin_ = null; groups.Clear(); depth = 0; enabled = true; color = Color.white; }
 		internal static void EndFrame() { Drawn = drawing; click = null; }
 
 		static Rect ToScreen(Rect r)
 		{
-			foreach (var g in groups) { r.x += g.x; r.y += g.y; }
+			foreach (var g in groups) { r.x += g.offset.x; r.y += g.offset.y; }
 			Vector3 a = matrix.MultiplyPoint3x4(new Vector3(r.x, r.y, 0)), b = matrix.MultiplyPoint3x4(new Vector3(r.xMax, r.yMax, 0));
 			Vector3 c = matrix.MultiplyPoint3x4(new Vector3(r.x, r.yMax, 0)), d = matrix.MultiplyPoint3x4(new Vector3(r.xMax, r.y, 0));
 			float x0 = Mathf.Min(Mathf.Min(a.x, b.x), Mathf.Min(c.x, d.x)), x1 = Mathf.Max(Mathf.Max(a.x, b.x), Mathf.Max(c.x, d.x));
@@ -110,7 +110,7 @@ namespace UnityEngine
 		}
 		static bool Take(DrawnControl c)
 		{
-			if (click == null || !enabled || !c.rect.Contains(click.Value) || clips.Any(g => !g.Contains(click.Value))) return false;
+			if (click == null || !enabled || !c.rect.Contains(click.Value) || groups.Any(g => !g.clip.Contains(click.Value))) return false;
 			lastTaken = click.Value;
 			click = null;
 			changed = true;
@@ -167,9 +167,8 @@ namespace UnityEngine
 		}
 		static Vector2 lastTaken;
 
-		/// <summary>A group moves what is drawn in it and clips its clicks to its own rect.</summary>
-		public static void BeginGroup(Rect r) { clips.Add(ToScreen(r)); groups.Add(new Vector2(r.x, r.y)); }
-		public static void EndGroup() { if (groups.Count > 0) { groups.RemoveAt(groups.Count - 1); clips.RemoveAt(clips.Count - 1); } }
+		public static void BeginGroup(Rect r) { groups.Add((new Vector2(r.x, r.y), ToScreen(r))); }
+		public static void EndGroup() { if (groups.Count > 0) groups.RemoveAt(groups.Count - 1); }
 	}
 
 	public static class GUIUtility
