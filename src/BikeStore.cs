@@ -1743,9 +1743,10 @@ public class BikeStore : UnityEngine.MonoBehaviour
 							}
 						}
 					}
-					// Deducts the displayed priceint and saves before the scene change starts. The
-					// saved money is therefore already reduced when DragGarage loads.
-					UnityEngine.PlayerPrefs.SetFloat("Money", (float)(this.money - this.priceint));
+					// Deducts the bike's price (not the counter, which may still be climbing) and
+					// saves before the scene change starts. The saved money is therefore already
+					// reduced when DragGarage loads.
+					UnityEngine.PlayerPrefs.SetFloat("Money", (float)(this.money - this.bikeprice));
 					UnityEngine.PlayerPrefs.Save();
 					// Starts the fade; LoadingFunct loads DragGarage once the overlay is full.
 					this.loading = true;
@@ -1792,33 +1793,40 @@ public class BikeStore : UnityEngine.MonoBehaviour
 			// Collapsing the window size here makes it animate open again next time.
 			this.slotselectwwidth = 0f;
 			this.slotselectwheight = 0f;
-			// Moves to the previous bike, wrapping 0→5. The current shared paint is stored as that
-			// bike's default first. The shared paint is then reset to 0, so the next bike shows
-			// its own default.
+			// Moves to the previous bike, wrapping 0→5. The bike's shown paint (the shared choice,
+			// or its default when none was picked) is stored as its default first. The shared
+			// paint is then reset to 0, so the next bike shows its own default.
 			if (UnityEngine.GUI.Button(new UnityEngine.Rect(686f, 25f, 114f, 300f), string.Empty, UnityEngine.GUI.skin.GetStyle("SideButtonRight")))
 			{
 				BikeStore.colorbublebig = false;
 				if (this.bikeint == 0)
 				{
-					this.defaultbikecolorint1 = BikeStore.bikecolorint;
+					this.defaultbikecolorint1 = this.bike1colorint;
 				}
 				else
 				{
 					if (this.bikeint == 1)
 					{
-						this.defaultbikecolorint2 = BikeStore.bikecolorint;
+						this.defaultbikecolorint2 = this.bike2colorint;
 					}
 					else
 					{
 						if (this.bikeint == 2)
 						{
-							this.defaultbikecolorint3 = BikeStore.bikecolorint;
+							this.defaultbikecolorint3 = this.bike3colorint;
 						}
 						else
 						{
 							if (this.bikeint == 3)
 							{
-								this.defaultbikecolorint4 = BikeStore.bikecolorint;
+								this.defaultbikecolorint4 = this.bike4colorint;
+							}
+							else
+							{
+								if (this.bikeint == 4)
+								{
+									this.defaultbikecolorint5 = this.bike5colorint;
+								}
 							}
 						}
 					}
@@ -1840,25 +1848,32 @@ public class BikeStore : UnityEngine.MonoBehaviour
 				BikeStore.colorbublebig = false;
 				if (this.bikeint == 0)
 				{
-					this.defaultbikecolorint1 = BikeStore.bikecolorint;
+					this.defaultbikecolorint1 = this.bike1colorint;
 				}
 				else
 				{
 					if (this.bikeint == 1)
 					{
-						this.defaultbikecolorint2 = BikeStore.bikecolorint;
+						this.defaultbikecolorint2 = this.bike2colorint;
 					}
 					else
 					{
 						if (this.bikeint == 2)
 						{
-							this.defaultbikecolorint3 = BikeStore.bikecolorint;
+							this.defaultbikecolorint3 = this.bike3colorint;
 						}
 						else
 						{
 							if (this.bikeint == 3)
 							{
-								this.defaultbikecolorint4 = BikeStore.bikecolorint;
+								this.defaultbikecolorint4 = this.bike4colorint;
+							}
+							else
+							{
+								if (this.bikeint == 4)
+								{
+									this.defaultbikecolorint5 = this.bike5colorint;
+								}
 							}
 						}
 					}
@@ -1875,9 +1890,9 @@ public class BikeStore : UnityEngine.MonoBehaviour
 			}
 			if (UnityEngine.GUI.Button(new UnityEngine.Rect(316f, 388f, 167f, 55f), string.Empty, UnityEngine.GUI.skin.GetStyle("buyb")))
 			{
-				// Money must strictly exceed the displayed price. Index 5 additionally requires
+				// Money must strictly exceed the bike's price. Index 5 additionally requires
 				// DragGarage.levelunlock to equal 13 before the slot dialog opens.
-				if (this.money > this.priceint)
+				if (this.money > this.bikeprice)
 				{
 					if (this.bikeint == 5)
 					{

@@ -152,6 +152,23 @@ public class DragGarageTests : Host
 	}
 
 	[Fact]
+	public void ABikeChosenWhileItsPriceCountsUpCostsItsWholePrice()
+	{
+		PlayerPrefs.SetFloat("Money", 700);
+		var store = Scene<BikeStore>();
+		Engine.Wait(8);
+		Click(57, 175);
+		Click(400, 415);
+		Assert.False(store.slotselect);
+		store.money = 1000;
+		Click(400, 415);
+		Click(280, 180);
+		Click(320, 230);
+		Assert.Equal(300f, PlayerPrefs.GetFloat("Money"));
+		DragGarage.bikestorebuy = false;
+	}
+
+	[Fact]
 	public void LoadBikesSaveReadsBackWhatSaveGameSettingsWrote()
 	{
 		var g = Garage(1234);

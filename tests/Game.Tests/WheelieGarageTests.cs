@@ -286,7 +286,15 @@ public class WheelieGarageTests : Host
 		Engine.Tap("c4");
 		Engine.Frames(1);
 		Assert.Equal(4, s.bike1colorint);
-		for (int i = 0; i < 5; i++) Click(57, 175);
+		// bike 1 passed with no paint picked and bike 4 painted keep their paints
+		for (int i = 0; i < 4; i++) Click(57, 175);
+		Engine.Tap("c4");
+		Click(57, 175);
+		for (int i = 0; i < 4; i++) Click(743, 175);
+		Engine.Frames(1);
+		Assert.Equal(2, s.bike2colorint);
+		Assert.Equal(4, s.bike5colorint);
+		for (int i = 0; i < 4; i++) Click(57, 175);
 		Assert.Equal(5, s.bikeint);
 		DragGarage.levelunlock = 1;
 		Click(400, 415);
