@@ -171,6 +171,7 @@ public partial class DragGarage : MonoBehaviour
         exhust4.SetActive(true);
         exhust5.SetActive(true);
         exhust6.SetActive(true);
+        exhust7.SetActive(true);
         tire1_f.SetActive(true);
         tire1_b.SetActive(true);
         tire2_f.SetActive(true);
@@ -189,13 +190,12 @@ public partial class DragGarage : MonoBehaviour
         {
             biketype = bikeslot1biketype;
             bikeslotselected = bikeslot1;
-            // A slot holding type -1 has its own children cleared. A slot holding a bike keeps
-            // them, so the spawn further down adds another instance next to any model already
-            // there.
-            if (biketype == -1)
+            // The slot's own model goes too, whatever it holds, so the spawn further down is the
+            // only one there. It is hidden at once, so that search finds the new model's parts.
+            foreach (Transform child in bikeslot1.transform)
             {
-                foreach (Transform child in bikeslot1.transform)
-                    Destroy(child.gameObject);
+                child.gameObject.SetActive(false);
+                Destroy(child.gameObject);
             }
             // Destroy takes effect at the end of the frame, so a Find in that frame can still
             // return these objects. Only SetActive(false) below hides them from Find at once.
@@ -217,10 +217,10 @@ public partial class DragGarage : MonoBehaviour
         {
             biketype = bikeslot2biketype;
             bikeslotselected = bikeslot2;
-            if (biketype == -1)
+            foreach (Transform child in bikeslot2.transform)
             {
-                foreach (Transform child in bikeslot2.transform)
-                    Destroy(child.gameObject);
+                child.gameObject.SetActive(false);
+                Destroy(child.gameObject);
             }
             foreach (Transform child in bikeslot1.transform)
                 Destroy(child.gameObject);
@@ -240,10 +240,10 @@ public partial class DragGarage : MonoBehaviour
         {
             biketype = bikeslot3biketype;
             bikeslotselected = bikeslot3;
-            if (biketype == -1)
+            foreach (Transform child in bikeslot3.transform)
             {
-                foreach (Transform child in bikeslot3.transform)
-                    Destroy(child.gameObject);
+                child.gameObject.SetActive(false);
+                Destroy(child.gameObject);
             }
             foreach (Transform child in bikeslot1.transform)
                 Destroy(child.gameObject);
@@ -263,10 +263,10 @@ public partial class DragGarage : MonoBehaviour
         {
             biketype = bikeslot4biketype;
             bikeslotselected = bikeslot4;
-            if (biketype == -1)
+            foreach (Transform child in bikeslot4.transform)
             {
-                foreach (Transform child in bikeslot4.transform)
-                    Destroy(child.gameObject);
+                child.gameObject.SetActive(false);
+                Destroy(child.gameObject);
             }
             foreach (Transform child in bikeslot1.transform)
                 Destroy(child.gameObject);
@@ -286,10 +286,10 @@ public partial class DragGarage : MonoBehaviour
         {
             biketype = bikeslot5biketype;
             bikeslotselected = bikeslot5;
-            if (biketype == -1)
+            foreach (Transform child in bikeslot5.transform)
             {
-                foreach (Transform child in bikeslot5.transform)
-                    Destroy(child.gameObject);
+                child.gameObject.SetActive(false);
+                Destroy(child.gameObject);
             }
             foreach (Transform child in bikeslot1.transform)
                 Destroy(child.gameObject);

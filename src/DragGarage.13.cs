@@ -103,6 +103,7 @@ newposy = transform.position.y;
 if(Input.GetKeyDown ("down"))
 {
 newposy = transform.position.y-50;
+movec = true;
 }
 
 if(Input.GetKeyUp ("down"))

@@ -62,8 +62,11 @@ public partial class DragGarage : MonoBehaviour
 	public virtual void LateUpdate ()
 	{
 		var i = true;
-		if (screenshot == i)
+		// The request is taken at once, so one request saves one picture.
+		if (screenshot == i) {
+				screenshot = false;
 				StartCoroutine_Auto( doscreenshot () );
+		}
 	}
 	//simple readable screenshot
 	public virtual IEnumerator doscreenshot()
@@ -105,8 +108,12 @@ public partial class DragGarage : MonoBehaviour
 										DebugString = "Cannot save a picture." ;
 								}
 						} else {
-								File.WriteAllBytes (Application.dataPath + "/RalveliaSim" + datefixed + ".jpg", bytes);
-								DebugString = "Saved. " +  Application.dataPath + "/RalveliaSim" + datefixed + ".jpg";
+								try {
+										File.WriteAllBytes (Application.dataPath + "/RalveliaSim" + datefixed + ".jpg", bytes);
+										DebugString = "Saved. " +  Application.dataPath + "/RalveliaSim" + datefixed + ".jpg";
+								} catch (System.Exception){
+										DebugString = "Cannot save a picture." ;
+								}
 						}
 						GetComponent<AudioSource>().PlayOneShot(photoaud);
 						yield  return  new WaitForSeconds(0.1f);
@@ -158,7 +165,10 @@ public partial class DragGarage : MonoBehaviour
 				if (www != null)
 						 skinloading = false;
 				
-				if (download == y) {
+				// A failed fetch leaves no image to keep or show.
+				if (www.error != null)
+						DebugString = "Wrong URL." ;
+				else if (download == y) {
 						try {
 								www.LoadImageIntoTexture (tex);
 								byte[] bytes = tex.EncodeToPNG ();
@@ -201,6 +211,7 @@ public partial class DragGarage : MonoBehaviour
 				 				DebugString = "Wrong URL." ;
 						}
 					}
+				www.Dispose ();
 	}
 		//survives from game to game
 	public virtual IEnumerator LoadCustomSkinPath ()

@@ -287,11 +287,10 @@ namespace UnityEngine
 		{
 			get { var t = new Texture2D(8, 8); if (bytes != null) t.LoadImage(bytes); return t; }
 		}
-		/// <summary>Fails on an error or on data that is no image, and the texture keeps what it had.</summary>
+		/// <summary>As in Unity, a failed fetch or data that is no image gives the small placeholder image.</summary>
 		public void LoadImageIntoTexture(Texture2D tex)
 		{
-			if (error != null) throw new InvalidOperationException(error);
-			if (!tex.LoadImage(bytes)) throw new InvalidOperationException("not an image: " + url);
+			if (error != null || !tex.LoadImage(bytes)) tex.Resize(8, 8);
 		}
 		public void Dispose() { }
 	}

@@ -72,6 +72,10 @@ public class DragGarageTests : Host
 		Click(100, 420);
 		Assert.Equal(0, DragGarage.biketype);
 		Assert.Equal(0, DragGarage.engineint);
+		// the same slot again: its bike stands there once
+		Click(100, 420);
+		Engine.Frames(1);
+		Assert.Equal(1, g.bikeslot1.transform.childCount);
 	}
 
 	[Fact]

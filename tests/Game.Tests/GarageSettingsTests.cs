@@ -122,6 +122,27 @@ public class GarageSettingsTests : Host
 	}
 
 	[Fact]
+	public void TheShutterSavesOnePictureAndSaysWhenItCannot()
+	{
+		var g = Garage();
+		Click(IconX, 164);
+		Click(740, 390);
+		Engine.Frames(1);
+		string[] saved = Directory.GetFiles(Data, "RalveliaSim*.jpg");
+		Assert.Single(saved);
+		File.Delete(saved[0]);
+		Engine.Frames(3);
+		Assert.Empty(Directory.GetFiles(Data, "RalveliaSim*.jpg"));
+
+		Application.dataPath = Path.Combine(Data, "gone");
+		Engine.Wait(1);
+		Click(740, 390);
+		Engine.Frames(3);
+		Assert.Equal("Cannot save a picture.", g.DebugString);
+		Assert.False(g.screenshot);
+	}
+
+	[Fact]
 	public void TheRewardedAdPaysIntoTheSavedMoney()
 	{
 		PlayerPrefs.SetFloat("Money", 50);
