@@ -105,8 +105,8 @@ public class DragAI : MonoBehaviour {
 	lastixaint = Random.Range(0, 2);
 
 	
-	// Only 0 to 3 can come out, so clothe5 is never picked.
-	clothesint = Random.Range(0, 4);
+	// 0 to 4, one for each of the five clothes.
+	clothesint = Random.Range(0, 5);
 
 	
 
@@ -296,11 +296,10 @@ public class DragAI : MonoBehaviour {
 	 speed= (rigidbody.velocity.z * 2) ;
 	 speedo = ((WheelCollider)wheel.GetComponent(typeof(WheelCollider))).rpm / 10 ;
 	 
-	 Quaternion wheelRotation = wheel.transform.rotation;
-	 // Sets the quaternion's x component to 0 directly, which is not a rotation of 0 degrees about
-	 // x, and the result is not normalized.
+	 // The wheel keeps no pitch: its angle about x is set to 0.
+	 Vector3 wheelRotation = wheel.transform.eulerAngles;
 	 wheelRotation.x = Vector3.up.x;
-	 wheel.transform.rotation = wheelRotation;
+	 wheel.transform.eulerAngles = wheelRotation;
 
 	
 		if(Drag.Go == @in)

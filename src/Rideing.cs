@@ -446,6 +446,9 @@ public class Rideing : MonoBehaviour
         {
             bikeslot = DragGarage.bikeslot;
             level = DragGarage.level;
+            // The ranked track and length take no turbo, so its limits are never boosted there.
+            if (TrackSelect.trackint == 1 && DragFinish.lenght == 2)
+                turbocheat = false;
         }
 
         dayambient = new Color32(208,202,174,255);
@@ -905,8 +908,8 @@ public class Rideing : MonoBehaviour
 
 
         // ECM and bike type set the limiter (koftislimit) and the bounce-back target
-        // (koftisfloat). ECM 1 raises both, and overheating only builds with ECM 1 or on bike type
-        // 3.
+        // (koftisfloat). ECM 1 raises both on types 0, 1, 2 and 4 (types 3 and 5 keep their own),
+        // and overheating only builds with ECM 1 or on bike type 3.
         if (ecmint == 0)
         {
            if (biketype == 0 ||biketype == 1)
@@ -959,6 +962,11 @@ public class Rideing : MonoBehaviour
             {
                 koftislimit = 12;
                 koftisfloat = 11f;
+            }
+            else if (biketype == 3)
+            {
+                koftislimit = 13f;
+                koftisfloat = 13f;
             }
             else if (biketype == 5)
             {
@@ -1456,8 +1464,6 @@ public class Rideing : MonoBehaviour
                 if (DragAI.dificult == 1)
                 {
                     Difficulty = "Rookie";
-                    // The pre-race prize shown here for levels 5 and 6 (400 and 520) differs from
-                    // the amounts paid at the finish (500 and 700).
                     winmoney = 20+TrackLenghtExtra;
                 }
                 else if (DragAI.dificult == 2)
@@ -1478,12 +1484,12 @@ public class Rideing : MonoBehaviour
                 else if (DragAI.dificult == 5)
                 {
                     Difficulty = "Int-Professional";
-                    winmoney = 400+TrackLenghtExtra;
+                    winmoney = 500+TrackLenghtExtra;
                 }
                 else if (DragAI.dificult == 6)
                 {
                     Difficulty = "Boss";
-                    winmoney = 520+TrackLenghtExtra;
+                    winmoney = 700+TrackLenghtExtra;
                 }
             }
         }            

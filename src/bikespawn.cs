@@ -67,11 +67,11 @@ dooropen.open=false;
 
 
 if(DragGarage.photoshootenabled == false){
-// Distance from the start position, not per-frame movement, so wheel spin per frame grows as the
-// bike rolls in.
+// The distance moved since the last frame, so the wheels slow down with the bike.
 speed = (transform.position - lastPosition).magnitude;
 			wheels[0].Rotate(Vector3.left * speed);
 			wheels[1].Rotate(Vector3.left * speed);
+lastPosition = transform.position;
 }
 }
 

@@ -160,6 +160,18 @@ public class DragRaceTests : Host
 	}
 
 	[Fact]
+	public void TheECMKeepsABikeType3sLimitAndTheRankedRaceTakesNoTurbo()
+	{
+		PlayerPrefs.SetInt("ecmint1", 1);
+		Assert.Equal(13f, StartRace(1, biketype: 3).koftislimit);
+		PlayerPrefs.SetInt("ecmint1", 0);
+		Rideing.turbocheat = true;
+		var r = StartRace(3, levelunlock: 3);
+		Assert.Equal(9f, r.koftislimit);
+		Assert.False(Rideing.turbocheat);
+	}
+
+	[Fact]
 	public void AnArcadeRaceReturnsToTheArcadeGarageWithoutMoney()
 	{
 		PlayerPrefs.SetFloat("Money", 100);
