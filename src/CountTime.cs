@@ -25,15 +25,14 @@ public class CountTime : MonoBehaviour {
 	// A first install starts with one token.
 	if(PlayerPrefs.HasKey("token"))DragGarage.token=PlayerPrefs.GetInt("token");
 	else DragGarage.token=1;
-	// Only the day of the month is compared, so the same date in a later month counts as the same
-	// day and no token is given.
-	today = System.DateTime.Now.Day;
+	// The day is counted from the start of the calendar, so the same day of a later month is a new
+	// day.
+	today = (int)(System.DateTime.Now.Date - System.DateTime.MinValue).TotalDays;
 	if(PlayerPrefs.HasKey("lastday")) lastDay=PlayerPrefs.GetInt("lastday");
-	else lastDay = System.DateTime.Now.Day - 1;
+	else lastDay = today - 1;
 
-	// With no saved day, lastDay is yesterday, so the first launch grants a token; on the 1st this
-	// gives 0, which never matches and still grants.
-	if (System.DateTime.Now.Day == lastDay) return ; //yenigun oldugunu kontrol et
+	// With no saved day, lastDay is yesterday, so the first launch grants a token.
+	if (today == lastDay) return ; //yenigun oldugunu kontrol et
 	// Offline launches give nothing and leave lastday unchanged, so the token can still be claimed
 	// later that day.
 	if(Application.internetReachability != NetworkReachability.NotReachable)

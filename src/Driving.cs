@@ -200,11 +200,13 @@ public class Driving : MonoBehaviour {
 			c1.mainTexture = snowtc1;
 			c2.mainTexture = snowtc2;
 			c3.mainTexture = snowtc3;
+			c4.mainTexture = snowtc4;
 		}
 		else{
 			c1.mainTexture = c1original;
 			c2.mainTexture = c2original;
 			c3.mainTexture = c3original;
+			c4.mainTexture = c4original;
 		}
 		//CHRISTMAS end
 
@@ -590,8 +592,8 @@ public class Driving : MonoBehaviour {
 
 
 	/// <summary>
-	/// Only spawns the car when the score is over 10000. showcop is true only during the 5-second
-	/// wait and is reset before the check, so the Instantiate line is not reached.
+	/// Only spawns the car when the score is over 10000, after a 5-second wait during which
+	/// showcop is true; showcop is reset once the car is out.
 	/// </summary>
 	public virtual System.Collections.IEnumerator copshow(){
 
@@ -607,12 +609,12 @@ public class Driving : MonoBehaviour {
 		if (score > 10000){
 			showcop = true;
 			yield return   new WaitForSeconds(5);
-			showcop = false;
 			playerposonce = transform.position.z;
 		}
 
 		if (showcop==r)
 			Instantiate(copcarsit, pos1, rot1);
+		showcop = false;
 	
 	}
 

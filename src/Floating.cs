@@ -4,22 +4,26 @@ using UnityEngine;
 [Serializable]
 public class Floating : MonoBehaviour
 {
+  public bool sinking;
+
   public virtual void Start()
   {
   }
 
   public virtual void Update()
   {
-    // Any y above -0.09 eases toward 0.1 at a rate scaled by frame time, so only y at or below
-    // -0.09 reaches the second branch.
-    if (!(this.transform.localPosition.y <= -0.09f))
+    // Eases up toward 0.1 until y reaches 0.09, then down toward -0.1 until y reaches -0.09, and
+    // so on, at a rate scaled by frame time.
+    if (this.transform.localPosition.y >= 0.09f) this.sinking = true;
+    else if (this.transform.localPosition.y <= -0.09f) this.sinking = false;
+    if (!this.sinking)
     {
       float newY = Mathf.Lerp(this.transform.localPosition.y, 0.1f, Time.deltaTime);
       Vector3 localPosition = this.transform.localPosition;
       localPosition.y = newY;
       this.transform.localPosition = localPosition;
     }
-    else if (!(this.transform.localPosition.y >= 0.09f))
+    else
     {
       float newY = Mathf.Lerp(this.transform.localPosition.y, -0.1f, Time.deltaTime);
       Vector3 localPosition = this.transform.localPosition;

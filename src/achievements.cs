@@ -121,7 +121,8 @@ public virtual	IEnumerator animate () {
 			if(firstmoding == 0 )
 			{
 			audio.PlayOneShot(acA);
-			StartCoroutine (animate());
+			StopCoroutine ("animate");
+			StartCoroutine ("animate");
 			showachivement = true;
 			// Only raises Timer, so a new award never shortens a pop-up already showing.
 			if(Timer<7)
@@ -136,7 +137,8 @@ public virtual	IEnumerator animate () {
 			if(newtire == 0 )
 			{
 			audio.PlayOneShot(acA);
-			StartCoroutine (animate());
+			StopCoroutine ("animate");
+			StartCoroutine ("animate");
 			showachivement = true;
 			if(Timer<7)
 			Timer = 7;
@@ -150,7 +152,8 @@ public virtual	IEnumerator animate () {
 			if(gotunning == 0 )
 			{
 			audio.PlayOneShot(acA);
-			StartCoroutine (animate());
+			StopCoroutine ("animate");
+			StartCoroutine ("animate");
 			showachivement = true;
 			if(Timer<7)
 			Timer = 7;

@@ -972,7 +972,7 @@ public class bikeselect : MonoBehaviour {
 				else if(extrastatus==2){extra1.SetActive(false);extra2.SetActive(false);extra3.SetActive(false);}
 			
 			if(eksatmisi == 0){meksatmisi.gameObject.SetActive(true);meksatmisi1.gameObject.SetActive(false);
-				meksatmisi2.gameObject.SetActive(true);meksatmisi3.gameObject.SetActive(true);
+				meksatmisi2.gameObject.SetActive(false);meksatmisi3.gameObject.SetActive(false);
 			}
 			
 			if(eksatmisi == 1){meksatmisi.gameObject.SetActive(false);meksatmisi1.gameObject.SetActive(true);

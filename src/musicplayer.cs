@@ -64,7 +64,7 @@ public class musicplayer : MonoBehaviour {
 		{
 			trackindex = Random.Range(0,maxtracks);
   			playnow=true;
-			StartCoroutine(playmusic());
+			StartCoroutine("playmusic");
 
 		}
 	}
@@ -99,7 +99,9 @@ public class musicplayer : MonoBehaviour {
 			{
 				audch();
 				playnow = true;
-				StartCoroutine(playmusic());
+				// The last clip's wait stops, so that it cannot end this clip early.
+				StopCoroutine("playmusic");
+				StartCoroutine("playmusic");
 			}
 		}
 		
@@ -123,8 +125,8 @@ public class musicplayer : MonoBehaviour {
 			songname = audio.clip.name;
 			author = author1;
 			StartCoroutine(showsonggui());
-			// Waits out the clip length, not playback state, so a clip cut short by G still leaves
-			// this wait running.
+			// Waits out the clip length, not playback state; a clip cut short by G or by silence
+			// has this wait stopped when the next clip starts.
 			yield return new WaitForSeconds(audio.clip.length);
 			playnow=false;
 		}

@@ -124,7 +124,7 @@ public class skineditor : MonoBehaviour
           WWW www;
           www = new WWW(skinpath);
           yield return www;
-          skinMaterial.mainTexture = www.texture;
+          if (www.error == null) skinMaterial.mainTexture = www.texture;
      }
 
 	void Main ()

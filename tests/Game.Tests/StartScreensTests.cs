@@ -65,7 +65,7 @@ public class StartScreensTests : Host
 		Engine.Frames(1);
 		Assert.True(c.showtoken);
 		Assert.Equal(2, DragGarage.token);
-		Assert.Equal(System.DateTime.Now.Day, PlayerPrefs.GetInt("lastday"));
+		Assert.Equal((int)(System.DateTime.Now.Date - System.DateTime.MinValue).TotalDays, PlayerPrefs.GetInt("lastday"));
 
 		Scene<CountTime>();
 		Engine.Frames(1);

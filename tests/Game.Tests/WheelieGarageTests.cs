@@ -104,6 +104,10 @@ public class WheelieGarageTests : Host
 	public void PartEditorsAreEnteredByTappingTheParts()
 	{
 		var b = InGarage("modding", "allagilaspotira", "eksatmisiselect:eksatmisi2", "zantaselect:zanta3", "newmodding:newmodingzanta");
+		bikeselect.bikeint = bikeselect.eksatmisi = 0;
+		Engine.Frames(1);
+		Assert.True(b.meksatmisi.gameObject.activeSelf);
+		Assert.False(b.meksatmisi2.gameObject.activeSelf || b.meksatmisi3.gameObject.activeSelf);
 		Engine.Tap("modding");
 		Assert.Same(((modding)Engine.Find(typeof(modding))).moding1, SmoothLookAt.target);
 		Engine.Tap("eksatmisi2");
@@ -222,14 +226,20 @@ public class WheelieGarageTests : Host
 		Garage("musicplayer", "ambientgarage");
 		musicplayer.audiovolumesongs = 1;
 		var m = (musicplayer)Engine.Find(typeof(musicplayer));
+		foreach (var clip in new[] { m.track1, m.track2, m.track3, m.track4, m.track5, m.track6 }) clip.length = 4;
 		Engine.Frames(2);
 		Assert.True(musicplayer.playnow);
 		Assert.Equal(0f, Engine.Object("ambientgarage").GetComponent<AudioSource>().volume);
+		Engine.Wait(2);
 		float track = m.trackindex;
 		Input.Press(KeyCode.G);
 		Engine.Frames(2);
 		Assert.NotEqual(track, m.trackindex);
 		Assert.Contains(GUI.Drawn, c => c.text == m.songname);
+		// the skipped clip's wait does not cut the next one short
+		track = m.trackindex;
+		Engine.Wait(3);
+		Assert.Equal(track, m.trackindex);
 		musicplayer.audiovolumesongs = 0;
 	}
 
@@ -317,5 +327,8 @@ public class WheelieGarageTests : Host
 		Engine.Frames(30);
 		Engine.Tap("bikespawn");
 		Engine.Frames(30);
+		// the floating object rises, then sinks again
+		Engine.Wait(3.5f);
+		Assert.True(Engine.Object("Floating").transform.localPosition.y < 0.05f);
 	}
 }
