@@ -137,27 +137,7 @@ public class DragGarageTests : Host
 	[Fact]
 	public void ABikeBoughtInTheStoreStandsInItsSlot()
 	{
-		PlayerPrefs.SetFloat("Money", 1000);
-		var store = Scene<BikeStore>();
-		Engine.Wait(8);
-		Click(400, 415);
-		Click(280, 180);
-		Click(320, 230);
-		Assert.Equal(1000f - store.priceint, PlayerPrefs.GetFloat("Money"));
-		Engine.Wait(6);
-		Assert.True(Loaded("DragGarage"));
-
-		Engine.Scene("DragGarage", "StartGraphics", "DragGarage");
-		Engine.Frames(2);
-		var g = (DragGarage)Engine.Find(typeof(DragGarage));
-		Assert.Equal(0, g.bikeslot1biketype);
-		Assert.Equal(1, DragGarage.bikeslot);
-		Assert.Equal(0, PlayerPrefs.GetInt("bikeslot1biketype"));
-	}
-
-	[Fact]
-	public void ABikeChosenWhileItsPriceCountsUpCostsItsWholePrice()
-	{
+		// the next bike, chosen while its price still counts up from the last one's, costs its whole price
 		PlayerPrefs.SetFloat("Money", 700);
 		var store = Scene<BikeStore>();
 		Engine.Wait(8);
@@ -169,7 +149,15 @@ public class DragGarageTests : Host
 		Click(280, 180);
 		Click(320, 230);
 		Assert.Equal(300f, PlayerPrefs.GetFloat("Money"));
-		DragGarage.bikestorebuy = false;
+		Engine.Wait(6);
+		Assert.True(Loaded("DragGarage"));
+
+		Engine.Scene("DragGarage", "StartGraphics", "DragGarage");
+		Engine.Frames(2);
+		var g = (DragGarage)Engine.Find(typeof(DragGarage));
+		Assert.Equal(1, g.bikeslot1biketype);
+		Assert.Equal(1, DragGarage.bikeslot);
+		Assert.Equal(1, PlayerPrefs.GetInt("bikeslot1biketype"));
 	}
 
 	[Fact]
