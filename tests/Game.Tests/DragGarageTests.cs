@@ -3,7 +3,7 @@ using Xunit;
 
 public class DragGarageTests : Host
 {
-	// Points on the garage screen (DragGarage.15.cs).
+	// Points on the garage screen (DragGarage.GUI.cs).
 	const float IconX = 40, StoreY = 164, TuneY = 228, RacesY = 292, DeleteY = 356;
 	const float FirstItemX = 250, ItemY = 340, BuyX = 310, DialogY = 305;
 
