@@ -24,7 +24,7 @@ public partial class DragGarage : MonoBehaviour
                 acy = Mathf.Lerp(acy, Input.acceleration.y * 10, Time.deltaTime);
                 acz = Mathf.Lerp(acz, Input.acceleration.z * 10, Time.deltaTime);
             }
-            var targetDir = new Vector3(rotateto.position.x, rotateto.position.y, rotateto.position.z) - transform.position;
+            var targetDir = rotateto.position - transform.position;
             var step = rotatespeed * Time.deltaTime;
             // A maxMagnitudeDelta of 0 turns the direction only, without changing its length. The
             // turn is capped at rotatespeed radians per second.
@@ -45,7 +45,7 @@ public partial class DragGarage : MonoBehaviour
                 // Outside free camera, the gyro is switched off and the camera aims at rotateto
                 // step by step.
                 Input.gyro.enabled = false;
-                transform.rotation = Quaternion.LookRotation(new Vector3(newDir.x, newDir.y, newDir.z));
+                transform.rotation = Quaternion.LookRotation(newDir);
             }
             WalkingCamera();
         }
@@ -144,7 +144,7 @@ public partial class DragGarage : MonoBehaviour
         psalidi2 = GameObject.Find("psalidi2");
         // The mesh is read here, before any tuning swaps it, so resetvisibility can put this
         // default back. If the scene has no object named "psalidiobj", this line throws.
-        psalididefmesh1 = ((MeshFilter) psalidiobj.GetComponent(typeof(MeshFilter))).mesh;
+        psalididefmesh1 = psalidiobj.GetComponent<MeshFilter>().mesh;
         extra1 = GameObject.Find("extra1");
         extra2 = GameObject.Find("extra2");
         exhustdef = GameObject.Find("eksatmisi");
@@ -179,7 +179,7 @@ public partial class DragGarage : MonoBehaviour
         extra1.SetActive(true);
         extra2.SetActive(true);
         psalidi2.SetActive(true);
-        ((MeshFilter) psalidiobj.GetComponent(typeof(MeshFilter))).mesh = psalididefmesh1;
+        psalidiobj.GetComponent<MeshFilter>().mesh = psalididefmesh1;
         soustaextra1.SetActive(true);
         soustaextra2.SetActive(true);
     }

@@ -12,138 +12,138 @@ public partial class DragGarage : MonoBehaviour
 	{
 		if (roomwalltextureint == 0) 
 		{
-			roomwallmaterial.mainTexture = (Texture)(roomwalltexture0);
+			roomwallmaterial.mainTexture = roomwalltexture0;
 			roomwallmaterial.mainTextureScale = new Vector2(1f,1f);
 		}
 		else if (roomwalltextureint == 1) 
 		{
-			roomwallmaterial.mainTexture = (Texture)(roomwalltexture1);
+			roomwallmaterial.mainTexture = roomwalltexture1;
 			roomwallmaterial.mainTextureScale = new Vector2(0.2f,0.2f);
 		}
 		else if (roomwalltextureint == 2) 
 		{
-			roomwallmaterial.mainTexture = (Texture)(roomwalltexture2);
+			roomwallmaterial.mainTexture = roomwalltexture2;
 			roomwallmaterial.mainTextureScale = new Vector2(0.2f,0.2f);
 		}
 		if (roomfloortextureint == 0) 
 		{
-			roomfloormaterial.mainTexture = (Texture)(roomfloortexture0);
+			roomfloormaterial.mainTexture = roomfloortexture0;
 			roomfloormaterial.mainTextureScale = new Vector2(1f,1f);
 		}
 		else if (roomfloortextureint == 1) 
 		{
-			roomfloormaterial.mainTexture = (Texture)(roomfloortexture1);
+			roomfloormaterial.mainTexture = roomfloortexture1;
 			roomfloormaterial.mainTextureScale = new Vector2(1f,1f);
 		}
 		else if (roomfloortextureint == 2) 
 		{
-			roomfloormaterial.mainTexture = (Texture)(roomfloortexture2);
+			roomfloormaterial.mainTexture = roomfloortexture2;
 			roomfloormaterial.mainTextureScale = new Vector2(1f,1f);
 		}
 		else if (roomfloortextureint == 3) 
 		{
-			roomfloormaterial.mainTexture = (Texture)(roomfloortexture3);
+			roomfloormaterial.mainTexture = roomfloortexture3;
 			roomfloormaterial.mainTextureScale = new Vector2(1f,1f);
 		}
 		else if (roomfloortextureint == 4) 
 		{
-			roomfloormaterial.mainTexture = (Texture)(roomfloortexture4);
+			roomfloormaterial.mainTexture = roomfloortexture4;
 			roomfloormaterial.mainTextureScale = new Vector2(1f,1f);
 		}
 		else if (roomfloortextureint == 5) 
 		{
-			roomfloormaterial.mainTexture = (Texture)(roomfloortexture5);
+			roomfloormaterial.mainTexture = roomfloortexture5;
 			roomfloormaterial.mainTextureScale = new Vector2(1f,1f);
 		}
 		if (!xmas) 
 		{
 			if (outsidetextureint == 0) 
 			{
-				outsidematerial.mainTexture = (Texture)(outsidetexture0);
+				outsidematerial.mainTexture = outsidetexture0;
 			}
 			else if (outsidetextureint == 1) 
 			{
-				outsidematerial.mainTexture = (Texture)(outsidetexture1);
+				outsidematerial.mainTexture = outsidetexture1;
 			}
 		}
 		if (playerhelmetint == 0)
 		{
 			customhelmetcolor = false;
-			playerhelmetmat.color = (Color)(new Color32(200, 200, 200, 255));
+			playerhelmetmat.color = new Color32(200, 200, 200, 255);
 		}
 		else if (playerhelmetint == 1)
 		{
 			customhelmetcolor = false;
-			playerhelmetmat.color = (Color)(new Color32(4, 4, 4, 255));
+			playerhelmetmat.color = new Color32(4, 4, 4, 255);
 		}
 		else if (playerhelmetint == 2)
 		{
 			customhelmetcolor = false;
-			playerhelmetmat.color = (Color)(new Color32(126, 7, 7, 255));
+			playerhelmetmat.color = new Color32(126, 7, 7, 255);
 		}
 		else if (playerhelmetint == 3)
 		{
 			customhelmetcolor = false;
-			playerhelmetmat.color = (Color)(new Color32(16, 126, 7, 255));
+			playerhelmetmat.color = new Color32(16, 126, 7, 255);
 		}
 		else if (playerhelmetint == 4)
 		{
 			customhelmetcolor = false;
-			playerhelmetmat.color = (Color)(new Color32(4, 9, 54, 255));
+			playerhelmetmat.color = new Color32(4, 9, 54, 255);
 		}
 		else if (playerhelmetint == 5)
 		{
 			customhelmetcolor = false;
-			playerhelmetmat.color = (Color)(new Color32(69, 62, 6, 255));
+			playerhelmetmat.color = new Color32(69, 62, 6, 255);
 		}
 		else if (playerhelmetint == 6)
 		{
 			customhelmetcolor = true;
-			playerhelmetmat.color = (Color)custommatc;
+			playerhelmetmat.color = custommatc;
 		}
 		if (playersuitint == 0) 
 		{
-			playersuitmat.mainTexture = (Texture)(suitdefault);
+			playersuitmat.mainTexture = suitdefault;
 		}
 		else if (playersuitint == 1) 
 		{
-			playersuitmat.mainTexture = (Texture)(suit1);
+			playersuitmat.mainTexture = suit1;
 		}
 		else if (playersuitint == 2) 
 		{
-			playersuitmat.mainTexture = (Texture)(suit2);
+			playersuitmat.mainTexture = suit2;
 		}
 		else if (playersuitint == 3) 
 		{
-			playersuitmat.mainTexture = (Texture)(suit3);
+			playersuitmat.mainTexture = suit3;
 		}
 		else if (playersuitint == 4) 
 		{
-			playersuitmat.mainTexture = (Texture)(suit4);
+			playersuitmat.mainTexture = suit4;
 		}
 		else if (playersuitint == 5) 
 		{
-			playersuitmat.mainTexture = (Texture)(suit5);
+			playersuitmat.mainTexture = suit5;
 		}
 		else if (playersuitint == 6) 
 		{
-			playersuitmat.mainTexture = (Texture)(suit6);
+			playersuitmat.mainTexture = suit6;
 		}
 		else if (playersuitint == 7) 
 		{
-			playersuitmat.mainTexture = (Texture)(suit7);
+			playersuitmat.mainTexture = suit7;
 		}
 		else if (playersuitint == 8) 
 		{
-			playersuitmat.mainTexture = (Texture)(suit8);
+			playersuitmat.mainTexture = suit8;
 		}
 		else if (playersuitint == 9) 
 		{
-			playersuitmat.mainTexture = (Texture)(suit9);
+			playersuitmat.mainTexture = suit9;
 		}
 		else if (playersuitint == 10) 
 		{
-			playersuitmat.mainTexture = (Texture)(suit10);
+			playersuitmat.mainTexture = suit10;
 		}
 		
 		// When biketype is -1, all bike-part work is skipped, so bikeweight, bikehp and bikecc
@@ -177,27 +177,27 @@ public partial class DragGarage : MonoBehaviour
 			}
 			else if (customcolorid == 4) 
 			{
-				zantainmat.color = (Color)(new Color32((byte)colorsliderr, (byte)colorsliderg, (byte)colorsliderb, 255));
+				zantainmat.color = new Color32((byte)colorsliderr, (byte)colorsliderg, (byte)colorsliderb, 255);
 			}
 			else if (customcolorid == 5) 
 			{
-				zantaout.color = (Color)(new Color32((byte)colorsliderr, (byte)colorsliderg, (byte)colorsliderb, 255));
+				zantaout.color = new Color32((byte)colorsliderr, (byte)colorsliderg, (byte)colorsliderb, 255);
 			}
 			else if (customcolorid == 6) 
 			{
-				bikecolormain.color = (Color)(new Color32((byte)colorsliderr, (byte)colorsliderg, (byte)colorsliderb, 255));
+				bikecolormain.color = new Color32((byte)colorsliderr, (byte)colorsliderg, (byte)colorsliderb, 255);
 			}
 			else if (customcolorid == 7) 
 			{
-				bikecolormain.SetColor("_SpecColor",(Color)(new Color32((byte)colorsliderr, (byte)colorsliderg, (byte)colorsliderb, 255)));
+				bikecolormain.SetColor("_SpecColor",new Color32((byte)colorsliderr, (byte)colorsliderg, (byte)colorsliderb, 255));
 			}
 			else if (customcolorid == 8) 
 			{
-				bikecolormetal.color = (Color)(new Color32((byte)colorsliderr, (byte)colorsliderg, (byte)colorsliderb, 255));
+				bikecolormetal.color = new Color32((byte)colorsliderr, (byte)colorsliderg, (byte)colorsliderb, 255);
 			}
 			else if (customcolorid == 9) 
 			{
-				bikecolor2.color = (Color)(new Color32((byte)colorsliderr, (byte)colorsliderg, (byte)colorsliderb, 255));
+				bikecolor2.color = new Color32((byte)colorsliderr, (byte)colorsliderg, (byte)colorsliderb, 255);
 				// Picking a plain colour for bikecolor2 drops the carbon finish. Resetting
 				// bikecolor2carbonint to 0 also makes the carbon block further down keep the
 				// texture null.
@@ -206,7 +206,7 @@ public partial class DragGarage : MonoBehaviour
 			}
 			else if (customcolorid == 10) 
 			{
-				bikecolor3.color = (Color)(new Color32((byte)colorsliderr, (byte)colorsliderg, (byte)colorsliderb, 255));
+				bikecolor3.color = new Color32((byte)colorsliderr, (byte)colorsliderg, (byte)colorsliderb, 255);
 			}
 
 			
@@ -225,7 +225,7 @@ public partial class DragGarage : MonoBehaviour
 				// Only the default choice uses the stock mesh and shows soustaextra1 and
 				// soustaextra2. Choices 1 and 2 clear the mesh and show psalidi2 instead.
 				psalidi2.SetActive(false);
-				((MeshFilter)psalidiobj.GetComponent(typeof(MeshFilter))).mesh = psalididefmesh1;
+				psalidiobj.GetComponent<MeshFilter>().mesh = psalididefmesh1;
 				
 				soustaextra1.SetActive(true);
 				soustaextra2.SetActive(true);
@@ -243,7 +243,7 @@ public partial class DragGarage : MonoBehaviour
 				{
 					psalidi.transform.localPosition = new Vector3(0.4f, psalidi.transform.localPosition.y, psalidi.transform.localPosition.z);
 				}
-				((MeshFilter)psalidiobj.GetComponent(typeof(MeshFilter))).mesh = null;
+				psalidiobj.GetComponent<MeshFilter>().mesh = null;
 			}
 			else if (psalidiaint == 2)
 			{
@@ -258,36 +258,36 @@ public partial class DragGarage : MonoBehaviour
 				{
 					psalidi.transform.localPosition = new Vector3(0.8f, psalidi.transform.localPosition.y, psalidi.transform.localPosition.z);
 				}
-				((MeshFilter)psalidiobj.GetComponent(typeof(MeshFilter))).mesh = null;
+				psalidiobj.GetComponent<MeshFilter>().mesh = null;
 			}
 			
 			if (rimint == 0) 
 			{
-				rimmat.mainTexture = (Texture)(rim0);
+				rimmat.mainTexture = rim0;
 			}
 			else if (rimint == 1) 
 			{
-				rimmat.mainTexture = (Texture)(rim1);
+				rimmat.mainTexture = rim1;
 			}
 			else if (rimint == 2) 
 			{
-				rimmat.mainTexture = (Texture)(rim2);
+				rimmat.mainTexture = rim2;
 			}
 			else if (rimint == 3) 
 			{
-				rimmat.mainTexture = (Texture)(rim3);
+				rimmat.mainTexture = rim3;
 			}
 			else if (rimint == 4) 
 			{
-				rimmat.mainTexture = (Texture)(rim4);
+				rimmat.mainTexture = rim4;
 			}
 			else if (rimint == 5) 
 			{
-				rimmat.mainTexture = (Texture)(rim5);
+				rimmat.mainTexture = rim5;
 			}
 			else if (rimint == 6) 
 			{
-				rimmat.mainTexture = (Texture)(rim6);
+				rimmat.mainTexture = rim6;
 			}
 			// The front and back tyres are chosen separately. Values 2 and 3 mix the two tyre
 			// sets, with one front model and the other back model.
@@ -451,335 +451,335 @@ public partial class DragGarage : MonoBehaviour
 			}
 			if (diskoplakaint == 0) 
 			{
-				diskoplakamat.mainTexture = (Texture)(diskoplaka1);
+				diskoplakamat.mainTexture = diskoplaka1;
 			}
 			else if (diskoplakaint == 1) 
 			{
-				diskoplakamat.mainTexture = (Texture)(diskoplaka2);
+				diskoplakamat.mainTexture = diskoplaka2;
 			}
 			else if (diskoplakaint == 2) 
 			{
-				diskoplakamat.mainTexture = (Texture)(diskoplaka3);
+				diskoplakamat.mainTexture = diskoplaka3;
 			}
 			else if (diskoplakaint == 3) 
 			{
-				diskoplakamat.mainTexture = (Texture)(diskoplaka4);
+				diskoplakamat.mainTexture = diskoplaka4;
 			}
 			else if (diskoplakaint == 4) 
 			{
-				diskoplakamat.mainTexture = (Texture)(diskoplaka5);
+				diskoplakamat.mainTexture = diskoplaka5;
 			}
 			else if (diskoplakaint == 5) 
 			{
-				diskoplakamat.mainTexture = (Texture)(diskoplaka6);
+				diskoplakamat.mainTexture = diskoplaka6;
 			}
 			
 			// Front lights always get alpha 140. Choice 0 uses the default textures, and choices 1
 			// to 7 use the tintable lightcolorx texture.
 			if (lightsint == 0) 
 			{
-				lightmaterialx.mainTexture = (Texture)(lightdefx); 
-				lightmaterialc.mainTexture = (Texture)(lightdefc);
-				lightmaterialfx.mainTexture = (Texture)(lightdeffx);
-				lightmaterialka.mainTexture = (Texture)(lightdefka);
+				lightmaterialx.mainTexture = lightdefx; 
+				lightmaterialc.mainTexture = lightdefc;
+				lightmaterialfx.mainTexture = lightdeffx;
+				lightmaterialka.mainTexture = lightdefka;
 				
 				lightscolor.r = 255;
 				lightscolor.g = 255;
 				lightscolor.b = 255;
 				lightscolor.a = 140;
-				lightmaterialx.color = (Color)lightscolor;
-				lightmaterialx2.color = (Color)lightscolor;
-				lightmaterialc.color = (Color)lightscolor;
-				lightmaterialfx.color = (Color)lightscolor;
-				lightmaterialka.color = (Color)lightscolor;
+				lightmaterialx.color = lightscolor;
+				lightmaterialx2.color = lightscolor;
+				lightmaterialc.color = lightscolor;
+				lightmaterialfx.color = lightscolor;
+				lightmaterialka.color = lightscolor;
 			} 
 			else if (lightsint == 1) 
 			{
-				lightmaterialx.mainTexture = (Texture)(lightcolorx); 
-				lightmaterialc.mainTexture = (Texture)(lightcolorx);
-				lightmaterialfx.mainTexture = (Texture)(lightdeffx);
-				lightmaterialka.mainTexture = (Texture)(lightdefka);
+				lightmaterialx.mainTexture = lightcolorx; 
+				lightmaterialc.mainTexture = lightcolorx;
+				lightmaterialfx.mainTexture = lightdeffx;
+				lightmaterialka.mainTexture = lightdefka;
 				
 				lightscolor.r = 10;
 				lightscolor.g = 10;
 				lightscolor.b = 10;
 				lightscolor.a = 140;
-				lightmaterialx.color = (Color)lightscolor;
-				lightmaterialx2.color = (Color)lightscolor;
-				lightmaterialc.color = (Color)lightscolor;
-				lightmaterialfx.color = (Color)lightscolor;
-				lightmaterialka.color = (Color)lightscolor;
+				lightmaterialx.color = lightscolor;
+				lightmaterialx2.color = lightscolor;
+				lightmaterialc.color = lightscolor;
+				lightmaterialfx.color = lightscolor;
+				lightmaterialka.color = lightscolor;
 			} 
 			else if (lightsint == 2) 
 			{
-				lightmaterialx.mainTexture = (Texture)(lightcolorx); 
-				lightmaterialc.mainTexture = (Texture)(lightcolorx);
-				lightmaterialfx.mainTexture = (Texture)(lightdeffx);
-				lightmaterialka.mainTexture = (Texture)(lightdefka);
+				lightmaterialx.mainTexture = lightcolorx; 
+				lightmaterialc.mainTexture = lightcolorx;
+				lightmaterialfx.mainTexture = lightdeffx;
+				lightmaterialka.mainTexture = lightdefka;
 				
 				lightscolor.r = 180;
 				lightscolor.g = 25;
 				lightscolor.b = 25;
 				lightscolor.a = 140;
-				lightmaterialx.color = (Color)lightscolor;
-				lightmaterialx2.color = (Color)lightscolor;
-				lightmaterialc.color = (Color)lightscolor;
-				lightmaterialfx.color = (Color)lightscolor;
-				lightmaterialka.color = (Color)lightscolor;
+				lightmaterialx.color = lightscolor;
+				lightmaterialx2.color = lightscolor;
+				lightmaterialc.color = lightscolor;
+				lightmaterialfx.color = lightscolor;
+				lightmaterialka.color = lightscolor;
 			} 
 			else if (lightsint == 3) 
 			{
-				lightmaterialx.mainTexture = (Texture)(lightcolorx);
-				lightmaterialx2.color = (Color)lightscolor;
-				lightmaterialc.mainTexture = (Texture)(lightcolorx);
-				lightmaterialfx.mainTexture = (Texture)(lightdeffx);
-				lightmaterialka.mainTexture = (Texture)(lightdefka);
+				lightmaterialx.mainTexture = lightcolorx;
+				lightmaterialx2.color = lightscolor;
+				lightmaterialc.mainTexture = lightcolorx;
+				lightmaterialfx.mainTexture = lightdeffx;
+				lightmaterialka.mainTexture = lightdefka;
 				
 				lightscolor.r = 25;
 				lightscolor.g = 39;
 				lightscolor.b = 180;
 				lightscolor.a = 140;
-				lightmaterialx.color = (Color)lightscolor;
-				lightmaterialx2.color = (Color)lightscolor;
-				lightmaterialc.color = (Color)lightscolor;
-				lightmaterialfx.color = (Color)lightscolor;
-				lightmaterialka.color = (Color)lightscolor;
+				lightmaterialx.color = lightscolor;
+				lightmaterialx2.color = lightscolor;
+				lightmaterialc.color = lightscolor;
+				lightmaterialfx.color = lightscolor;
+				lightmaterialka.color = lightscolor;
 			} 
 			else if (lightsint == 4) 
 			{
-				lightmaterialx.mainTexture = (Texture)(lightcolorx);
-				lightmaterialc.mainTexture = (Texture)(lightcolorx);
-				lightmaterialfx.mainTexture = (Texture)(lightdeffx);
-				lightmaterialka.mainTexture = (Texture)(lightdefka);
+				lightmaterialx.mainTexture = lightcolorx;
+				lightmaterialc.mainTexture = lightcolorx;
+				lightmaterialfx.mainTexture = lightdeffx;
+				lightmaterialka.mainTexture = lightdefka;
 				
 				lightscolor.r = 25;
 				lightscolor.g = 180;
 				lightscolor.b = 65;
 				lightscolor.a = 140;
-				lightmaterialx.color = (Color)lightscolor;
-				lightmaterialx2.color = (Color)lightscolor;
-				lightmaterialc.color = (Color)lightscolor;
-				lightmaterialfx.color = (Color)lightscolor;
-				lightmaterialka.color = (Color)lightscolor;
+				lightmaterialx.color = lightscolor;
+				lightmaterialx2.color = lightscolor;
+				lightmaterialc.color = lightscolor;
+				lightmaterialfx.color = lightscolor;
+				lightmaterialka.color = lightscolor;
 			} 
 			else if (lightsint == 5) 
 			{
-				lightmaterialx.mainTexture = (Texture)(lightcolorx);
-				lightmaterialc.mainTexture = (Texture)(lightcolorx);
-				lightmaterialfx.mainTexture = (Texture)(lightdeffx);
-				lightmaterialka.mainTexture = (Texture)(lightdefka);
+				lightmaterialx.mainTexture = lightcolorx;
+				lightmaterialc.mainTexture = lightcolorx;
+				lightmaterialfx.mainTexture = lightdeffx;
+				lightmaterialka.mainTexture = lightdefka;
 				
 				lightscolor.r = 171;
 				lightscolor.g = 180;
 				lightscolor.b = 25;
 				lightscolor.a = 140;
-				lightmaterialx.color = (Color)lightscolor;
-				lightmaterialx2.color = (Color)lightscolor;
-				lightmaterialc.color = (Color)lightscolor;
-				lightmaterialfx.color = (Color)lightscolor;
-				lightmaterialka.color = (Color)lightscolor;
+				lightmaterialx.color = lightscolor;
+				lightmaterialx2.color = lightscolor;
+				lightmaterialc.color = lightscolor;
+				lightmaterialfx.color = lightscolor;
+				lightmaterialka.color = lightscolor;
 			} 
 			else if (lightsint == 6) 
 			{
-				lightmaterialx.mainTexture = (Texture)(lightcolorx);
-				lightmaterialc.mainTexture = (Texture)(lightcolorx);
-				lightmaterialfx.mainTexture = (Texture)(lightdeffx);
-				lightmaterialka.mainTexture = (Texture)(lightdefka);
+				lightmaterialx.mainTexture = lightcolorx;
+				lightmaterialc.mainTexture = lightcolorx;
+				lightmaterialfx.mainTexture = lightdeffx;
+				lightmaterialka.mainTexture = lightdefka;
 				
 				lightscolor.r = 58;
 				lightscolor.g = 58;
 				lightscolor.b = 58;
 				lightscolor.a = 140;
-				lightmaterialx.color = (Color)lightscolor;
-				lightmaterialx2.color = (Color)lightscolor;
-				lightmaterialc.color = (Color)lightscolor;
-				lightmaterialfx.color = (Color)lightscolor;
-				lightmaterialka.color = (Color)lightscolor;
+				lightmaterialx.color = lightscolor;
+				lightmaterialx2.color = lightscolor;
+				lightmaterialc.color = lightscolor;
+				lightmaterialfx.color = lightscolor;
+				lightmaterialka.color = lightscolor;
 			} 
 			else if (lightsint == 7) 
 			{
-				lightmaterialx.mainTexture = (Texture)(lightcolorx);
-				lightmaterialc.mainTexture = (Texture)(lightcolorx);
-				lightmaterialfx.mainTexture = (Texture)(lightdeffx);
-				lightmaterialka.mainTexture = (Texture)(lightdefka);
+				lightmaterialx.mainTexture = lightcolorx;
+				lightmaterialc.mainTexture = lightcolorx;
+				lightmaterialfx.mainTexture = lightdeffx;
+				lightmaterialka.mainTexture = lightdefka;
 				
-				lightmaterialx.color = (Color)lightscolor;
-				lightmaterialx2.color = (Color)lightscolor;
-				lightmaterialc.color = (Color)lightscolor;
-				lightmaterialfx.color = (Color)lightscolor;
-				lightmaterialka.color = (Color)lightscolor;
+				lightmaterialx.color = lightscolor;
+				lightmaterialx2.color = lightscolor;
+				lightmaterialc.color = lightscolor;
+				lightmaterialfx.color = lightscolor;
+				lightmaterialka.color = lightscolor;
 			} 
 			
 			
 			// Back lights never set the alpha of backlightscolor, so it keeps its previous value.
 			if (backlightsint == 0) 
 			{
-				backlightmaterialx.mainTexture = (Texture)(backlightdefx);
-				backlightmaterialc.mainTexture = (Texture)(backlightdefc);
-				backlightmaterialz.mainTexture = (Texture)(backlightdefz);
-				backlightmaterialfx.mainTexture = (Texture)(backlightdeffx);
+				backlightmaterialx.mainTexture = backlightdefx;
+				backlightmaterialc.mainTexture = backlightdefc;
+				backlightmaterialz.mainTexture = backlightdefz;
+				backlightmaterialfx.mainTexture = backlightdeffx;
 				
 				backlightscolor.r = 255;
 				backlightscolor.g = 255;
 				backlightscolor.b = 255;
-				backlightmaterialx.color = (Color)backlightscolor;
-				backlightmaterialc.color = (Color)backlightscolor;
-				backlightmaterialz.color = (Color)backlightscolor;
-				backlightmaterialfx.color = (Color)backlightscolor;
+				backlightmaterialx.color = backlightscolor;
+				backlightmaterialc.color = backlightscolor;
+				backlightmaterialz.color = backlightscolor;
+				backlightmaterialfx.color = backlightscolor;
 			} 
 			else if (backlightsint == 1) 
 			{
-				backlightmaterialx.mainTexture = (Texture)(backlightcolort);
-				backlightmaterialc.mainTexture = (Texture)(backlightcolort);
-				backlightmaterialz.mainTexture = (Texture)(backlightcolort);
-				backlightmaterialfx.mainTexture = (Texture)(backlightdeffx);
+				backlightmaterialx.mainTexture = backlightcolort;
+				backlightmaterialc.mainTexture = backlightcolort;
+				backlightmaterialz.mainTexture = backlightcolort;
+				backlightmaterialfx.mainTexture = backlightdeffx;
 				
 				backlightscolor.r = 4;
 				backlightscolor.g = 4;
 				backlightscolor.b = 4;
-				backlightmaterialx.color = (Color)backlightscolor;
-				backlightmaterialc.color = (Color)backlightscolor;
-				backlightmaterialz.color = (Color)backlightscolor;
-				backlightmaterialfx.color = (Color)backlightscolor;
+				backlightmaterialx.color = backlightscolor;
+				backlightmaterialc.color = backlightscolor;
+				backlightmaterialz.color = backlightscolor;
+				backlightmaterialfx.color = backlightscolor;
 				
 				
 			} 
 			else if (backlightsint == 2) 
 			{
-				backlightmaterialx.mainTexture = (Texture)(backlightcolort);
-				backlightmaterialc.mainTexture = (Texture)(backlightcolort);
-				backlightmaterialz.mainTexture = (Texture)(backlightcolort);
-				backlightmaterialfx.mainTexture = (Texture)(backlightdeffx);
+				backlightmaterialx.mainTexture = backlightcolort;
+				backlightmaterialc.mainTexture = backlightcolort;
+				backlightmaterialz.mainTexture = backlightcolort;
+				backlightmaterialfx.mainTexture = backlightdeffx;
 				
 				backlightscolor.r = 180;
 				backlightscolor.g = 25;
 				backlightscolor.b = 25;
-				backlightmaterialx.color = (Color)backlightscolor;
-				backlightmaterialc.color = (Color)backlightscolor;
-				backlightmaterialz.color = (Color)backlightscolor;
-				backlightmaterialfx.color = (Color)backlightscolor;
+				backlightmaterialx.color = backlightscolor;
+				backlightmaterialc.color = backlightscolor;
+				backlightmaterialz.color = backlightscolor;
+				backlightmaterialfx.color = backlightscolor;
 				
 			} 
 			else if (backlightsint == 3) 
 			{
-				backlightmaterialx.mainTexture = (Texture)(backlightcolort);
-				backlightmaterialc.mainTexture = (Texture)(backlightcolort);
-				backlightmaterialz.mainTexture = (Texture)(backlightcolort);
-				backlightmaterialfx.mainTexture = (Texture)(backlightdeffx);
+				backlightmaterialx.mainTexture = backlightcolort;
+				backlightmaterialc.mainTexture = backlightcolort;
+				backlightmaterialz.mainTexture = backlightcolort;
+				backlightmaterialfx.mainTexture = backlightdeffx;
 				
 				backlightscolor.r = 25;
 				backlightscolor.g = 39;
 				backlightscolor.b = 180;
-				backlightmaterialx.color = (Color)backlightscolor;
-				backlightmaterialc.color = (Color)backlightscolor;
-				backlightmaterialz.color = (Color)backlightscolor;
-				backlightmaterialfx.color = (Color)backlightscolor;
+				backlightmaterialx.color = backlightscolor;
+				backlightmaterialc.color = backlightscolor;
+				backlightmaterialz.color = backlightscolor;
+				backlightmaterialfx.color = backlightscolor;
 			} 
 			else if (backlightsint == 4) 
 			{
-				backlightmaterialx.mainTexture = (Texture)(backlightcolort);
-				backlightmaterialc.mainTexture = (Texture)(backlightcolort);
-				backlightmaterialz.mainTexture = (Texture)(backlightcolort);
-				backlightmaterialfx.mainTexture = (Texture)(backlightdeffx);
+				backlightmaterialx.mainTexture = backlightcolort;
+				backlightmaterialc.mainTexture = backlightcolort;
+				backlightmaterialz.mainTexture = backlightcolort;
+				backlightmaterialfx.mainTexture = backlightdeffx;
 				
 				backlightscolor.r = 25;
 				backlightscolor.g = 180;
 				backlightscolor.b = 65;
-				backlightmaterialx.color = (Color)backlightscolor;
-				backlightmaterialc.color = (Color)backlightscolor;
-				backlightmaterialz.color = (Color)backlightscolor;
-				backlightmaterialfx.color = (Color)backlightscolor;
+				backlightmaterialx.color = backlightscolor;
+				backlightmaterialc.color = backlightscolor;
+				backlightmaterialz.color = backlightscolor;
+				backlightmaterialfx.color = backlightscolor;
 			} 
 			else if (backlightsint == 5) 
 			{
-				backlightmaterialx.mainTexture = (Texture)(backlightcolort);
-				backlightmaterialc.mainTexture = (Texture)(backlightcolort);
-				backlightmaterialz.mainTexture = (Texture)(backlightcolort);
-				backlightmaterialfx.mainTexture = (Texture)(backlightdeffx);
+				backlightmaterialx.mainTexture = backlightcolort;
+				backlightmaterialc.mainTexture = backlightcolort;
+				backlightmaterialz.mainTexture = backlightcolort;
+				backlightmaterialfx.mainTexture = backlightdeffx;
 				
 				backlightscolor.r = 171;
 				backlightscolor.g = 180;
 				backlightscolor.b = 25;
-				backlightmaterialx.color = (Color)backlightscolor;
-				backlightmaterialc.color = (Color)backlightscolor;
-				backlightmaterialz.color = (Color)backlightscolor;
-				backlightmaterialfx.color = (Color)backlightscolor;
+				backlightmaterialx.color = backlightscolor;
+				backlightmaterialc.color = backlightscolor;
+				backlightmaterialz.color = backlightscolor;
+				backlightmaterialfx.color = backlightscolor;
 			} 
 			else if (backlightsint == 6) 
 			{
-				backlightmaterialx.mainTexture = (Texture)(backlightcolort);
-				backlightmaterialc.mainTexture = (Texture)(backlightcolort);
-				backlightmaterialz.mainTexture = (Texture)(backlightcolort);
-				backlightmaterialfx.mainTexture = (Texture)(backlightdeffx);
+				backlightmaterialx.mainTexture = backlightcolort;
+				backlightmaterialc.mainTexture = backlightcolort;
+				backlightmaterialz.mainTexture = backlightcolort;
+				backlightmaterialfx.mainTexture = backlightdeffx;
 				
 				backlightscolor.r = 58;
 				backlightscolor.g = 58;
 				backlightscolor.b = 58;
-				backlightmaterialx.color = (Color)backlightscolor;
-				backlightmaterialc.color = (Color)backlightscolor;
-				backlightmaterialz.color = (Color)backlightscolor;
-				backlightmaterialfx.color = (Color)backlightscolor;
+				backlightmaterialx.color = backlightscolor;
+				backlightmaterialc.color = backlightscolor;
+				backlightmaterialz.color = backlightscolor;
+				backlightmaterialfx.color = backlightscolor;
 			} 
 			else if (backlightsint == 7) 
 			{
-				backlightmaterialx.mainTexture = (Texture)(backlightcolort);
-				backlightmaterialc.mainTexture = (Texture)(backlightcolort);
-				backlightmaterialz.mainTexture = (Texture)(backlightcolort);
-				backlightmaterialfx.mainTexture = (Texture)(backlightdeffx);
+				backlightmaterialx.mainTexture = backlightcolort;
+				backlightmaterialc.mainTexture = backlightcolort;
+				backlightmaterialz.mainTexture = backlightcolort;
+				backlightmaterialfx.mainTexture = backlightdeffx;
 				
-				backlightmaterialx.color = (Color)backlightscolor;
-				backlightmaterialc.color = (Color)backlightscolor;
-				backlightmaterialz.color = (Color)backlightscolor;
-				backlightmaterialfx.color = (Color)backlightscolor;
+				backlightmaterialx.color = backlightscolor;
+				backlightmaterialc.color = backlightscolor;
+				backlightmaterialz.color = backlightscolor;
+				backlightmaterialfx.color = backlightscolor;
 			} 
 			
 			// The two ring textures also differ in _Shininess, 1 versus 0.01, so changing a
 			// texture here should keep its matching shininess.
 			if (rimringtextureint == 0)
 			{
-				zantaout.mainTexture = (Texture)rimringt1;
+				zantaout.mainTexture = rimringt1;
 				zantaout.SetFloat("_Shininess", 1f);
 			}
 			else if (rimringtextureint == 1)
 			{
-				zantaout.mainTexture = (Texture)rimringt2;
+				zantaout.mainTexture = rimringt2;
 				zantaout.SetFloat("_Shininess", 0.01f);
 			}
 			if (handlecolorint == 0) 
 			{
-				handlemat.mainTexture = (Texture)(handletexture1);
+				handlemat.mainTexture = handletexture1;
 			}
 			else if (handlecolorint == 1) 
 			{
-				handlemat.mainTexture = (Texture)(handletexture2);
+				handlemat.mainTexture = handletexture2;
 			}
 			else if (handlecolorint == 2) 
 			{
-				handlemat.mainTexture = (Texture)(handletexture3);
+				handlemat.mainTexture = handletexture3;
 			}
 			else if (handlecolorint == 3) 
 			{
-				handlemat.mainTexture = (Texture)(handletexture4);
+				handlemat.mainTexture = handletexture4;
 			}
 			else if (handlecolorint == 4) 
 			{
-				handlemat.mainTexture = (Texture)(handletexture5);
+				handlemat.mainTexture = handletexture5;
 			}
 			else if (handlecolorint == 5) 
 			{
-				handlemat.mainTexture = (Texture)(handletexture6);
+				handlemat.mainTexture = handletexture6;
 			}
 			else if (handlecolorint == 6) 
 			{
-				handlemat.mainTexture = (Texture)(handletexture7);
+				handlemat.mainTexture = handletexture7;
 			}
 			else if (handlecolorint == 7) 
 			{
-				handlemat.mainTexture = (Texture)(handletexture8);
+				handlemat.mainTexture = handletexture8;
 			}
 			else if (handlecolorint == 8) 
 			{
-				handlemat.mainTexture = (Texture)(handletexture9);
+				handlemat.mainTexture = handletexture9;
 			} 
 			
 			
@@ -789,7 +789,7 @@ public partial class DragGarage : MonoBehaviour
 			}
 			else if (bikecolor2carbonint == 1) 
 			{
-				bikecolor2.mainTexture = (Texture)(carbontexture);
+				bikecolor2.mainTexture = carbontexture;
 			}
 			
 			// Engine choice 0 clears enginecc. For gearboxint 0 to 4, the gearbox block below sets
@@ -1120,165 +1120,165 @@ public partial class DragGarage : MonoBehaviour
 				// teamnamesticker_2, so both sides match.
 				if (sticker1slot == 0) 
 				{
-					((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text = null;
-					((TextMesh)teamnamesticker_2.GetComponent(typeof(TextMesh))).text = ((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text;
-					((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite = null;
+					teamnamesticker.GetComponent<TextMesh>().text = null;
+					teamnamesticker_2.GetComponent<TextMesh>().text = teamnamesticker.GetComponent<TextMesh>().text;
+					sticker1.GetComponent<SpriteRenderer>().sprite = null;
 				}
 				else if (sticker1slot == 1) 
 				{
 					if (stickercolor1 == 0) 
 					{
-						((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite = stickerlogo1;
+						sticker1.GetComponent<SpriteRenderer>().sprite = stickerlogo1;
 					}
 					else 
 					{
-						((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite = stickerlogo1_c ;
+						sticker1.GetComponent<SpriteRenderer>().sprite = stickerlogo1_c ;
 					}
-					((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text = null;
-					((TextMesh)teamnamesticker_2.GetComponent(typeof(TextMesh))).text = ((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text;
+					teamnamesticker.GetComponent<TextMesh>().text = null;
+					teamnamesticker_2.GetComponent<TextMesh>().text = teamnamesticker.GetComponent<TextMesh>().text;
 				}
 				else if (sticker1slot == 2) 
 				{
 					if (stickercolor1 == 0) 
 					{
-						((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite = stickerlogo2;
+						sticker1.GetComponent<SpriteRenderer>().sprite = stickerlogo2;
 					}
 					else 
 					{
-						((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite = stickerlogo2_c ;
+						sticker1.GetComponent<SpriteRenderer>().sprite = stickerlogo2_c ;
 					}
-					((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text = null;
-					((TextMesh)teamnamesticker_2.GetComponent(typeof(TextMesh))).text = ((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text;
+					teamnamesticker.GetComponent<TextMesh>().text = null;
+					teamnamesticker_2.GetComponent<TextMesh>().text = teamnamesticker.GetComponent<TextMesh>().text;
 				}
 				else if (sticker1slot == 3) 
 				{
 					if (stickercolor1 == 0) 
 					{
-						((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite = null;
+						sticker1.GetComponent<SpriteRenderer>().sprite = null;
 						// For type 2, stickercolor1 0 draws the name in white, whereas types 0, 1
 						// and 3 draw it in black for the same value.
 						teamnamestickermat.color = Color.white;
-						((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text = teamname;
-						((TextMesh)teamnamesticker_2.GetComponent(typeof(TextMesh))).text = ((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text;
+						teamnamesticker.GetComponent<TextMesh>().text = teamname;
+						teamnamesticker_2.GetComponent<TextMesh>().text = teamnamesticker.GetComponent<TextMesh>().text;
 					}
 					else 
 					{
-						((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite = null;
+						sticker1.GetComponent<SpriteRenderer>().sprite = null;
 						teamnamestickermat.color = Color.black;
-						((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text = teamname;
-						((TextMesh)teamnamesticker_2.GetComponent(typeof(TextMesh))).text = ((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text;
+						teamnamesticker.GetComponent<TextMesh>().text = teamname;
+						teamnamesticker_2.GetComponent<TextMesh>().text = teamnamesticker.GetComponent<TextMesh>().text;
 					}
 				}
 				else if (sticker1slot == 4) 
 				{
 					if (stickercolor1 == 0) 
 					{
-						((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite = stickerlogo3;
+						sticker1.GetComponent<SpriteRenderer>().sprite = stickerlogo3;
 					}
 					else 
 					{
-						((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite = stickerlogo3_c;
+						sticker1.GetComponent<SpriteRenderer>().sprite = stickerlogo3_c;
 					}
-					((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text = null;
-					((TextMesh)teamnamesticker_2.GetComponent(typeof(TextMesh))).text = ((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text;
+					teamnamesticker.GetComponent<TextMesh>().text = null;
+					teamnamesticker_2.GetComponent<TextMesh>().text = teamnamesticker.GetComponent<TextMesh>().text;
 				}
 				else if (sticker1slot == 5) 
 				{
 					if (stickercolor1 == 0) 
 					{
-						((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite = stickerlogo4;
+						sticker1.GetComponent<SpriteRenderer>().sprite = stickerlogo4;
 					}
 					else 
 					{
-						((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite = stickerlogo4_c ;
+						sticker1.GetComponent<SpriteRenderer>().sprite = stickerlogo4_c ;
 					}
-					((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text = null;
-					((TextMesh)teamnamesticker_2.GetComponent(typeof(TextMesh))).text = ((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text;
+					teamnamesticker.GetComponent<TextMesh>().text = null;
+					teamnamesticker_2.GetComponent<TextMesh>().text = teamnamesticker.GetComponent<TextMesh>().text;
 				}
 				else if (sticker1slot == 6) 
 				{
 					if (stickercolor1 == 0) 
 					{
-						((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite = stickerlogo5;
+						sticker1.GetComponent<SpriteRenderer>().sprite = stickerlogo5;
 					}
 					else 
 					{
-						((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite = stickerlogo5_c ;
+						sticker1.GetComponent<SpriteRenderer>().sprite = stickerlogo5_c ;
 					}
-					((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text = null;
-					((TextMesh)teamnamesticker_2.GetComponent(typeof(TextMesh))).text = ((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text;
+					teamnamesticker.GetComponent<TextMesh>().text = null;
+					teamnamesticker_2.GetComponent<TextMesh>().text = teamnamesticker.GetComponent<TextMesh>().text;
 				}
 				// Sticker slot 2 on type 2 offers six logos, but types 0 and 1 offer only three.
 				// Higher values leave the sprite unchanged.
 				if (sticker2slot == 0) 
 				{
-					((SpriteRenderer)sticker2.GetComponent(typeof(SpriteRenderer))).sprite = null;
-					((TextMesh)teamnamesticker_2.GetComponent(typeof(TextMesh))).text = ((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text;
+					sticker2.GetComponent<SpriteRenderer>().sprite = null;
+					teamnamesticker_2.GetComponent<TextMesh>().text = teamnamesticker.GetComponent<TextMesh>().text;
 				}
 				else if (sticker2slot == 1) 
 				{
 					if (stickercolor2 == 0) 
 					{
-						((SpriteRenderer)sticker2.GetComponent(typeof(SpriteRenderer))).sprite = sticker2logo1;
+						sticker2.GetComponent<SpriteRenderer>().sprite = sticker2logo1;
 					}
 					else 
 					{
-						((SpriteRenderer)sticker2.GetComponent(typeof(SpriteRenderer))).sprite = sticker2logo1_c;
+						sticker2.GetComponent<SpriteRenderer>().sprite = sticker2logo1_c;
 					}
 				}
 				else if (sticker2slot == 2) 
 				{
 					if (stickercolor2 == 0) 
 					{
-						((SpriteRenderer)sticker2.GetComponent(typeof(SpriteRenderer))).sprite = sticker2logo2;
+						sticker2.GetComponent<SpriteRenderer>().sprite = sticker2logo2;
 					}
 					else 
 					{
-						((SpriteRenderer)sticker2.GetComponent(typeof(SpriteRenderer))).sprite = sticker2logo2_c;
+						sticker2.GetComponent<SpriteRenderer>().sprite = sticker2logo2_c;
 					}
 				}
 				else if (sticker2slot == 3) 
 				{
 					if (stickercolor2 == 0) 
 					{
-						((SpriteRenderer)sticker2.GetComponent(typeof(SpriteRenderer))).sprite = sticker2logo3;
+						sticker2.GetComponent<SpriteRenderer>().sprite = sticker2logo3;
 					}
 					else 
 					{
-						((SpriteRenderer)sticker2.GetComponent(typeof(SpriteRenderer))).sprite = sticker2logo3_c;
+						sticker2.GetComponent<SpriteRenderer>().sprite = sticker2logo3_c;
 					}
 				}
 				else if (sticker2slot == 4) 
 				{
 					if (stickercolor2 == 0) 
 					{
-						((SpriteRenderer)sticker2.GetComponent(typeof(SpriteRenderer))).sprite = sticker2logo4;
+						sticker2.GetComponent<SpriteRenderer>().sprite = sticker2logo4;
 					}
 					else 
 					{
-						((SpriteRenderer)sticker2.GetComponent(typeof(SpriteRenderer))).sprite = sticker2logo4_c;
+						sticker2.GetComponent<SpriteRenderer>().sprite = sticker2logo4_c;
 					}
 				}
 				else if (sticker2slot == 5) 
 				{
 					if (stickercolor2 == 0) 
 					{
-						((SpriteRenderer)sticker2.GetComponent(typeof(SpriteRenderer))).sprite = sticker2logo5;
+						sticker2.GetComponent<SpriteRenderer>().sprite = sticker2logo5;
 					}
 					else 
 					{
-						((SpriteRenderer)sticker2.GetComponent(typeof(SpriteRenderer))).sprite = sticker2logo5_c;
+						sticker2.GetComponent<SpriteRenderer>().sprite = sticker2logo5_c;
 					}
 				}
 				else if (sticker2slot == 6) 
 				{
 					if (stickercolor2 == 0) 
 					{
-						((SpriteRenderer)sticker2.GetComponent(typeof(SpriteRenderer))).sprite = sticker2logo6;
+						sticker2.GetComponent<SpriteRenderer>().sprite = sticker2logo6;
 					}
 					else 
 					{
-						((SpriteRenderer)sticker2.GetComponent(typeof(SpriteRenderer))).sprite = sticker2logo6_c;
+						sticker2.GetComponent<SpriteRenderer>().sprite = sticker2logo6_c;
 					}
 				}
 			}
@@ -1286,102 +1286,102 @@ public partial class DragGarage : MonoBehaviour
 			{
 				if (sticker1slot == 0) 
 				{
-					((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite = null;
-					((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text = null;
-					((TextMesh)teamnamesticker_2.GetComponent(typeof(TextMesh))).text = ((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text;
+					sticker1.GetComponent<SpriteRenderer>().sprite = null;
+					teamnamesticker.GetComponent<TextMesh>().text = null;
+					teamnamesticker_2.GetComponent<TextMesh>().text = teamnamesticker.GetComponent<TextMesh>().text;
 				}
 				else if (sticker1slot == 1) 
 				{
 					if (stickercolor1 == 0) 
 					{
-						((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite = stickerlogo1cub;
+						sticker1.GetComponent<SpriteRenderer>().sprite = stickerlogo1cub;
 					}
 					else 
 					{
-						((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite = stickerlogo1cub_c;
+						sticker1.GetComponent<SpriteRenderer>().sprite = stickerlogo1cub_c;
 					}
-					((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text = null;
-					((TextMesh)teamnamesticker_2.GetComponent(typeof(TextMesh))).text = ((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text;
+					teamnamesticker.GetComponent<TextMesh>().text = null;
+					teamnamesticker_2.GetComponent<TextMesh>().text = teamnamesticker.GetComponent<TextMesh>().text;
 				}
 				else if (sticker1slot == 2) 
 				{
 					if (stickercolor1 == 0) 
 					{
-						((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite = stickerlogo2cub;
+						sticker1.GetComponent<SpriteRenderer>().sprite = stickerlogo2cub;
 					}
 					else 
 					{
-						((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite = stickerlogo2cub_c;
+						sticker1.GetComponent<SpriteRenderer>().sprite = stickerlogo2cub_c;
 					}
-					((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text = null;
-					((TextMesh)teamnamesticker_2.GetComponent(typeof(TextMesh))).text = ((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text;
+					teamnamesticker.GetComponent<TextMesh>().text = null;
+					teamnamesticker_2.GetComponent<TextMesh>().text = teamnamesticker.GetComponent<TextMesh>().text;
 				}
 				else if (sticker1slot == 3) 
 				{
 					if (stickercolor1 == 0) 
 					{
-						((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite = stickerlogo3cub;
+						sticker1.GetComponent<SpriteRenderer>().sprite = stickerlogo3cub;
 					}
 					else 
 					{
-						((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite = stickerlogo3cub_c;
+						sticker1.GetComponent<SpriteRenderer>().sprite = stickerlogo3cub_c;
 					}
-					((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text = null;
-					((TextMesh)teamnamesticker_2.GetComponent(typeof(TextMesh))).text = ((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text;
+					teamnamesticker.GetComponent<TextMesh>().text = null;
+					teamnamesticker_2.GetComponent<TextMesh>().text = teamnamesticker.GetComponent<TextMesh>().text;
 				}
 				else if (sticker1slot == 4) 
 				{
 					if (stickercolor1 == 0) 
 					{
-						((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite = null;
+						sticker1.GetComponent<SpriteRenderer>().sprite = null;
 						teamnamestickermat.color = Color.black;
-						((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text = teamname;
-						((TextMesh)teamnamesticker_2.GetComponent(typeof(TextMesh))).text = ((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text;
+						teamnamesticker.GetComponent<TextMesh>().text = teamname;
+						teamnamesticker_2.GetComponent<TextMesh>().text = teamnamesticker.GetComponent<TextMesh>().text;
 					}
 					else 
 					{
-						((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite = null;
+						sticker1.GetComponent<SpriteRenderer>().sprite = null;
 						teamnamestickermat.color = Color.white;
-						((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text = teamname;
-						((TextMesh)teamnamesticker_2.GetComponent(typeof(TextMesh))).text = ((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text;
+						teamnamesticker.GetComponent<TextMesh>().text = teamname;
+						teamnamesticker_2.GetComponent<TextMesh>().text = teamnamesticker.GetComponent<TextMesh>().text;
 					}
 				}
 				
 				if (sticker2slot == 0) 
 				{
-					((SpriteRenderer)sticker2.GetComponent(typeof(SpriteRenderer))).sprite = null;
+					sticker2.GetComponent<SpriteRenderer>().sprite = null;
 				}
 				else if (sticker2slot == 1) 
 				{
 					if (stickercolor2 == 0) 
 					{
-						((SpriteRenderer)sticker2.GetComponent(typeof(SpriteRenderer))).sprite = sticker2logo1cub;
+						sticker2.GetComponent<SpriteRenderer>().sprite = sticker2logo1cub;
 					}
 					else 
 					{
-						((SpriteRenderer)sticker2.GetComponent(typeof(SpriteRenderer))).sprite = sticker2logo1cub_c;
+						sticker2.GetComponent<SpriteRenderer>().sprite = sticker2logo1cub_c;
 					}
 				}
 				else if (sticker2slot == 2) 
 				{
 					if (stickercolor2 == 0) 
 					{
-						((SpriteRenderer)sticker2.GetComponent(typeof(SpriteRenderer))).sprite = sticker2logo2cub;
+						sticker2.GetComponent<SpriteRenderer>().sprite = sticker2logo2cub;
 					}
 					else 
 					{
-						((SpriteRenderer)sticker2.GetComponent(typeof(SpriteRenderer))).sprite = sticker2logo2cub_c;
+						sticker2.GetComponent<SpriteRenderer>().sprite = sticker2logo2cub_c;
 					}
 				}
 				else if (sticker2slot == 3) 
 				{
 					if (stickercolor2 == 0) 
 					{
-						((SpriteRenderer)sticker2.GetComponent(typeof(SpriteRenderer))).sprite = sticker2logo3cub;
+						sticker2.GetComponent<SpriteRenderer>().sprite = sticker2logo3cub;
 					}
 					else 
 					{
-						((SpriteRenderer)sticker2.GetComponent(typeof(SpriteRenderer))).sprite = sticker2logo3cub_c;
+						sticker2.GetComponent<SpriteRenderer>().sprite = sticker2logo3cub_c;
 					}
 				}
 			}
@@ -1393,23 +1393,23 @@ public partial class DragGarage : MonoBehaviour
 				{
 					if (stickercolor1 == 0) 
 					{
-						((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite = null;
+						sticker1.GetComponent<SpriteRenderer>().sprite = null;
 						teamnamestickermat.color = Color.black;
-						((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text = teamname;
-						((TextMesh)teamnamesticker_2.GetComponent(typeof(TextMesh))).text = ((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text;
+						teamnamesticker.GetComponent<TextMesh>().text = teamname;
+						teamnamesticker_2.GetComponent<TextMesh>().text = teamnamesticker.GetComponent<TextMesh>().text;
 					}
 					else 
 					{
-						((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite = null;
+						sticker1.GetComponent<SpriteRenderer>().sprite = null;
 						teamnamestickermat.color = Color.white;
-						((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text = teamname;
-						((TextMesh)teamnamesticker_2.GetComponent(typeof(TextMesh))).text = ((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text;
+						teamnamesticker.GetComponent<TextMesh>().text = teamname;
+						teamnamesticker_2.GetComponent<TextMesh>().text = teamnamesticker.GetComponent<TextMesh>().text;
 					}
 				}
 				else if (sticker1slot == 0) 
 				{
-					((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text = string.Empty;
-					((TextMesh)teamnamesticker_2.GetComponent(typeof(TextMesh))).text = ((TextMesh)teamnamesticker.GetComponent(typeof(TextMesh))).text;
+					teamnamesticker.GetComponent<TextMesh>().text = string.Empty;
+					teamnamesticker_2.GetComponent<TextMesh>().text = teamnamesticker.GetComponent<TextMesh>().text;
 				}
 			}
 			
@@ -1417,8 +1417,8 @@ public partial class DragGarage : MonoBehaviour
 			// the sticker branches so the copies match the current choice.
 			if (biketype == 1 || biketype == 0 || biketype == 2) 
 			{
-				((SpriteRenderer)sticker1_2.GetComponent(typeof(SpriteRenderer))).sprite = ((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite;
-				((SpriteRenderer)sticker2_2.GetComponent(typeof(SpriteRenderer))).sprite = ((SpriteRenderer)sticker2.GetComponent(typeof(SpriteRenderer))).sprite;
+				sticker1_2.GetComponent<SpriteRenderer>().sprite = sticker1.GetComponent<SpriteRenderer>().sprite;
+				sticker2_2.GetComponent<SpriteRenderer>().sprite = sticker2.GetComponent<SpriteRenderer>().sprite;
 			}
 			
 			// The totals are the base values plus the part bonuses. For example, a base weight of
@@ -1434,27 +1434,27 @@ public partial class DragGarage : MonoBehaviour
 		// the current texture.
 		if (usedlevel >= 0 && usedlevel <= 15) 
 		{
-			tireMaterial.mainTexture = (Texture)(tireexelent);
+			tireMaterial.mainTexture = tireexelent;
 		}
 		else if (usedlevel >= 16 && usedlevel <= 31) 
 		{
-			tireMaterial.mainTexture = (Texture)(tireverygood); 
+			tireMaterial.mainTexture = tireverygood; 
 		}
 		else if (usedlevel >= 32 && usedlevel <= 50) 
 		{
-			tireMaterial.mainTexture = (Texture)(tiregood); 
+			tireMaterial.mainTexture = tiregood; 
 		}
 		else if (usedlevel >= 51 && usedlevel <= 70) 
 		{
-			tireMaterial.mainTexture = (Texture)(tireok); 
+			tireMaterial.mainTexture = tireok; 
 		}
 		else if (usedlevel >= 71 && usedlevel <= 95) 
 		{
-			tireMaterial.mainTexture = (Texture)(tirebad); 
+			tireMaterial.mainTexture = tirebad; 
 		}
 		else if (usedlevel >= 96 && usedlevel <= 100) 
 		{
-			tireMaterial.mainTexture = (Texture)(tireverybad); 
+			tireMaterial.mainTexture = tireverybad; 
 		}
 		
 		
@@ -1489,51 +1489,51 @@ public partial class DragGarage : MonoBehaviour
 		}
 		else if (skinint == 1)
 		{
-			bikecolormain.mainTexture = (Texture)(xskin1);
+			bikecolormain.mainTexture = xskin1;
 		}
 		else if (skinint == 2)
 		{
-			bikecolormain.mainTexture = (Texture)(xskin2);
+			bikecolormain.mainTexture = xskin2;
 		}
 		else if (skinint == 3)
 		{
-			bikecolormain.mainTexture = (Texture)(xskin3);
+			bikecolormain.mainTexture = xskin3;
 		}
 		else if (skinint == 4)
 		{
-			bikecolormain.mainTexture = (Texture)(xskin4);
+			bikecolormain.mainTexture = xskin4;
 		}
 		else if (skinint == 5)
 		{
-			bikecolormain.mainTexture = (Texture)(xskin5);
+			bikecolormain.mainTexture = xskin5;
 		}
 		else if (skinint == 6)
 		{
-			bikecolormain.mainTexture = (Texture)(xskin6);
+			bikecolormain.mainTexture = xskin6;
 		}
 		else if (skinint == 7)
 		{
-			bikecolormain.mainTexture = (Texture)(xskin7);
+			bikecolormain.mainTexture = xskin7;
 		}
 		else if (skinint == 8)
 		{
-			bikecolormain.mainTexture = (Texture)(xskin8);
+			bikecolormain.mainTexture = xskin8;
 		}
 		else if (skinint == 9)
 		{
-			bikecolormain.mainTexture = (Texture)(xskin9);
+			bikecolormain.mainTexture = xskin9;
 		}
 		else if (skinint == 10)
 		{
-			bikecolormain.mainTexture = (Texture)(xskin10);
+			bikecolormain.mainTexture = xskin10;
 		}
 		else if (skinint == 11)
 		{
-			bikecolormain.mainTexture = (Texture)(xskin11);
+			bikecolormain.mainTexture = xskin11;
 		}
 		else if (skinint == 12)
 		{
-			bikecolormain.mainTexture = (Texture)(xskin12);
+			bikecolormain.mainTexture = xskin12;
 		}
 		else if (skinint == 13)
 		{
@@ -1542,8 +1542,8 @@ public partial class DragGarage : MonoBehaviour
 		// runs after the sticker section, so the stored sprites are the ones just chosen.
 		if (biketype == 1 || biketype == 0 || biketype == 2) 
 		{
-			staticSticker1 = ((SpriteRenderer)sticker1.GetComponent(typeof(SpriteRenderer))).sprite;
-			staticSticker2 = ((SpriteRenderer)sticker2.GetComponent(typeof(SpriteRenderer))).sprite;
+			staticSticker1 = sticker1.GetComponent<SpriteRenderer>().sprite;
+			staticSticker2 = sticker2.GetComponent<SpriteRenderer>().sprite;
 		}
 		
 		// bikeoutput needs at least 23 entries, indices 0 to 22. Colour channels are written as

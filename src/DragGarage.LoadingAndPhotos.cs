@@ -13,18 +13,16 @@ public partial class DragGarage : MonoBehaviour
 		if (biketype == - 1) {
 						return;
 				}
-		float i;
 		Vector3 pos = bikebody.transform.localPosition;
 		// Lerp with Time.deltaTime as factor eases the body toward bsuspension, moving a fraction
 		// of the remaining gap each frame; at 60 fps about 1/60 of it.
-		pos.y = i = Mathf.Lerp(bikebody.transform.localPosition.y, bsuspension, Time.deltaTime);
+		pos.y = Mathf.Lerp(bikebody.transform.localPosition.y, bsuspension, Time.deltaTime);
 		bikebody.transform.localPosition = pos;
 	}
 
 	public virtual void changedepth ()
 	{
-		var i = true;
-		if (changedepthbool == i)
+		if (changedepthbool)
 						focuschange = -50;
 		else
 			focuschange = 0;
@@ -61,9 +59,8 @@ public partial class DragGarage : MonoBehaviour
 
 	public virtual void LateUpdate ()
 	{
-		var i = true;
 		// The request is taken at once, so one request saves one picture.
-		if (screenshot == i) {
+		if (screenshot) {
 				screenshot = false;
 				StartCoroutine_Auto( doscreenshot () );
 		}
@@ -71,7 +68,6 @@ public partial class DragGarage : MonoBehaviour
 	//simple readable screenshot
 	public virtual IEnumerator doscreenshot()
 	{
-			var r = true;
 						datestr = date;
 						// Slashes and colons are removed because they cannot appear in a file
 						// name.
@@ -88,7 +84,7 @@ public partial class DragGarage : MonoBehaviour
 						tex.Apply();
 						byte[] bytes = tex.EncodeToJPG (100);
 						Destroy (tex);
-						if (touchscreen == r) {
+						if (touchscreen) {
 								if (Directory.Exists ("/sdcard/Pictures/RalveliaSim/")) {
 						
 								} else {
@@ -123,8 +119,7 @@ public partial class DragGarage : MonoBehaviour
 	
 		public virtual IEnumerator photoshootloadfunct ()
 	{
-				var i = true;
-				if (photoshootenabled == i) {
+				if (photoshootenabled) {
 						walkingspeed = 1000;
 						rotatespeed = 100;
 				} else {
@@ -156,9 +151,7 @@ public partial class DragGarage : MonoBehaviour
 
 		bool download
 	) {
-		var y = true;
-		Texture2D tex = null;
-				tex = new Texture2D(4, 4, TextureFormat.RGB24, false);
+		Texture2D tex = new Texture2D(4, 4, TextureFormat.RGB24, false);
 				WWW www =  new WWW(skinUrl);
 				skinloading =  true;
 				yield  return www;
@@ -168,7 +161,7 @@ public partial class DragGarage : MonoBehaviour
 				// A failed fetch leaves no image to keep or show.
 				if (www.error != null)
 						DebugString = "Wrong URL." ;
-				else if (download == y) {
+				else if (download) {
 						try {
 								www.LoadImageIntoTexture (tex);
 								byte[] bytes = tex.EncodeToPNG ();
@@ -217,8 +210,7 @@ public partial class DragGarage : MonoBehaviour
 	public virtual IEnumerator LoadCustomSkinPath ()
 	{
 				skinUrl = PlayerPrefs.GetString("skinUrl");
-				Texture2D tex = null;
-				tex = new Texture2D(4, 4, TextureFormat.RGB24, false);
+				Texture2D tex = new Texture2D(4, 4, TextureFormat.RGB24, false);
 				WWW www =  new WWW(skinUrl);
 				yield  return www;
 				try {
@@ -242,6 +234,4 @@ public partial class DragGarage : MonoBehaviour
 	{
 		DebugString = null;
 	}
-
-	public virtual void Main () {}
 }

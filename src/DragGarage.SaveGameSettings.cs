@@ -50,15 +50,15 @@ public virtual void SaveGameSettings(){
 			// lightscolor holds Unity's usual 0 to 1 range, every channel below 1.0 is stored as
 			// 0, so 0.8 becomes 0 and only a full 1.0 survives as 1. The paint colours below keep
 			// their fraction because they use SetFloat.
-			PlayerPrefs.SetInt("lightsints1_r",(int)lightscolor.r);
-			PlayerPrefs.SetInt("lightsints1_g",(int)lightscolor.g);
-			PlayerPrefs.SetInt("lightsints1_b",(int)lightscolor.b);
+			PlayerPrefs.SetInt("lightsints1_r",lightscolor.r);
+			PlayerPrefs.SetInt("lightsints1_g",lightscolor.g);
+			PlayerPrefs.SetInt("lightsints1_b",lightscolor.b);
 			PlayerPrefs.SetInt("backlightsints1",backlightsint);
 			// The back light colour goes through the same int truncation as the front lights. A
 			// loader that divides by 255 or treats these as floats will not get the colour back.
-			PlayerPrefs.SetInt("backlightsints1_r",(int)backlightscolor.r);
-			PlayerPrefs.SetInt("backlightsints1_g",(int)backlightscolor.g);
-			PlayerPrefs.SetInt("backlightsints1_b",(int)backlightscolor.b);
+			PlayerPrefs.SetInt("backlightsints1_r",backlightscolor.r);
+			PlayerPrefs.SetInt("backlightsints1_g",backlightscolor.g);
+			PlayerPrefs.SetInt("backlightsints1_b",backlightscolor.b);
 			PlayerPrefs.SetInt("handlecolorints1",handlecolorint);
 			PlayerPrefs.SetInt("extraints1",extraint);
 			PlayerPrefs.SetInt("exhustints1",exhustint);
@@ -132,13 +132,13 @@ public virtual void SaveGameSettings(){
 			PlayerPrefs.SetInt("tiresints2",tiresint);
 			PlayerPrefs.SetInt("gearboxints2",gearboxint);
 			PlayerPrefs.SetInt("lightsints2",lightsint);
-			PlayerPrefs.SetInt("lightsints2_r",(int)lightscolor.r);
-			PlayerPrefs.SetInt("lightsints2_g",(int)lightscolor.g);
-			PlayerPrefs.SetInt("lightsints2_b",(int)lightscolor.b);
+			PlayerPrefs.SetInt("lightsints2_r",lightscolor.r);
+			PlayerPrefs.SetInt("lightsints2_g",lightscolor.g);
+			PlayerPrefs.SetInt("lightsints2_b",lightscolor.b);
 			PlayerPrefs.SetInt("backlightsints2",backlightsint);
-			PlayerPrefs.SetInt("backlightsints2_r",(int)backlightscolor.r);
-			PlayerPrefs.SetInt("backlightsints2_g",(int)backlightscolor.g);
-			PlayerPrefs.SetInt("backlightsints2_b",(int)backlightscolor.b);
+			PlayerPrefs.SetInt("backlightsints2_r",backlightscolor.r);
+			PlayerPrefs.SetInt("backlightsints2_g",backlightscolor.g);
+			PlayerPrefs.SetInt("backlightsints2_b",backlightscolor.b);
 			PlayerPrefs.SetInt("handlecolorints2",handlecolorint);
 			PlayerPrefs.SetInt("extraints2",extraint);
 			PlayerPrefs.SetInt("exhustints2",exhustint);
@@ -195,13 +195,13 @@ public virtual void SaveGameSettings(){
 			PlayerPrefs.SetInt("tiresints3",tiresint);
 			PlayerPrefs.SetInt("gearboxints3",gearboxint);
 			PlayerPrefs.SetInt("lightsints3",lightsint);
-			PlayerPrefs.SetInt("lightsints3_r",(int)lightscolor.r);
-			PlayerPrefs.SetInt("lightsints3_g",(int)lightscolor.g);
-			PlayerPrefs.SetInt("lightsints3_b",(int)lightscolor.b);
+			PlayerPrefs.SetInt("lightsints3_r",lightscolor.r);
+			PlayerPrefs.SetInt("lightsints3_g",lightscolor.g);
+			PlayerPrefs.SetInt("lightsints3_b",lightscolor.b);
 			PlayerPrefs.SetInt("backlightsints3",backlightsint);
-			PlayerPrefs.SetInt("backlightsints3_r",(int)backlightscolor.r);
-			PlayerPrefs.SetInt("backlightsints3_g",(int)backlightscolor.g);
-			PlayerPrefs.SetInt("backlightsints3_b",(int)backlightscolor.b);
+			PlayerPrefs.SetInt("backlightsints3_r",backlightscolor.r);
+			PlayerPrefs.SetInt("backlightsints3_g",backlightscolor.g);
+			PlayerPrefs.SetInt("backlightsints3_b",backlightscolor.b);
 			PlayerPrefs.SetInt("handlecolorints3",handlecolorint);
 			PlayerPrefs.SetInt("extraints3",extraint);
 			PlayerPrefs.SetInt("exhustints3",exhustint);
@@ -260,13 +260,13 @@ public virtual void SaveGameSettings(){
 			PlayerPrefs.SetInt("tiresints4",tiresint);
 			PlayerPrefs.SetInt("gearboxints4",gearboxint);
 			PlayerPrefs.SetInt("lightsints4",lightsint);
-			PlayerPrefs.SetInt("lightsints4_r",(int)lightscolor.r);
-			PlayerPrefs.SetInt("lightsints4_g",(int)lightscolor.g);
-			PlayerPrefs.SetInt("lightsints4_b",(int)lightscolor.b);
+			PlayerPrefs.SetInt("lightsints4_r",lightscolor.r);
+			PlayerPrefs.SetInt("lightsints4_g",lightscolor.g);
+			PlayerPrefs.SetInt("lightsints4_b",lightscolor.b);
 			PlayerPrefs.SetInt("backlightsints4",backlightsint);
-			PlayerPrefs.SetInt("backlightsints4_r",(int)backlightscolor.r);
-			PlayerPrefs.SetInt("backlightsints4_g",(int)backlightscolor.g);
-			PlayerPrefs.SetInt("backlightsints4_b",(int)backlightscolor.b);
+			PlayerPrefs.SetInt("backlightsints4_r",backlightscolor.r);
+			PlayerPrefs.SetInt("backlightsints4_g",backlightscolor.g);
+			PlayerPrefs.SetInt("backlightsints4_b",backlightscolor.b);
 			PlayerPrefs.SetInt("handlecolorints4",handlecolorint);
 			PlayerPrefs.SetInt("extraints4",extraint);
 			PlayerPrefs.SetInt("exhustints4",exhustint);
@@ -325,13 +325,13 @@ public virtual void SaveGameSettings(){
 			PlayerPrefs.SetInt("tiresints5",tiresint);
 			PlayerPrefs.SetInt("gearboxints5",gearboxint);
 			PlayerPrefs.SetInt("lightsints5",lightsint);
-			PlayerPrefs.SetInt("lightsints5_r",(int)lightscolor.r);
-			PlayerPrefs.SetInt("lightsints5_g",(int)lightscolor.g);
-			PlayerPrefs.SetInt("lightsints5_b",(int)lightscolor.b);
+			PlayerPrefs.SetInt("lightsints5_r",lightscolor.r);
+			PlayerPrefs.SetInt("lightsints5_g",lightscolor.g);
+			PlayerPrefs.SetInt("lightsints5_b",lightscolor.b);
 			PlayerPrefs.SetInt("backlightsints5",backlightsint);
-			PlayerPrefs.SetInt("backlightsints5_r",(int)backlightscolor.r);
-			PlayerPrefs.SetInt("backlightsints5_g",(int)backlightscolor.g);
-			PlayerPrefs.SetInt("backlightsints5_b",(int)backlightscolor.b);
+			PlayerPrefs.SetInt("backlightsints5_r",backlightscolor.r);
+			PlayerPrefs.SetInt("backlightsints5_g",backlightscolor.g);
+			PlayerPrefs.SetInt("backlightsints5_b",backlightscolor.b);
 			PlayerPrefs.SetInt("handlecolorints5",handlecolorint);
 			PlayerPrefs.SetInt("extraints5",extraint);
 			PlayerPrefs.SetInt("exhustints5",exhustint);

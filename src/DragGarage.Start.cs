@@ -10,9 +10,6 @@ public partial class DragGarage : MonoBehaviour
 	/// </summary>
 	public virtual void Start()
 	{
-		// Always true; it is only compared against xmas and bikestorebuy below, so those tests
-		// read as "is true".
-		bool yeahsnow = true;
 		multiBet = 0;
 		lightsun.intensity = 1.29f;
 		rotatespeed = 0.8f;
@@ -42,7 +39,7 @@ public partial class DragGarage : MonoBehaviour
 		// The snow prefab is only instantiated here, and only once per scene load. The outside
 		// material's texture is swapped for snow. If that material is a shared asset, the change
 		// can outlast the scene, and nothing here puts the texture back in other months.
-		if(xmas == yeahsnow)
+		if(xmas)
 		{
 			Instantiate(xmasprefab, new Vector3(0.1393967f, -0.08100921f, 0.6129897f), Quaternion.Euler(new Vector3(0, 0, 0)));
 			outsidematerial.mainTexture = snowtexture;
@@ -70,7 +67,7 @@ public partial class DragGarage : MonoBehaviour
 		// value outside these ranges skips that part silently. With an out-of-range slot,
 		// ResetSlot never runs, yet paint and part values are still written into whatever slot is
 		// current.
-		if(bikestorebuy == yeahsnow)
+		if(bikestorebuy)
 		{
 			if(bikestorebike == 1)
 			{

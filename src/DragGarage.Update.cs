@@ -140,17 +140,14 @@ if(movec == true)
 
 // Each axis eases a fraction deltaTime*movecspeed of the remaining distance per frame. If that
 // product reaches 1 or more, Lerp clamps and the camera snaps to the target.
-float fl = Mathf.Lerp(transform.position.x,newposx,Time.deltaTime*movecspeed);
 Vector3 ops = transform.position;
-ops.x = fl;
+ops.x = Mathf.Lerp(transform.position.x,newposx,Time.deltaTime*movecspeed);
 transform.position = ops;
-float fl1 = Mathf.Lerp(transform.position.y,newposy,Time.deltaTime*movecspeed);
 Vector3 ops1 = transform.position;
-ops1.y = fl1;
+ops1.y = Mathf.Lerp(transform.position.y,newposy,Time.deltaTime*movecspeed);
 transform.position = ops1;
-float fl2 = Mathf.Lerp(transform.position.z,newposz,Time.deltaTime*movecspeed);
 Vector3 ops2 = transform.position;
-ops2.z = fl2;
+ops2.z = Mathf.Lerp(transform.position.z,newposz,Time.deltaTime*movecspeed);
 transform.position = ops2;
 }
 
@@ -271,8 +268,8 @@ try{	inx = Input.GetTouch(0).deltaPosition.x;
 // fraction scrolls the same amount on any resolution.
 touchinput.x = touchinput.x / Screen.width;
 touchinput.y = touchinput.y / Screen.height;
-touchinput.x = touchinput.x * 800;
-touchinput.y = touchinput.y * 450;
+touchinput.x = touchinput.x * native_width;
+touchinput.y = touchinput.y * native_height;
 	if (Input.touchCount > 0)
 	{
 if (Input.GetTouch(0).phase == TouchPhase.Moved)
