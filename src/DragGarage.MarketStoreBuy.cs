@@ -33,8 +33,6 @@ public partial class DragGarage : MonoBehaviour{
             gearboxint = 1;
         } else if (itemid == 9){
             gearbox2buy = 1;
-            // The lights and back-lights choices (36–47) set no owned flag, unlike most other
-            // parts.
             gearboxint = 2;
         } else if (itemid == 10){
             gearbox3buy = 1;
@@ -133,6 +131,8 @@ public partial class DragGarage : MonoBehaviour{
             diskoplaka5buy = 1;
             diskoplakaint = 5;
         } else if (itemid == 36){
+            // The lights and back-lights choices (36–47) set no owned flag, unlike most other
+            // parts.
             lightsint = 1;
         } else if (itemid == 37){
             lightsint = 2;
