@@ -140,7 +140,6 @@ public class BikeStore : UnityEngine.MonoBehaviour
 	/// </summary>
 	public virtual void Start()
 	{
-		bool ob = true;
 		this.bikeint = 0;
 		// Night covers hours 21..23 and 0..5; hours 6..20 are day. Every hour 0..23 falls into one
 		// branch.
@@ -158,7 +157,7 @@ public class BikeStore : UnityEngine.MonoBehaviour
 				}
 			}
 		}
-		if (this.day == ob)
+		if (this.day)
 		{
 			UnityEngine.RenderSettings.skybox = this.daysky;
 			UnityEngine.RenderSettings.ambientLight = this.daycol;
@@ -230,69 +229,53 @@ public class BikeStore : UnityEngine.MonoBehaviour
 		BikeStore.colorbublebig = false;
 		// Stats and colour panels start at zero scale so the selected bike's panels grow in from
 		// nothing in Update.
-		int num = 0;
 		UnityEngine.Vector3 localScale = this.bike1stats.transform.localScale;
-		localScale.x = (float)num;
+		localScale.x = 0f;
 		this.bike1stats.transform.localScale = localScale;
-		int num2 = 0;
 		UnityEngine.Vector3 localScale2 = this.bike1stats.transform.localScale;
-		localScale2.y = (float)num2;
+		localScale2.y = 0f;
 		this.bike1stats.transform.localScale = localScale2;
-		int num3 = 0;
 		UnityEngine.Vector3 localScale3 = this.bike2stats.transform.localScale;
-		localScale3.x = (float)num3;
+		localScale3.x = 0f;
 		this.bike2stats.transform.localScale = localScale3;
-		int num4 = 0;
 		UnityEngine.Vector3 localScale4 = this.bike2stats.transform.localScale;
-		localScale4.y = (float)num4;
+		localScale4.y = 0f;
 		this.bike2stats.transform.localScale = localScale4;
-		int num5 = 0;
 		UnityEngine.Vector3 localScale5 = this.bike3stats.transform.localScale;
-		localScale5.x = (float)num5;
+		localScale5.x = 0f;
 		this.bike3stats.transform.localScale = localScale5;
-		int num6 = 0;
 		UnityEngine.Vector3 localScale6 = this.bike3stats.transform.localScale;
-		localScale6.y = (float)num6;
+		localScale6.y = 0f;
 		this.bike3stats.transform.localScale = localScale6;
-		int num7 = 0;
 		UnityEngine.Vector3 localScale7 = this.bike4stats.transform.localScale;
-		localScale7.x = (float)num7;
+		localScale7.x = 0f;
 		this.bike4stats.transform.localScale = localScale7;
-		int num8 = 0;
 		UnityEngine.Vector3 localScale8 = this.bike4stats.transform.localScale;
-		localScale8.y = (float)num8;
+		localScale8.y = 0f;
 		this.bike4stats.transform.localScale = localScale8;
-		int num9 = 0;
 		UnityEngine.Vector3 localScale9 = this.bike1Colors.transform.localScale;
-		localScale9.x = (float)num9;
+		localScale9.x = 0f;
 		this.bike1Colors.transform.localScale = localScale9;
-		int num10 = 0;
 		UnityEngine.Vector3 localScale10 = this.bike1Colors.transform.localScale;
-		localScale10.y = (float)num10;
+		localScale10.y = 0f;
 		this.bike1Colors.transform.localScale = localScale10;
-		int num11 = 0;
 		UnityEngine.Vector3 localScale11 = this.bike2Colors.transform.localScale;
-		localScale11.x = (float)num11;
+		localScale11.x = 0f;
 		this.bike2Colors.transform.localScale = localScale11;
-		int num12 = 0;
 		UnityEngine.Vector3 localScale12 = this.bike2Colors.transform.localScale;
-		localScale12.y = (float)num12;
+		localScale12.y = 0f;
 		this.bike2Colors.transform.localScale = localScale12;
-		int num13 = 0;
 		UnityEngine.Vector3 localScale13 = this.bike3Colors.transform.localScale;
-		localScale13.x = (float)num13;
+		localScale13.x = 0f;
 		this.bike3Colors.transform.localScale = localScale13;
-		int num14 = 0;
 		UnityEngine.Vector3 localScale14 = this.bike3Colors.transform.localScale;
-		localScale14.y = (float)num14;
+		localScale14.y = 0f;
 		this.bike3Colors.transform.localScale = localScale14;
-		int num15 = 0;
 		UnityEngine.Vector3 localScale15 = this.bike4Colors.transform.localScale;
-		localScale15.x = (float)num15;
+		localScale15.x = 0f;
 		this.bike4Colors.transform.localScale = localScale15;
-		int num16 = 0;
 		UnityEngine.Vector3 localScale16 = this.bike4Colors.transform.localScale;
-		localScale16.y = (float)num16;
+		localScale16.y = 0f;
 		this.bike4Colors.transform.localScale = localScale16;
 	}
 	/// <summary>
@@ -302,7 +285,6 @@ public class BikeStore : UnityEngine.MonoBehaviour
 	/// </summary>
 	public virtual void Update()
 	{
-		bool flag = true;
 		// AudioSimplyVol runs 0..10, so dividing by 10 gives the listener's 0..1 range.
 		UnityEngine.AudioListener.volume = this.AudioSimplyVol / 10f;
 		UnityEngine.Vector3 position = this.lookbike.transform.position;
@@ -315,12 +297,12 @@ public class BikeStore : UnityEngine.MonoBehaviour
 		// the camera smoothly.
 		base.transform.rotation = UnityEngine.Quaternion.RotateTowards(base.transform.rotation, UnityEngine.Quaternion.LookRotation(a), UnityEngine.Time.deltaTime * this.rotspeed);
 		// loading is checked first and clears deload. If both are set, the scene-exit fade wins.
-		if (this.loading == flag)
+		if (this.loading)
 		{
 			this.deload = false;
 			this.LoadingFunct();
 		}
-		if (this.deload == flag)
+		if (this.deload)
 		{
 			this.loading = false;
 			this.DeLoad();
@@ -328,7 +310,7 @@ public class BikeStore : UnityEngine.MonoBehaviour
 		// The int cast truncates the Lerp result. For example, at 60 fps, Lerp(599, 600, 0.0167)
 		// gives 599.0167, which truncates back to 599. The ±1 step below guarantees priceint
 		// reaches bikeprice exactly.
-		this.priceint = (int)UnityEngine.Mathf.Lerp((float)this.priceint, (float)this.bikeprice, UnityEngine.Time.deltaTime);
+		this.priceint = (int)UnityEngine.Mathf.Lerp(this.priceint, this.bikeprice, UnityEngine.Time.deltaTime);
 		if (this.priceint < this.bikeprice)
 		{
 			this.priceint++;
@@ -558,7 +540,7 @@ public class BikeStore : UnityEngine.MonoBehaviour
 			}
 		}
 		// Target scale for the selected bike's colour panel: 2 when enlarged, otherwise 1.
-		if (BikeStore.colorbublebig == flag)
+		if (BikeStore.colorbublebig)
 		{
 			this.colorboobleScale = 2f;
 		}
@@ -567,7 +549,7 @@ public class BikeStore : UnityEngine.MonoBehaviour
 			this.colorboobleScale = 1f;
 		}
 		// pricetagscale is set but not read in this class.
-		if (BikeStore.pricetagbig == flag)
+		if (BikeStore.pricetagbig)
 		{
 			this.pricetagscale = 1f;
 		}
@@ -582,107 +564,69 @@ public class BikeStore : UnityEngine.MonoBehaviour
 		{
 			// Prices by index: 0→600, 1→700, 2→1600, 3→1800, 4→1400, 5→4500.
 			this.bikeprice = 600;
-			float x = base.transform.position.x;
-			UnityEngine.Vector3 position3 = this.bike1.transform.position;
-			float num = UnityEngine.Mathf.Lerp(x, position3.x, UnityEngine.Time.deltaTime * this.cameraxSpeed);
 			UnityEngine.Vector3 position4 = base.transform.position;
-			position4.x = num;
+			position4.x = UnityEngine.Mathf.Lerp(position4.x, this.bike1.transform.position.x, UnityEngine.Time.deltaTime * this.cameraxSpeed);
 			base.transform.position = position4;
 			this.lookbike = this.bike1;
 			UnityEngine.Vector3 localScale = this.bike1stats.transform.localScale;
-			float num2 = UnityEngine.Mathf.Lerp(localScale.x, 1f, UnityEngine.Time.deltaTime * this.popspeed);
-			UnityEngine.Vector3 localScale2 = this.bike1stats.transform.localScale;
-			localScale2.x = num2;
-			this.bike1stats.transform.localScale = localScale2;
+			localScale.x = UnityEngine.Mathf.Lerp(localScale.x, 1f, UnityEngine.Time.deltaTime * this.popspeed);
+			this.bike1stats.transform.localScale = localScale;
 			UnityEngine.Vector3 localScale3 = this.bike1stats.transform.localScale;
-			float num3 = UnityEngine.Mathf.Lerp(localScale3.y, 1f, UnityEngine.Time.deltaTime * this.popspeed);
-			UnityEngine.Vector3 localScale4 = this.bike1stats.transform.localScale;
-			localScale4.y = num3;
-			this.bike1stats.transform.localScale = localScale4;
+			localScale3.y = UnityEngine.Mathf.Lerp(localScale3.y, 1f, UnityEngine.Time.deltaTime * this.popspeed);
+			this.bike1stats.transform.localScale = localScale3;
 			UnityEngine.Vector3 localScale5 = this.bike2stats.transform.localScale;
-			float num4 = UnityEngine.Mathf.Lerp(localScale5.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-			UnityEngine.Vector3 localScale6 = this.bike2stats.transform.localScale;
-			localScale6.x = num4;
-			this.bike2stats.transform.localScale = localScale6;
+			localScale5.x = UnityEngine.Mathf.Lerp(localScale5.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+			this.bike2stats.transform.localScale = localScale5;
 			UnityEngine.Vector3 localScale7 = this.bike2stats.transform.localScale;
-			float num5 = UnityEngine.Mathf.Lerp(localScale7.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-			UnityEngine.Vector3 localScale8 = this.bike2stats.transform.localScale;
-			localScale8.y = num5;
-			this.bike2stats.transform.localScale = localScale8;
+			localScale7.y = UnityEngine.Mathf.Lerp(localScale7.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+			this.bike2stats.transform.localScale = localScale7;
 			UnityEngine.Vector3 localScale9 = this.bike3stats.transform.localScale;
-			float num6 = UnityEngine.Mathf.Lerp(localScale9.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-			UnityEngine.Vector3 localScale10 = this.bike3stats.transform.localScale;
-			localScale10.x = num6;
-			this.bike3stats.transform.localScale = localScale10;
+			localScale9.x = UnityEngine.Mathf.Lerp(localScale9.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+			this.bike3stats.transform.localScale = localScale9;
 			UnityEngine.Vector3 localScale11 = this.bike3stats.transform.localScale;
-			float num7 = UnityEngine.Mathf.Lerp(localScale11.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-			UnityEngine.Vector3 localScale12 = this.bike3stats.transform.localScale;
-			localScale12.y = num7;
-			this.bike3stats.transform.localScale = localScale12;
+			localScale11.y = UnityEngine.Mathf.Lerp(localScale11.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+			this.bike3stats.transform.localScale = localScale11;
 			UnityEngine.Vector3 localScale13 = this.bike4stats.transform.localScale;
-			float num8 = UnityEngine.Mathf.Lerp(localScale13.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-			UnityEngine.Vector3 localScale14 = this.bike4stats.transform.localScale;
-			localScale14.x = num8;
-			this.bike4stats.transform.localScale = localScale14;
+			localScale13.x = UnityEngine.Mathf.Lerp(localScale13.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+			this.bike4stats.transform.localScale = localScale13;
 			UnityEngine.Vector3 localScale15 = this.bike4stats.transform.localScale;
-			float num9 = UnityEngine.Mathf.Lerp(localScale15.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-			UnityEngine.Vector3 localScale16 = this.bike4stats.transform.localScale;
-			localScale16.y = num9;
-			this.bike4stats.transform.localScale = localScale16;
+			localScale15.y = UnityEngine.Mathf.Lerp(localScale15.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+			this.bike4stats.transform.localScale = localScale15;
 			UnityEngine.Vector3 localScale17 = this.bike5stats.transform.localScale;
-			float num10 = UnityEngine.Mathf.Lerp(localScale17.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-			UnityEngine.Vector3 localScale18 = this.bike5stats.transform.localScale;
-			localScale18.x = num10;
-			this.bike5stats.transform.localScale = localScale18;
+			localScale17.x = UnityEngine.Mathf.Lerp(localScale17.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+			this.bike5stats.transform.localScale = localScale17;
 			UnityEngine.Vector3 localScale19 = this.bike5stats.transform.localScale;
-			float num11 = UnityEngine.Mathf.Lerp(localScale19.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-			UnityEngine.Vector3 localScale20 = this.bike5stats.transform.localScale;
-			localScale20.y = num11;
-			this.bike5stats.transform.localScale = localScale20;
+			localScale19.y = UnityEngine.Mathf.Lerp(localScale19.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+			this.bike5stats.transform.localScale = localScale19;
 			UnityEngine.Vector3 localScale21 = this.bike1Colors.transform.localScale;
-			float num12 = UnityEngine.Mathf.Lerp(localScale21.x, this.colorboobleScale, UnityEngine.Time.deltaTime * this.popspeed);
-			UnityEngine.Vector3 localScale22 = this.bike1Colors.transform.localScale;
-			localScale22.x = num12;
-			this.bike1Colors.transform.localScale = localScale22;
+			localScale21.x = UnityEngine.Mathf.Lerp(localScale21.x, this.colorboobleScale, UnityEngine.Time.deltaTime * this.popspeed);
+			this.bike1Colors.transform.localScale = localScale21;
 			UnityEngine.Vector3 localScale23 = this.bike1Colors.transform.localScale;
-			float num13 = UnityEngine.Mathf.Lerp(localScale23.y, this.colorboobleScale, UnityEngine.Time.deltaTime * this.popspeed);
-			UnityEngine.Vector3 localScale24 = this.bike1Colors.transform.localScale;
-			localScale24.y = num13;
-			this.bike1Colors.transform.localScale = localScale24;
+			localScale23.y = UnityEngine.Mathf.Lerp(localScale23.y, this.colorboobleScale, UnityEngine.Time.deltaTime * this.popspeed);
+			this.bike1Colors.transform.localScale = localScale23;
 			UnityEngine.Vector3 localScale25 = this.bike2Colors.transform.localScale;
-			float num14 = UnityEngine.Mathf.Lerp(localScale25.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-			UnityEngine.Vector3 localScale26 = this.bike2Colors.transform.localScale;
-			localScale26.x = num14;
-			this.bike2Colors.transform.localScale = localScale26;
+			localScale25.x = UnityEngine.Mathf.Lerp(localScale25.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+			this.bike2Colors.transform.localScale = localScale25;
 			UnityEngine.Vector3 localScale27 = this.bike2Colors.transform.localScale;
-			float num15 = UnityEngine.Mathf.Lerp(localScale27.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-			UnityEngine.Vector3 localScale28 = this.bike2Colors.transform.localScale;
-			localScale28.y = num15;
-			this.bike2Colors.transform.localScale = localScale28;
+			localScale27.y = UnityEngine.Mathf.Lerp(localScale27.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+			this.bike2Colors.transform.localScale = localScale27;
 			UnityEngine.Vector3 localScale29 = this.bike3Colors.transform.localScale;
-			float num16 = UnityEngine.Mathf.Lerp(localScale29.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-			UnityEngine.Vector3 localScale30 = this.bike3Colors.transform.localScale;
-			localScale30.x = num16;
-			this.bike3Colors.transform.localScale = localScale30;
-			float num17 = UnityEngine.Mathf.Lerp(this.bike3Colors.transform.localScale.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+			localScale29.x = UnityEngine.Mathf.Lerp(localScale29.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+			this.bike3Colors.transform.localScale = localScale29;
 			UnityEngine.Vector3 localScale31 = this.bike3Colors.transform.localScale;
-			localScale31.y = num17;
+			localScale31.y = UnityEngine.Mathf.Lerp(localScale31.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
 			this.bike3Colors.transform.localScale = localScale31;
-			float num18 = UnityEngine.Mathf.Lerp(this.bike4Colors.transform.localScale.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
 			UnityEngine.Vector3 localScale32 = this.bike4Colors.transform.localScale;
-			localScale32.x = num18;
+			localScale32.x = UnityEngine.Mathf.Lerp(localScale32.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
 			this.bike4Colors.transform.localScale = localScale32;
-			float num19 = UnityEngine.Mathf.Lerp(this.bike4Colors.transform.localScale.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
 			UnityEngine.Vector3 localScale33 = this.bike4Colors.transform.localScale;
-			localScale33.y = num19;
+			localScale33.y = UnityEngine.Mathf.Lerp(localScale33.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
 			this.bike4Colors.transform.localScale = localScale33;
-			float num20 = UnityEngine.Mathf.Lerp(this.bike5Colors.transform.localScale.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
 			UnityEngine.Vector3 localScale34 = this.bike5Colors.transform.localScale;
-			localScale34.x = num20;
+			localScale34.x = UnityEngine.Mathf.Lerp(localScale34.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
 			this.bike5Colors.transform.localScale = localScale34;
-			float num21 = UnityEngine.Mathf.Lerp(this.bike5Colors.transform.localScale.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
 			UnityEngine.Vector3 localScale35 = this.bike5Colors.transform.localScale;
-			localScale35.y = num21;
+			localScale35.y = UnityEngine.Mathf.Lerp(localScale35.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
 			this.bike5Colors.transform.localScale = localScale35;
 			// A zero shared choice means the player has not picked a paint since arriving on this
 			// bike, so the remembered default is used.
@@ -700,113 +644,70 @@ public class BikeStore : UnityEngine.MonoBehaviour
 			if (this.bikeint == 1)
 			{
 				this.bikeprice = 700;
-				float x2 = base.transform.position.x;
-				UnityEngine.Vector3 position5 = this.bike2.transform.position;
-				float num22 = UnityEngine.Mathf.Lerp(x2, position5.x, UnityEngine.Time.deltaTime * this.cameraxSpeed);
 				UnityEngine.Vector3 position6 = base.transform.position;
-				position6.x = num22;
+				position6.x = UnityEngine.Mathf.Lerp(position6.x, this.bike2.transform.position.x, UnityEngine.Time.deltaTime * this.cameraxSpeed);
 				base.transform.position = position6;
 				this.lookbike = this.bike2;
 				UnityEngine.Vector3 localScale36 = this.bike1stats.transform.localScale;
-				float num23 = UnityEngine.Mathf.Lerp(localScale36.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-				UnityEngine.Vector3 localScale37 = this.bike1stats.transform.localScale;
-				localScale37.x = num23;
-				this.bike1stats.transform.localScale = localScale37;
+				localScale36.x = UnityEngine.Mathf.Lerp(localScale36.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+				this.bike1stats.transform.localScale = localScale36;
 				UnityEngine.Vector3 localScale38 = this.bike1stats.transform.localScale;
-				float num24 = UnityEngine.Mathf.Lerp(localScale38.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-				UnityEngine.Vector3 localScale39 = this.bike1stats.transform.localScale;
-				localScale39.y = num24;
-				this.bike1stats.transform.localScale = localScale39;
+				localScale38.y = UnityEngine.Mathf.Lerp(localScale38.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+				this.bike1stats.transform.localScale = localScale38;
 				UnityEngine.Vector3 localScale40 = this.bike2stats.transform.localScale;
-				float num25 = UnityEngine.Mathf.Lerp(localScale40.x, 1f, UnityEngine.Time.deltaTime * this.popspeed);
-				UnityEngine.Vector3 localScale41 = this.bike2stats.transform.localScale;
-				localScale41.x = num25;
-				this.bike2stats.transform.localScale = localScale41;
+				localScale40.x = UnityEngine.Mathf.Lerp(localScale40.x, 1f, UnityEngine.Time.deltaTime * this.popspeed);
+				this.bike2stats.transform.localScale = localScale40;
 				UnityEngine.Vector3 localScale42 = this.bike2stats.transform.localScale;
-				float num26 = UnityEngine.Mathf.Lerp(localScale42.y, 1f, UnityEngine.Time.deltaTime * this.popspeed);
-				UnityEngine.Vector3 localScale43 = this.bike2stats.transform.localScale;
-				localScale43.y = num26;
-				this.bike2stats.transform.localScale = localScale43;
+				localScale42.y = UnityEngine.Mathf.Lerp(localScale42.y, 1f, UnityEngine.Time.deltaTime * this.popspeed);
+				this.bike2stats.transform.localScale = localScale42;
 				UnityEngine.Vector3 localScale44 = this.bike3stats.transform.localScale;
-				float num27 = UnityEngine.Mathf.Lerp(localScale44.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-				UnityEngine.Vector3 localScale45 = this.bike3stats.transform.localScale;
-				localScale45.x = num27;
-				this.bike3stats.transform.localScale = localScale45;
+				localScale44.x = UnityEngine.Mathf.Lerp(localScale44.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+				this.bike3stats.transform.localScale = localScale44;
 				UnityEngine.Vector3 localScale46 = this.bike3stats.transform.localScale;
-				float num28 = UnityEngine.Mathf.Lerp(localScale46.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-				UnityEngine.Vector3 localScale47 = this.bike3stats.transform.localScale;
-				localScale47.y = num28;
-				this.bike3stats.transform.localScale = localScale47;
+				localScale46.y = UnityEngine.Mathf.Lerp(localScale46.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+				this.bike3stats.transform.localScale = localScale46;
 				UnityEngine.Vector3 localScale48 = this.bike4stats.transform.localScale;
-				float num29 = UnityEngine.Mathf.Lerp(localScale48.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-				UnityEngine.Vector3 localScale49 = this.bike4stats.transform.localScale;
-				localScale49.x = num29;
-				this.bike4stats.transform.localScale = localScale49;
+				localScale48.x = UnityEngine.Mathf.Lerp(localScale48.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+				this.bike4stats.transform.localScale = localScale48;
 				UnityEngine.Vector3 localScale50 = this.bike4stats.transform.localScale;
-				float num30 = UnityEngine.Mathf.Lerp(localScale50.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-				UnityEngine.Vector3 localScale51 = this.bike4stats.transform.localScale;
-				localScale51.y = num30;
-				this.bike4stats.transform.localScale = localScale51;
+				localScale50.y = UnityEngine.Mathf.Lerp(localScale50.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+				this.bike4stats.transform.localScale = localScale50;
 				UnityEngine.Vector3 localScale52 = this.bike5stats.transform.localScale;
-				float num31 = UnityEngine.Mathf.Lerp(localScale52.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-				UnityEngine.Vector3 localScale53 = this.bike5stats.transform.localScale;
-				localScale53.x = num31;
-				this.bike5stats.transform.localScale = localScale53;
+				localScale52.x = UnityEngine.Mathf.Lerp(localScale52.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+				this.bike5stats.transform.localScale = localScale52;
 				UnityEngine.Vector3 localScale54 = this.bike5stats.transform.localScale;
-				float num32 = UnityEngine.Mathf.Lerp(localScale54.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-				UnityEngine.Vector3 localScale55 = this.bike5stats.transform.localScale;
-				localScale55.y = num32;
-				this.bike5stats.transform.localScale = localScale55;
+				localScale54.y = UnityEngine.Mathf.Lerp(localScale54.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+				this.bike5stats.transform.localScale = localScale54;
 				UnityEngine.Vector3 localScale56 = this.bike1Colors.transform.localScale;
-				float num33 = UnityEngine.Mathf.Lerp(localScale56.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-				UnityEngine.Vector3 localScale57 = this.bike1Colors.transform.localScale;
-				localScale57.x = num33;
-				this.bike1Colors.transform.localScale = localScale57;
+				localScale56.x = UnityEngine.Mathf.Lerp(localScale56.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+				this.bike1Colors.transform.localScale = localScale56;
 				UnityEngine.Vector3 localScale58 = this.bike1Colors.transform.localScale;
-				float num34 = UnityEngine.Mathf.Lerp(localScale58.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-				UnityEngine.Vector3 localScale59 = this.bike1Colors.transform.localScale;
-				localScale59.y = num34;
-				this.bike1Colors.transform.localScale = localScale59;
+				localScale58.y = UnityEngine.Mathf.Lerp(localScale58.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+				this.bike1Colors.transform.localScale = localScale58;
 				UnityEngine.Vector3 localScale60 = this.bike2Colors.transform.localScale;
-				float num35 = UnityEngine.Mathf.Lerp(localScale60.x, this.colorboobleScale, UnityEngine.Time.deltaTime * this.popspeed);
-				UnityEngine.Vector3 localScale61 = this.bike2Colors.transform.localScale;
-				localScale61.x = num35;
-				this.bike2Colors.transform.localScale = localScale61;
+				localScale60.x = UnityEngine.Mathf.Lerp(localScale60.x, this.colorboobleScale, UnityEngine.Time.deltaTime * this.popspeed);
+				this.bike2Colors.transform.localScale = localScale60;
 				UnityEngine.Vector3 localScale62 = this.bike2Colors.transform.localScale;
-				float num36 = UnityEngine.Mathf.Lerp(localScale62.y, this.colorboobleScale, UnityEngine.Time.deltaTime * this.popspeed);
-				UnityEngine.Vector3 localScale63 = this.bike2Colors.transform.localScale;
-				localScale63.y = num36;
-				this.bike2Colors.transform.localScale = localScale63;
+				localScale62.y = UnityEngine.Mathf.Lerp(localScale62.y, this.colorboobleScale, UnityEngine.Time.deltaTime * this.popspeed);
+				this.bike2Colors.transform.localScale = localScale62;
 				UnityEngine.Vector3 localScale64 = this.bike3Colors.transform.localScale;
-				float num37 = UnityEngine.Mathf.Lerp(localScale64.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-				UnityEngine.Vector3 localScale65 = this.bike3Colors.transform.localScale;
-				localScale65.x = num37;
-				this.bike3Colors.transform.localScale = localScale65;
+				localScale64.x = UnityEngine.Mathf.Lerp(localScale64.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+				this.bike3Colors.transform.localScale = localScale64;
 				UnityEngine.Vector3 localScale66 = this.bike3Colors.transform.localScale;
-				float num38 = UnityEngine.Mathf.Lerp(localScale66.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-				UnityEngine.Vector3 localScale67 = this.bike3Colors.transform.localScale;
-				localScale67.y = num38;
-				this.bike3Colors.transform.localScale = localScale67;
+				localScale66.y = UnityEngine.Mathf.Lerp(localScale66.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+				this.bike3Colors.transform.localScale = localScale66;
 				UnityEngine.Vector3 localScale68 = this.bike4Colors.transform.localScale;
-				float num39 = UnityEngine.Mathf.Lerp(localScale68.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-				UnityEngine.Vector3 localScale69 = this.bike4Colors.transform.localScale;
-				localScale69.x = num39;
-				this.bike4Colors.transform.localScale = localScale69;
+				localScale68.x = UnityEngine.Mathf.Lerp(localScale68.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+				this.bike4Colors.transform.localScale = localScale68;
 				UnityEngine.Vector3 localScale70 = this.bike4Colors.transform.localScale;
-				float num40 = UnityEngine.Mathf.Lerp(localScale70.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-				UnityEngine.Vector3 localScale71 = this.bike4Colors.transform.localScale;
-				localScale71.y = num40;
-				this.bike4Colors.transform.localScale = localScale71;
+				localScale70.y = UnityEngine.Mathf.Lerp(localScale70.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+				this.bike4Colors.transform.localScale = localScale70;
 				UnityEngine.Vector3 localScale72 = this.bike5Colors.transform.localScale;
-				float num41 = UnityEngine.Mathf.Lerp(localScale72.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-				UnityEngine.Vector3 localScale73 = this.bike5Colors.transform.localScale;
-				localScale73.x = num41;
-				this.bike5Colors.transform.localScale = localScale73;
+				localScale72.x = UnityEngine.Mathf.Lerp(localScale72.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+				this.bike5Colors.transform.localScale = localScale72;
 				UnityEngine.Vector3 localScale74 = this.bike5Colors.transform.localScale;
-				float num42 = UnityEngine.Mathf.Lerp(localScale74.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-				UnityEngine.Vector3 localScale75 = this.bike5Colors.transform.localScale;
-				localScale75.y = num42;
-				this.bike5Colors.transform.localScale = localScale75;
+				localScale74.y = UnityEngine.Mathf.Lerp(localScale74.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+				this.bike5Colors.transform.localScale = localScale74;
 				if (BikeStore.bikecolorint == 0)
 				{
 					this.bike2colorint = this.defaultbikecolorint2;
@@ -821,113 +722,70 @@ public class BikeStore : UnityEngine.MonoBehaviour
 				if (this.bikeint == 2)
 				{
 					this.bikeprice = 1600;
-					float x3 = base.transform.position.x;
-					UnityEngine.Vector3 position7 = this.bike3.transform.position;
-					float num43 = UnityEngine.Mathf.Lerp(x3, position7.x, UnityEngine.Time.deltaTime * this.cameraxSpeed);
 					UnityEngine.Vector3 position8 = base.transform.position;
-					position8.x = num43;
+					position8.x = UnityEngine.Mathf.Lerp(position8.x, this.bike3.transform.position.x, UnityEngine.Time.deltaTime * this.cameraxSpeed);
 					base.transform.position = position8;
 					this.lookbike = this.bike3;
 					UnityEngine.Vector3 localScale76 = this.bike1stats.transform.localScale;
-					float num44 = UnityEngine.Mathf.Lerp(localScale76.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-					UnityEngine.Vector3 localScale77 = this.bike1stats.transform.localScale;
-					localScale77.x = num44;
-					this.bike1stats.transform.localScale = localScale77;
+					localScale76.x = UnityEngine.Mathf.Lerp(localScale76.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+					this.bike1stats.transform.localScale = localScale76;
 					UnityEngine.Vector3 localScale78 = this.bike1stats.transform.localScale;
-					float num45 = UnityEngine.Mathf.Lerp(localScale78.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-					UnityEngine.Vector3 localScale79 = this.bike1stats.transform.localScale;
-					localScale79.y = num45;
-					this.bike1stats.transform.localScale = localScale79;
+					localScale78.y = UnityEngine.Mathf.Lerp(localScale78.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+					this.bike1stats.transform.localScale = localScale78;
 					UnityEngine.Vector3 localScale80 = this.bike2stats.transform.localScale;
-					float num46 = UnityEngine.Mathf.Lerp(localScale80.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-					UnityEngine.Vector3 localScale81 = this.bike2stats.transform.localScale;
-					localScale81.x = num46;
-					this.bike2stats.transform.localScale = localScale81;
+					localScale80.x = UnityEngine.Mathf.Lerp(localScale80.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+					this.bike2stats.transform.localScale = localScale80;
 					UnityEngine.Vector3 localScale82 = this.bike2stats.transform.localScale;
-					float num47 = UnityEngine.Mathf.Lerp(localScale82.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-					UnityEngine.Vector3 localScale83 = this.bike2stats.transform.localScale;
-					localScale83.y = num47;
-					this.bike2stats.transform.localScale = localScale83;
+					localScale82.y = UnityEngine.Mathf.Lerp(localScale82.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+					this.bike2stats.transform.localScale = localScale82;
 					UnityEngine.Vector3 localScale84 = this.bike3stats.transform.localScale;
-					float num48 = UnityEngine.Mathf.Lerp(localScale84.x, 1f, UnityEngine.Time.deltaTime * this.popspeed);
-					UnityEngine.Vector3 localScale85 = this.bike3stats.transform.localScale;
-					localScale85.x = num48;
-					this.bike3stats.transform.localScale = localScale85;
+					localScale84.x = UnityEngine.Mathf.Lerp(localScale84.x, 1f, UnityEngine.Time.deltaTime * this.popspeed);
+					this.bike3stats.transform.localScale = localScale84;
 					UnityEngine.Vector3 localScale86 = this.bike3stats.transform.localScale;
-					float num49 = UnityEngine.Mathf.Lerp(localScale86.y, 1f, UnityEngine.Time.deltaTime * this.popspeed);
-					UnityEngine.Vector3 localScale87 = this.bike3stats.transform.localScale;
-					localScale87.y = num49;
-					this.bike3stats.transform.localScale = localScale87;
+					localScale86.y = UnityEngine.Mathf.Lerp(localScale86.y, 1f, UnityEngine.Time.deltaTime * this.popspeed);
+					this.bike3stats.transform.localScale = localScale86;
 					UnityEngine.Vector3 localScale88 = this.bike4stats.transform.localScale;
-					float num50 = UnityEngine.Mathf.Lerp(localScale88.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-					UnityEngine.Vector3 localScale89 = this.bike4stats.transform.localScale;
-					localScale89.x = num50;
-					this.bike4stats.transform.localScale = localScale89;
+					localScale88.x = UnityEngine.Mathf.Lerp(localScale88.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+					this.bike4stats.transform.localScale = localScale88;
 					UnityEngine.Vector3 localScale90 = this.bike4stats.transform.localScale;
-					float num51 = UnityEngine.Mathf.Lerp(localScale90.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-					UnityEngine.Vector3 localScale91 = this.bike4stats.transform.localScale;
-					localScale91.y = num51;
-					this.bike4stats.transform.localScale = localScale91;
+					localScale90.y = UnityEngine.Mathf.Lerp(localScale90.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+					this.bike4stats.transform.localScale = localScale90;
 					UnityEngine.Vector3 localScale92 = this.bike5stats.transform.localScale;
-					float num52 = UnityEngine.Mathf.Lerp(localScale92.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-					UnityEngine.Vector3 localScale93 = this.bike5stats.transform.localScale;
-					localScale93.x = num52;
-					this.bike5stats.transform.localScale = localScale93;
+					localScale92.x = UnityEngine.Mathf.Lerp(localScale92.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+					this.bike5stats.transform.localScale = localScale92;
 					UnityEngine.Vector3 localScale94 = this.bike5stats.transform.localScale;
-					float num53 = UnityEngine.Mathf.Lerp(localScale94.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-					UnityEngine.Vector3 localScale95 = this.bike5stats.transform.localScale;
-					localScale95.y = num53;
-					this.bike5stats.transform.localScale = localScale95;
+					localScale94.y = UnityEngine.Mathf.Lerp(localScale94.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+					this.bike5stats.transform.localScale = localScale94;
 					UnityEngine.Vector3 localScale96 = this.bike1Colors.transform.localScale;
-					float num54 = UnityEngine.Mathf.Lerp(localScale96.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-					UnityEngine.Vector3 localScale97 = this.bike1Colors.transform.localScale;
-					localScale97.x = num54;
-					this.bike1Colors.transform.localScale = localScale97;
+					localScale96.x = UnityEngine.Mathf.Lerp(localScale96.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+					this.bike1Colors.transform.localScale = localScale96;
 					UnityEngine.Vector3 localScale98 = this.bike1Colors.transform.localScale;
-					float num55 = UnityEngine.Mathf.Lerp(localScale98.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-					UnityEngine.Vector3 localScale99 = this.bike1Colors.transform.localScale;
-					localScale99.y = num55;
-					this.bike1Colors.transform.localScale = localScale99;
+					localScale98.y = UnityEngine.Mathf.Lerp(localScale98.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+					this.bike1Colors.transform.localScale = localScale98;
 					UnityEngine.Vector3 localScale100 = this.bike2Colors.transform.localScale;
-					float num56 = UnityEngine.Mathf.Lerp(localScale100.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-					UnityEngine.Vector3 localScale101 = this.bike2Colors.transform.localScale;
-					localScale101.x = num56;
-					this.bike2Colors.transform.localScale = localScale101;
+					localScale100.x = UnityEngine.Mathf.Lerp(localScale100.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+					this.bike2Colors.transform.localScale = localScale100;
 					UnityEngine.Vector3 localScale102 = this.bike2Colors.transform.localScale;
-					float num57 = UnityEngine.Mathf.Lerp(localScale102.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-					UnityEngine.Vector3 localScale103 = this.bike2Colors.transform.localScale;
-					localScale103.y = num57;
-					this.bike2Colors.transform.localScale = localScale103;
+					localScale102.y = UnityEngine.Mathf.Lerp(localScale102.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+					this.bike2Colors.transform.localScale = localScale102;
 					UnityEngine.Vector3 localScale104 = this.bike3Colors.transform.localScale;
-					float num58 = UnityEngine.Mathf.Lerp(localScale104.x, this.colorboobleScale, UnityEngine.Time.deltaTime * this.popspeed);
-					UnityEngine.Vector3 localScale105 = this.bike3Colors.transform.localScale;
-					localScale105.x = num58;
-					this.bike3Colors.transform.localScale = localScale105;
+					localScale104.x = UnityEngine.Mathf.Lerp(localScale104.x, this.colorboobleScale, UnityEngine.Time.deltaTime * this.popspeed);
+					this.bike3Colors.transform.localScale = localScale104;
 					UnityEngine.Vector3 localScale106 = this.bike3Colors.transform.localScale;
-					float num59 = UnityEngine.Mathf.Lerp(localScale106.y, this.colorboobleScale, UnityEngine.Time.deltaTime * this.popspeed);
-					UnityEngine.Vector3 localScale107 = this.bike3Colors.transform.localScale;
-					localScale107.y = num59;
-					this.bike3Colors.transform.localScale = localScale107;
+					localScale106.y = UnityEngine.Mathf.Lerp(localScale106.y, this.colorboobleScale, UnityEngine.Time.deltaTime * this.popspeed);
+					this.bike3Colors.transform.localScale = localScale106;
 					UnityEngine.Vector3 localScale108 = this.bike4Colors.transform.localScale;
-					float num60 = UnityEngine.Mathf.Lerp(localScale108.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-					UnityEngine.Vector3 localScale109 = this.bike4Colors.transform.localScale;
-					localScale109.x = num60;
-					this.bike4Colors.transform.localScale = localScale109;
+					localScale108.x = UnityEngine.Mathf.Lerp(localScale108.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+					this.bike4Colors.transform.localScale = localScale108;
 					UnityEngine.Vector3 localScale110 = this.bike4Colors.transform.localScale;
-					float num61 = UnityEngine.Mathf.Lerp(localScale110.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-					UnityEngine.Vector3 localScale111 = this.bike4Colors.transform.localScale;
-					localScale111.y = num61;
-					this.bike4Colors.transform.localScale = localScale111;
+					localScale110.y = UnityEngine.Mathf.Lerp(localScale110.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+					this.bike4Colors.transform.localScale = localScale110;
 					UnityEngine.Vector3 localScale112 = this.bike5Colors.transform.localScale;
-					float num62 = UnityEngine.Mathf.Lerp(localScale112.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-					UnityEngine.Vector3 localScale113 = this.bike5Colors.transform.localScale;
-					localScale113.x = num62;
-					this.bike5Colors.transform.localScale = localScale113;
+					localScale112.x = UnityEngine.Mathf.Lerp(localScale112.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+					this.bike5Colors.transform.localScale = localScale112;
 					UnityEngine.Vector3 localScale114 = this.bike5Colors.transform.localScale;
-					float num63 = UnityEngine.Mathf.Lerp(localScale114.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-					UnityEngine.Vector3 localScale115 = this.bike5Colors.transform.localScale;
-					localScale115.y = num63;
-					this.bike5Colors.transform.localScale = localScale115;
+					localScale114.y = UnityEngine.Mathf.Lerp(localScale114.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+					this.bike5Colors.transform.localScale = localScale114;
 					if (BikeStore.bikecolorint == 0)
 					{
 						this.bike3colorint = this.defaultbikecolorint3;
@@ -942,113 +800,70 @@ public class BikeStore : UnityEngine.MonoBehaviour
 					if (this.bikeint == 3)
 					{
 						this.bikeprice = 1800;
-						float x4 = base.transform.position.x;
-						UnityEngine.Vector3 position9 = this.bike4.transform.position;
-						float num64 = UnityEngine.Mathf.Lerp(x4, position9.x, UnityEngine.Time.deltaTime * this.cameraxSpeed);
 						UnityEngine.Vector3 position10 = base.transform.position;
-						position10.x = num64;
+						position10.x = UnityEngine.Mathf.Lerp(position10.x, this.bike4.transform.position.x, UnityEngine.Time.deltaTime * this.cameraxSpeed);
 						base.transform.position = position10;
 						this.lookbike = this.bike4;
 						UnityEngine.Vector3 localScale116 = this.bike1stats.transform.localScale;
-						float num65 = UnityEngine.Mathf.Lerp(localScale116.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-						UnityEngine.Vector3 localScale117 = this.bike1stats.transform.localScale;
-						localScale117.x = num65;
-						this.bike1stats.transform.localScale = localScale117;
+						localScale116.x = UnityEngine.Mathf.Lerp(localScale116.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+						this.bike1stats.transform.localScale = localScale116;
 						UnityEngine.Vector3 localScale118 = this.bike1stats.transform.localScale;
-						float num66 = UnityEngine.Mathf.Lerp(localScale118.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-						UnityEngine.Vector3 localScale119 = this.bike1stats.transform.localScale;
-						localScale119.y = num66;
-						this.bike1stats.transform.localScale = localScale119;
+						localScale118.y = UnityEngine.Mathf.Lerp(localScale118.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+						this.bike1stats.transform.localScale = localScale118;
 						UnityEngine.Vector3 localScale120 = this.bike2stats.transform.localScale;
-						float num67 = UnityEngine.Mathf.Lerp(localScale120.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-						UnityEngine.Vector3 localScale121 = this.bike2stats.transform.localScale;
-						localScale121.x = num67;
-						this.bike2stats.transform.localScale = localScale121;
+						localScale120.x = UnityEngine.Mathf.Lerp(localScale120.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+						this.bike2stats.transform.localScale = localScale120;
 						UnityEngine.Vector3 localScale122 = this.bike2stats.transform.localScale;
-						float num68 = UnityEngine.Mathf.Lerp(localScale122.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-						UnityEngine.Vector3 localScale123 = this.bike2stats.transform.localScale;
-						localScale123.y = num68;
-						this.bike2stats.transform.localScale = localScale123;
+						localScale122.y = UnityEngine.Mathf.Lerp(localScale122.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+						this.bike2stats.transform.localScale = localScale122;
 						UnityEngine.Vector3 localScale124 = this.bike3stats.transform.localScale;
-						float num69 = UnityEngine.Mathf.Lerp(localScale124.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-						UnityEngine.Vector3 localScale125 = this.bike3stats.transform.localScale;
-						localScale125.x = num69;
-						this.bike3stats.transform.localScale = localScale125;
+						localScale124.x = UnityEngine.Mathf.Lerp(localScale124.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+						this.bike3stats.transform.localScale = localScale124;
 						UnityEngine.Vector3 localScale126 = this.bike3stats.transform.localScale;
-						float num70 = UnityEngine.Mathf.Lerp(localScale126.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-						UnityEngine.Vector3 localScale127 = this.bike3stats.transform.localScale;
-						localScale127.y = num70;
-						this.bike3stats.transform.localScale = localScale127;
+						localScale126.y = UnityEngine.Mathf.Lerp(localScale126.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+						this.bike3stats.transform.localScale = localScale126;
 						UnityEngine.Vector3 localScale128 = this.bike4stats.transform.localScale;
-						float num71 = UnityEngine.Mathf.Lerp(localScale128.x, 1f, UnityEngine.Time.deltaTime * this.popspeed);
-						UnityEngine.Vector3 localScale129 = this.bike4stats.transform.localScale;
-						localScale129.x = num71;
-						this.bike4stats.transform.localScale = localScale129;
+						localScale128.x = UnityEngine.Mathf.Lerp(localScale128.x, 1f, UnityEngine.Time.deltaTime * this.popspeed);
+						this.bike4stats.transform.localScale = localScale128;
 						UnityEngine.Vector3 localScale130 = this.bike4stats.transform.localScale;
-						float num72 = UnityEngine.Mathf.Lerp(localScale130.y, 1f, UnityEngine.Time.deltaTime * this.popspeed);
-						UnityEngine.Vector3 localScale131 = this.bike4stats.transform.localScale;
-						localScale131.y = num72;
-						this.bike4stats.transform.localScale = localScale131;
+						localScale130.y = UnityEngine.Mathf.Lerp(localScale130.y, 1f, UnityEngine.Time.deltaTime * this.popspeed);
+						this.bike4stats.transform.localScale = localScale130;
 						UnityEngine.Vector3 localScale132 = this.bike5stats.transform.localScale;
-						float num73 = UnityEngine.Mathf.Lerp(localScale132.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-						UnityEngine.Vector3 localScale133 = this.bike5stats.transform.localScale;
-						localScale133.x = num73;
-						this.bike5stats.transform.localScale = localScale133;
+						localScale132.x = UnityEngine.Mathf.Lerp(localScale132.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+						this.bike5stats.transform.localScale = localScale132;
 						UnityEngine.Vector3 localScale134 = this.bike5stats.transform.localScale;
-						float num74 = UnityEngine.Mathf.Lerp(localScale134.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-						UnityEngine.Vector3 localScale135 = this.bike5stats.transform.localScale;
-						localScale135.y = num74;
-						this.bike5stats.transform.localScale = localScale135;
+						localScale134.y = UnityEngine.Mathf.Lerp(localScale134.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+						this.bike5stats.transform.localScale = localScale134;
 						UnityEngine.Vector3 localScale136 = this.bike1Colors.transform.localScale;
-						float num75 = UnityEngine.Mathf.Lerp(localScale136.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-						UnityEngine.Vector3 localScale137 = this.bike1Colors.transform.localScale;
-						localScale137.x = num75;
-						this.bike1Colors.transform.localScale = localScale137;
+						localScale136.x = UnityEngine.Mathf.Lerp(localScale136.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+						this.bike1Colors.transform.localScale = localScale136;
 						UnityEngine.Vector3 localScale138 = this.bike1Colors.transform.localScale;
-						float num76 = UnityEngine.Mathf.Lerp(localScale138.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-						UnityEngine.Vector3 localScale139 = this.bike1Colors.transform.localScale;
-						localScale139.y = num76;
-						this.bike1Colors.transform.localScale = localScale139;
+						localScale138.y = UnityEngine.Mathf.Lerp(localScale138.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+						this.bike1Colors.transform.localScale = localScale138;
 						UnityEngine.Vector3 localScale140 = this.bike2Colors.transform.localScale;
-						float num77 = UnityEngine.Mathf.Lerp(localScale140.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-						UnityEngine.Vector3 localScale141 = this.bike2Colors.transform.localScale;
-						localScale141.x = num77;
-						this.bike2Colors.transform.localScale = localScale141;
+						localScale140.x = UnityEngine.Mathf.Lerp(localScale140.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+						this.bike2Colors.transform.localScale = localScale140;
 						UnityEngine.Vector3 localScale142 = this.bike2Colors.transform.localScale;
-						float num78 = UnityEngine.Mathf.Lerp(localScale142.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-						UnityEngine.Vector3 localScale143 = this.bike2Colors.transform.localScale;
-						localScale143.y = num78;
-						this.bike2Colors.transform.localScale = localScale143;
+						localScale142.y = UnityEngine.Mathf.Lerp(localScale142.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+						this.bike2Colors.transform.localScale = localScale142;
 						UnityEngine.Vector3 localScale144 = this.bike3Colors.transform.localScale;
-						float num79 = UnityEngine.Mathf.Lerp(localScale144.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-						UnityEngine.Vector3 localScale145 = this.bike3Colors.transform.localScale;
-						localScale145.x = num79;
-						this.bike3Colors.transform.localScale = localScale145;
+						localScale144.x = UnityEngine.Mathf.Lerp(localScale144.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+						this.bike3Colors.transform.localScale = localScale144;
 						UnityEngine.Vector3 localScale146 = this.bike3Colors.transform.localScale;
-						float num80 = UnityEngine.Mathf.Lerp(localScale146.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-						UnityEngine.Vector3 localScale147 = this.bike3Colors.transform.localScale;
-						localScale147.y = num80;
-						this.bike3Colors.transform.localScale = localScale147;
+						localScale146.y = UnityEngine.Mathf.Lerp(localScale146.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+						this.bike3Colors.transform.localScale = localScale146;
 						UnityEngine.Vector3 localScale148 = this.bike4Colors.transform.localScale;
-						float num81 = UnityEngine.Mathf.Lerp(localScale148.x, this.colorboobleScale, UnityEngine.Time.deltaTime * this.popspeed);
-						UnityEngine.Vector3 localScale149 = this.bike4Colors.transform.localScale;
-						localScale149.x = num81;
-						this.bike4Colors.transform.localScale = localScale149;
+						localScale148.x = UnityEngine.Mathf.Lerp(localScale148.x, this.colorboobleScale, UnityEngine.Time.deltaTime * this.popspeed);
+						this.bike4Colors.transform.localScale = localScale148;
 						UnityEngine.Vector3 localScale150 = this.bike4Colors.transform.localScale;
-						float num82 = UnityEngine.Mathf.Lerp(localScale150.y, this.colorboobleScale, UnityEngine.Time.deltaTime * this.popspeed);
-						UnityEngine.Vector3 localScale151 = this.bike4Colors.transform.localScale;
-						localScale151.y = num82;
-						this.bike4Colors.transform.localScale = localScale151;
+						localScale150.y = UnityEngine.Mathf.Lerp(localScale150.y, this.colorboobleScale, UnityEngine.Time.deltaTime * this.popspeed);
+						this.bike4Colors.transform.localScale = localScale150;
 						UnityEngine.Vector3 localScale152 = this.bike5Colors.transform.localScale;
-						float num83 = UnityEngine.Mathf.Lerp(localScale152.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-						UnityEngine.Vector3 localScale153 = this.bike5Colors.transform.localScale;
-						localScale153.x = num83;
-						this.bike5Colors.transform.localScale = localScale153;
+						localScale152.x = UnityEngine.Mathf.Lerp(localScale152.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+						this.bike5Colors.transform.localScale = localScale152;
 						UnityEngine.Vector3 localScale154 = this.bike5Colors.transform.localScale;
-						float num84 = UnityEngine.Mathf.Lerp(localScale154.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-						UnityEngine.Vector3 localScale155 = this.bike5Colors.transform.localScale;
-						localScale155.y = num84;
-						this.bike5Colors.transform.localScale = localScale155;
+						localScale154.y = UnityEngine.Mathf.Lerp(localScale154.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+						this.bike5Colors.transform.localScale = localScale154;
 						if (BikeStore.bikecolorint == 0)
 						{
 							this.bike4colorint = this.defaultbikecolorint4;
@@ -1065,113 +880,70 @@ public class BikeStore : UnityEngine.MonoBehaviour
 						if (this.bikeint == 4)
 						{
 							this.bikeprice = 1400;
-							float x5 = base.transform.position.x;
-							UnityEngine.Vector3 position11 = this.bike5pos.transform.position;
-							float num85 = UnityEngine.Mathf.Lerp(x5, position11.x, UnityEngine.Time.deltaTime * this.cameraxSpeed);
 							UnityEngine.Vector3 position12 = base.transform.position;
-							position12.x = num85;
+							position12.x = UnityEngine.Mathf.Lerp(position12.x, this.bike5pos.transform.position.x, UnityEngine.Time.deltaTime * this.cameraxSpeed);
 							base.transform.position = position12;
 							this.lookbike = this.bike5;
 							UnityEngine.Vector3 localScale156 = this.bike1stats.transform.localScale;
-							float num86 = UnityEngine.Mathf.Lerp(localScale156.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-							UnityEngine.Vector3 localScale157 = this.bike1stats.transform.localScale;
-							localScale157.x = num86;
-							this.bike1stats.transform.localScale = localScale157;
+							localScale156.x = UnityEngine.Mathf.Lerp(localScale156.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+							this.bike1stats.transform.localScale = localScale156;
 							UnityEngine.Vector3 localScale158 = this.bike1stats.transform.localScale;
-							float num87 = UnityEngine.Mathf.Lerp(localScale158.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-							UnityEngine.Vector3 localScale159 = this.bike1stats.transform.localScale;
-							localScale159.y = num87;
-							this.bike1stats.transform.localScale = localScale159;
+							localScale158.y = UnityEngine.Mathf.Lerp(localScale158.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+							this.bike1stats.transform.localScale = localScale158;
 							UnityEngine.Vector3 localScale160 = this.bike2stats.transform.localScale;
-							float num88 = UnityEngine.Mathf.Lerp(localScale160.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-							UnityEngine.Vector3 localScale161 = this.bike2stats.transform.localScale;
-							localScale161.x = num88;
-							this.bike2stats.transform.localScale = localScale161;
+							localScale160.x = UnityEngine.Mathf.Lerp(localScale160.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+							this.bike2stats.transform.localScale = localScale160;
 							UnityEngine.Vector3 localScale162 = this.bike2stats.transform.localScale;
-							float num89 = UnityEngine.Mathf.Lerp(localScale162.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-							UnityEngine.Vector3 localScale163 = this.bike2stats.transform.localScale;
-							localScale163.y = num89;
-							this.bike2stats.transform.localScale = localScale163;
+							localScale162.y = UnityEngine.Mathf.Lerp(localScale162.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+							this.bike2stats.transform.localScale = localScale162;
 							UnityEngine.Vector3 localScale164 = this.bike3stats.transform.localScale;
-							float num90 = UnityEngine.Mathf.Lerp(localScale164.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-							UnityEngine.Vector3 localScale165 = this.bike3stats.transform.localScale;
-							localScale165.x = num90;
-							this.bike3stats.transform.localScale = localScale165;
+							localScale164.x = UnityEngine.Mathf.Lerp(localScale164.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+							this.bike3stats.transform.localScale = localScale164;
 							UnityEngine.Vector3 localScale166 = this.bike3stats.transform.localScale;
-							float num91 = UnityEngine.Mathf.Lerp(localScale166.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-							UnityEngine.Vector3 localScale167 = this.bike3stats.transform.localScale;
-							localScale167.y = num91;
-							this.bike3stats.transform.localScale = localScale167;
+							localScale166.y = UnityEngine.Mathf.Lerp(localScale166.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+							this.bike3stats.transform.localScale = localScale166;
 							UnityEngine.Vector3 localScale168 = this.bike4stats.transform.localScale;
-							float num92 = UnityEngine.Mathf.Lerp(localScale168.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-							UnityEngine.Vector3 localScale169 = this.bike4stats.transform.localScale;
-							localScale169.x = num92;
-							this.bike4stats.transform.localScale = localScale169;
+							localScale168.x = UnityEngine.Mathf.Lerp(localScale168.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+							this.bike4stats.transform.localScale = localScale168;
 							UnityEngine.Vector3 localScale170 = this.bike4stats.transform.localScale;
-							float num93 = UnityEngine.Mathf.Lerp(localScale170.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-							UnityEngine.Vector3 localScale171 = this.bike4stats.transform.localScale;
-							localScale171.y = num93;
-							this.bike4stats.transform.localScale = localScale171;
+							localScale170.y = UnityEngine.Mathf.Lerp(localScale170.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+							this.bike4stats.transform.localScale = localScale170;
 							UnityEngine.Vector3 localScale172 = this.bike5stats.transform.localScale;
-							float num94 = UnityEngine.Mathf.Lerp(localScale172.x, 1f, UnityEngine.Time.deltaTime * this.popspeed);
-							UnityEngine.Vector3 localScale173 = this.bike5stats.transform.localScale;
-							localScale173.x = num94;
-							this.bike5stats.transform.localScale = localScale173;
+							localScale172.x = UnityEngine.Mathf.Lerp(localScale172.x, 1f, UnityEngine.Time.deltaTime * this.popspeed);
+							this.bike5stats.transform.localScale = localScale172;
 							UnityEngine.Vector3 localScale174 = this.bike5stats.transform.localScale;
-							float num95 = UnityEngine.Mathf.Lerp(localScale174.y, 1f, UnityEngine.Time.deltaTime * this.popspeed);
-							UnityEngine.Vector3 localScale175 = this.bike5stats.transform.localScale;
-							localScale175.y = num95;
-							this.bike5stats.transform.localScale = localScale175;
+							localScale174.y = UnityEngine.Mathf.Lerp(localScale174.y, 1f, UnityEngine.Time.deltaTime * this.popspeed);
+							this.bike5stats.transform.localScale = localScale174;
 							UnityEngine.Vector3 localScale176 = this.bike1Colors.transform.localScale;
-							float num96 = UnityEngine.Mathf.Lerp(localScale176.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-							UnityEngine.Vector3 localScale177 = this.bike1Colors.transform.localScale;
-							localScale177.x = num96;
-							this.bike1Colors.transform.localScale = localScale177;
+							localScale176.x = UnityEngine.Mathf.Lerp(localScale176.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+							this.bike1Colors.transform.localScale = localScale176;
 							UnityEngine.Vector3 localScale178 = this.bike1Colors.transform.localScale;
-							float num97 = UnityEngine.Mathf.Lerp(localScale178.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-							UnityEngine.Vector3 localScale179 = this.bike1Colors.transform.localScale;
-							localScale179.y = num97;
-							this.bike1Colors.transform.localScale = localScale179;
+							localScale178.y = UnityEngine.Mathf.Lerp(localScale178.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+							this.bike1Colors.transform.localScale = localScale178;
 							UnityEngine.Vector3 localScale180 = this.bike2Colors.transform.localScale;
-							float num98 = UnityEngine.Mathf.Lerp(localScale180.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-							UnityEngine.Vector3 localScale181 = this.bike2Colors.transform.localScale;
-							localScale181.x = num98;
-							this.bike2Colors.transform.localScale = localScale181;
+							localScale180.x = UnityEngine.Mathf.Lerp(localScale180.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+							this.bike2Colors.transform.localScale = localScale180;
 							UnityEngine.Vector3 localScale182 = this.bike2Colors.transform.localScale;
-							float num99 = UnityEngine.Mathf.Lerp(localScale182.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-							UnityEngine.Vector3 localScale183 = this.bike2Colors.transform.localScale;
-							localScale183.y = num99;
-							this.bike2Colors.transform.localScale = localScale183;
+							localScale182.y = UnityEngine.Mathf.Lerp(localScale182.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+							this.bike2Colors.transform.localScale = localScale182;
 							UnityEngine.Vector3 localScale184 = this.bike3Colors.transform.localScale;
-							float num100 = UnityEngine.Mathf.Lerp(localScale184.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-							UnityEngine.Vector3 localScale185 = this.bike3Colors.transform.localScale;
-							localScale185.x = num100;
-							this.bike3Colors.transform.localScale = localScale185;
+							localScale184.x = UnityEngine.Mathf.Lerp(localScale184.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+							this.bike3Colors.transform.localScale = localScale184;
 							UnityEngine.Vector3 localScale186 = this.bike3Colors.transform.localScale;
-							float num101 = UnityEngine.Mathf.Lerp(localScale186.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-							UnityEngine.Vector3 localScale187 = this.bike3Colors.transform.localScale;
-							localScale187.y = num101;
-							this.bike3Colors.transform.localScale = localScale187;
+							localScale186.y = UnityEngine.Mathf.Lerp(localScale186.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+							this.bike3Colors.transform.localScale = localScale186;
 							UnityEngine.Vector3 localScale188 = this.bike4Colors.transform.localScale;
-							float num102 = UnityEngine.Mathf.Lerp(localScale188.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-							UnityEngine.Vector3 localScale189 = this.bike4Colors.transform.localScale;
-							localScale189.x = num102;
-							this.bike4Colors.transform.localScale = localScale189;
+							localScale188.x = UnityEngine.Mathf.Lerp(localScale188.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+							this.bike4Colors.transform.localScale = localScale188;
 							UnityEngine.Vector3 localScale190 = this.bike4Colors.transform.localScale;
-							float num103 = UnityEngine.Mathf.Lerp(localScale190.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-							UnityEngine.Vector3 localScale191 = this.bike4Colors.transform.localScale;
-							localScale191.y = num103;
-							this.bike4Colors.transform.localScale = localScale191;
+							localScale190.y = UnityEngine.Mathf.Lerp(localScale190.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+							this.bike4Colors.transform.localScale = localScale190;
 							UnityEngine.Vector3 localScale192 = this.bike5Colors.transform.localScale;
-							float num104 = UnityEngine.Mathf.Lerp(localScale192.x, this.colorboobleScale, UnityEngine.Time.deltaTime * this.popspeed);
-							UnityEngine.Vector3 localScale193 = this.bike5Colors.transform.localScale;
-							localScale193.x = num104;
-							this.bike5Colors.transform.localScale = localScale193;
+							localScale192.x = UnityEngine.Mathf.Lerp(localScale192.x, this.colorboobleScale, UnityEngine.Time.deltaTime * this.popspeed);
+							this.bike5Colors.transform.localScale = localScale192;
 							UnityEngine.Vector3 localScale194 = this.bike5Colors.transform.localScale;
-							float num105 = UnityEngine.Mathf.Lerp(localScale194.y, this.colorboobleScale, UnityEngine.Time.deltaTime * this.popspeed);
-							UnityEngine.Vector3 localScale195 = this.bike5Colors.transform.localScale;
-							localScale195.y = num105;
-							this.bike5Colors.transform.localScale = localScale195;
+							localScale194.y = UnityEngine.Mathf.Lerp(localScale194.y, this.colorboobleScale, UnityEngine.Time.deltaTime * this.popspeed);
+							this.bike5Colors.transform.localScale = localScale194;
 							if (BikeStore.bikecolorint == 0)
 							{
 								this.bike5colorint = this.defaultbikecolorint5;
@@ -1188,113 +960,70 @@ public class BikeStore : UnityEngine.MonoBehaviour
 							if (this.bikeint == 5)
 							{
 								this.bikeprice = 4500;
-								float x6 = base.transform.position.x;
-								UnityEngine.Vector3 position13 = this.bike5pos.transform.position;
-								float num106 = UnityEngine.Mathf.Lerp(x6, position13.x, UnityEngine.Time.deltaTime * this.cameraxSpeed);
 								UnityEngine.Vector3 position14 = base.transform.position;
-								position14.x = num106;
+								position14.x = UnityEngine.Mathf.Lerp(position14.x, this.bike5pos.transform.position.x, UnityEngine.Time.deltaTime * this.cameraxSpeed);
 								base.transform.position = position14;
 								this.lookbike = this.bike6;
 								UnityEngine.Vector3 localScale196 = this.bike1stats.transform.localScale;
-								float num107 = UnityEngine.Mathf.Lerp(localScale196.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-								UnityEngine.Vector3 localScale197 = this.bike1stats.transform.localScale;
-								localScale197.x = num107;
-								this.bike1stats.transform.localScale = localScale197;
+								localScale196.x = UnityEngine.Mathf.Lerp(localScale196.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+								this.bike1stats.transform.localScale = localScale196;
 								UnityEngine.Vector3 localScale198 = this.bike1stats.transform.localScale;
-								float num108 = UnityEngine.Mathf.Lerp(localScale198.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-								UnityEngine.Vector3 localScale199 = this.bike1stats.transform.localScale;
-								localScale199.y = num108;
-								this.bike1stats.transform.localScale = localScale199;
+								localScale198.y = UnityEngine.Mathf.Lerp(localScale198.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+								this.bike1stats.transform.localScale = localScale198;
 								UnityEngine.Vector3 localScale200 = this.bike2stats.transform.localScale;
-								float num109 = UnityEngine.Mathf.Lerp(localScale200.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-								UnityEngine.Vector3 localScale201 = this.bike2stats.transform.localScale;
-								localScale201.x = num109;
-								this.bike2stats.transform.localScale = localScale201;
+								localScale200.x = UnityEngine.Mathf.Lerp(localScale200.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+								this.bike2stats.transform.localScale = localScale200;
 								UnityEngine.Vector3 localScale202 = this.bike2stats.transform.localScale;
-								float num110 = UnityEngine.Mathf.Lerp(localScale202.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-								UnityEngine.Vector3 localScale203 = this.bike2stats.transform.localScale;
-								localScale203.y = num110;
-								this.bike2stats.transform.localScale = localScale203;
+								localScale202.y = UnityEngine.Mathf.Lerp(localScale202.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+								this.bike2stats.transform.localScale = localScale202;
 								UnityEngine.Vector3 localScale204 = this.bike3stats.transform.localScale;
-								float num111 = UnityEngine.Mathf.Lerp(localScale204.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-								UnityEngine.Vector3 localScale205 = this.bike3stats.transform.localScale;
-								localScale205.x = num111;
-								this.bike3stats.transform.localScale = localScale205;
+								localScale204.x = UnityEngine.Mathf.Lerp(localScale204.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+								this.bike3stats.transform.localScale = localScale204;
 								UnityEngine.Vector3 localScale206 = this.bike3stats.transform.localScale;
-								float num112 = UnityEngine.Mathf.Lerp(localScale206.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-								UnityEngine.Vector3 localScale207 = this.bike3stats.transform.localScale;
-								localScale207.y = num112;
-								this.bike3stats.transform.localScale = localScale207;
+								localScale206.y = UnityEngine.Mathf.Lerp(localScale206.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+								this.bike3stats.transform.localScale = localScale206;
 								UnityEngine.Vector3 localScale208 = this.bike4stats.transform.localScale;
-								float num113 = UnityEngine.Mathf.Lerp(localScale208.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-								UnityEngine.Vector3 localScale209 = this.bike4stats.transform.localScale;
-								localScale209.x = num113;
-								this.bike4stats.transform.localScale = localScale209;
+								localScale208.x = UnityEngine.Mathf.Lerp(localScale208.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+								this.bike4stats.transform.localScale = localScale208;
 								UnityEngine.Vector3 localScale210 = this.bike4stats.transform.localScale;
-								float num114 = UnityEngine.Mathf.Lerp(localScale210.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-								UnityEngine.Vector3 localScale211 = this.bike4stats.transform.localScale;
-								localScale211.y = num114;
-								this.bike4stats.transform.localScale = localScale211;
+								localScale210.y = UnityEngine.Mathf.Lerp(localScale210.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+								this.bike4stats.transform.localScale = localScale210;
 								UnityEngine.Vector3 localScale212 = this.bike5stats.transform.localScale;
-								float num115 = UnityEngine.Mathf.Lerp(localScale212.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-								UnityEngine.Vector3 localScale213 = this.bike5stats.transform.localScale;
-								localScale213.x = num115;
-								this.bike5stats.transform.localScale = localScale213;
+								localScale212.x = UnityEngine.Mathf.Lerp(localScale212.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+								this.bike5stats.transform.localScale = localScale212;
 								UnityEngine.Vector3 localScale214 = this.bike5stats.transform.localScale;
-								float num116 = UnityEngine.Mathf.Lerp(localScale214.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-								UnityEngine.Vector3 localScale215 = this.bike5stats.transform.localScale;
-								localScale215.y = num116;
-								this.bike5stats.transform.localScale = localScale215;
+								localScale214.y = UnityEngine.Mathf.Lerp(localScale214.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+								this.bike5stats.transform.localScale = localScale214;
 								UnityEngine.Vector3 localScale216 = this.bike1Colors.transform.localScale;
-								float num117 = UnityEngine.Mathf.Lerp(localScale216.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-								UnityEngine.Vector3 localScale217 = this.bike1Colors.transform.localScale;
-								localScale217.x = num117;
-								this.bike1Colors.transform.localScale = localScale217;
+								localScale216.x = UnityEngine.Mathf.Lerp(localScale216.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+								this.bike1Colors.transform.localScale = localScale216;
 								UnityEngine.Vector3 localScale218 = this.bike1Colors.transform.localScale;
-								float num118 = UnityEngine.Mathf.Lerp(localScale218.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-								UnityEngine.Vector3 localScale219 = this.bike1Colors.transform.localScale;
-								localScale219.y = num118;
-								this.bike1Colors.transform.localScale = localScale219;
+								localScale218.y = UnityEngine.Mathf.Lerp(localScale218.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+								this.bike1Colors.transform.localScale = localScale218;
 								UnityEngine.Vector3 localScale220 = this.bike2Colors.transform.localScale;
-								float num119 = UnityEngine.Mathf.Lerp(localScale220.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-								UnityEngine.Vector3 localScale221 = this.bike2Colors.transform.localScale;
-								localScale221.x = num119;
-								this.bike2Colors.transform.localScale = localScale221;
+								localScale220.x = UnityEngine.Mathf.Lerp(localScale220.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+								this.bike2Colors.transform.localScale = localScale220;
 								UnityEngine.Vector3 localScale222 = this.bike2Colors.transform.localScale;
-								float num120 = UnityEngine.Mathf.Lerp(localScale222.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-								UnityEngine.Vector3 localScale223 = this.bike2Colors.transform.localScale;
-								localScale223.y = num120;
-								this.bike2Colors.transform.localScale = localScale223;
+								localScale222.y = UnityEngine.Mathf.Lerp(localScale222.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+								this.bike2Colors.transform.localScale = localScale222;
 								UnityEngine.Vector3 localScale224 = this.bike3Colors.transform.localScale;
-								float num121 = UnityEngine.Mathf.Lerp(localScale224.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-								UnityEngine.Vector3 localScale225 = this.bike3Colors.transform.localScale;
-								localScale225.x = num121;
-								this.bike3Colors.transform.localScale = localScale225;
+								localScale224.x = UnityEngine.Mathf.Lerp(localScale224.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+								this.bike3Colors.transform.localScale = localScale224;
 								UnityEngine.Vector3 localScale226 = this.bike3Colors.transform.localScale;
-								float num122 = UnityEngine.Mathf.Lerp(localScale226.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-								UnityEngine.Vector3 localScale227 = this.bike3Colors.transform.localScale;
-								localScale227.y = num122;
-								this.bike3Colors.transform.localScale = localScale227;
+								localScale226.y = UnityEngine.Mathf.Lerp(localScale226.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+								this.bike3Colors.transform.localScale = localScale226;
 								UnityEngine.Vector3 localScale228 = this.bike4Colors.transform.localScale;
-								float num123 = UnityEngine.Mathf.Lerp(localScale228.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-								UnityEngine.Vector3 localScale229 = this.bike4Colors.transform.localScale;
-								localScale229.x = num123;
-								this.bike4Colors.transform.localScale = localScale229;
+								localScale228.x = UnityEngine.Mathf.Lerp(localScale228.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+								this.bike4Colors.transform.localScale = localScale228;
 								UnityEngine.Vector3 localScale230 = this.bike4Colors.transform.localScale;
-								float num124 = UnityEngine.Mathf.Lerp(localScale230.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-								UnityEngine.Vector3 localScale231 = this.bike4Colors.transform.localScale;
-								localScale231.y = num124;
-								this.bike4Colors.transform.localScale = localScale231;
+								localScale230.y = UnityEngine.Mathf.Lerp(localScale230.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+								this.bike4Colors.transform.localScale = localScale230;
 								UnityEngine.Vector3 localScale232 = this.bike5Colors.transform.localScale;
-								float num125 = UnityEngine.Mathf.Lerp(localScale232.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-								UnityEngine.Vector3 localScale233 = this.bike5Colors.transform.localScale;
-								localScale233.x = num125;
-								this.bike5Colors.transform.localScale = localScale233;
+								localScale232.x = UnityEngine.Mathf.Lerp(localScale232.x, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+								this.bike5Colors.transform.localScale = localScale232;
 								UnityEngine.Vector3 localScale234 = this.bike5Colors.transform.localScale;
-								float num126 = UnityEngine.Mathf.Lerp(localScale234.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
-								UnityEngine.Vector3 localScale235 = this.bike5Colors.transform.localScale;
-								localScale235.y = num126;
-								this.bike5Colors.transform.localScale = localScale235;
+								localScale234.y = UnityEngine.Mathf.Lerp(localScale234.y, 0f, UnityEngine.Time.deltaTime * this.popspeed);
+								this.bike5Colors.transform.localScale = localScale234;
 							}
 						}
 					}
@@ -1382,11 +1111,10 @@ public class BikeStore : UnityEngine.MonoBehaviour
 	/// </summary>
 	public virtual void OnGUI()
 	{
-		bool flag = true;
 		UnityEngine.GUI.skin = this.UISKIN;
-		float num = (float)UnityEngine.Screen.width / this.native_width;
-		float num2 = (float)UnityEngine.Screen.height / this.native_height;
-		UnityEngine.GUI.matrix = UnityEngine.Matrix4x4.TRS(new UnityEngine.Vector3(0f, 0f, 0f), UnityEngine.Quaternion.identity, new UnityEngine.Vector3(num, num2, 1f));
+		float rx = UnityEngine.Screen.width / this.native_width;
+		float ry = UnityEngine.Screen.height / this.native_height;
+		UnityEngine.GUI.matrix = UnityEngine.Matrix4x4.TRS(new UnityEngine.Vector3(0f, 0f, 0f), UnityEngine.Quaternion.identity, new UnityEngine.Vector3(rx, ry, 1f));
 		// Picks the enabled or disabled buy-button background from the affordability check.
 		if (this.money > this.bikeprice)
 		{
@@ -1417,7 +1145,7 @@ public class BikeStore : UnityEngine.MonoBehaviour
 		}
 		// The slot window grows towards full size each frame while open. It is reset to 0 when
 		// closed, so it grows in again on the next opening.
-		if (this.slotselect == flag)
+		if (this.slotselect)
 		{
 			this.slotselectwwidth = UnityEngine.Mathf.Lerp(this.slotselectwwidth, 800f, UnityEngine.Time.deltaTime);
 			this.slotselectwheight = UnityEngine.Mathf.Lerp(this.slotselectwheight, 450f, UnityEngine.Time.deltaTime);
@@ -1746,7 +1474,7 @@ public class BikeStore : UnityEngine.MonoBehaviour
 					// Deducts the bike's price (not the counter, which may still be climbing) and
 					// saves before the scene change starts. The saved money is therefore already
 					// reduced when DragGarage loads.
-					UnityEngine.PlayerPrefs.SetFloat("Money", (float)(this.money - this.bikeprice));
+					UnityEngine.PlayerPrefs.SetFloat("Money", this.money - this.bikeprice);
 					UnityEngine.PlayerPrefs.Save();
 					// Starts the fade; LoadingFunct loads DragGarage once the overlay is full.
 					this.loading = true;
@@ -1912,16 +1640,13 @@ public class BikeStore : UnityEngine.MonoBehaviour
 		}
 		// Both labels share one Rect; the money and price styles decide where each is actually
 		// placed.
-		UnityEngine.GUI.Label(new UnityEngine.Rect(40f, 400f, 100f, 30f), Boo.Lang.Runtime.RuntimeServices.op_Addition(this.money, "$"), UnityEngine.GUI.skin.GetStyle("money"));
-		UnityEngine.GUI.Label(new UnityEngine.Rect(40f, 400f, 100f, 30f), Boo.Lang.Runtime.RuntimeServices.op_Addition(this.priceint, "$"), UnityEngine.GUI.skin.GetStyle("price"));
+		UnityEngine.GUI.Label(new UnityEngine.Rect(40f, 400f, 100f, 30f), this.money + "$", UnityEngine.GUI.skin.GetStyle("money"));
+		UnityEngine.GUI.Label(new UnityEngine.Rect(40f, 400f, 100f, 30f), this.priceint + "$", UnityEngine.GUI.skin.GetStyle("price"));
 		// The overlay is centred in native space. For example, a 400-wide overlay starts at x =
 		// 400 - 200 = 200.
-		if (this.loading == flag || this.deload == flag)
+		if (this.loading || this.deload)
 		{
 			UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(this.native_width / 2f - this.loadingw / 2f, this.native_height / 2f - this.loadingh / 2f, this.loadingw, this.loadingh), this.loadingtexture);
 		}
-	}
-	public virtual void Main()
-	{
 	}
 }
