@@ -46,12 +46,11 @@ public class AIPDistance : MonoBehaviour
 
   public virtual void Update()
   {
-    bool isTrue = true;
     // In multiplayer the bars read MP_P1 and MP_P2, set elsewhere, and this client only publishes
     // its own progress through MP_Player.
-    if (MultiPlayerLAN.multiplayer == isTrue)
+    if (MultiPlayerLAN.multiplayer)
     {
-      AIPDistance.AIExist = isTrue;
+      AIPDistance.AIExist = true;
       AIPDistance.MP_Player = this.PlayerP;
       Rideing.PlayerBarP = AIPDistance.MP_P1;
       Rideing.AIBarP = AIPDistance.MP_P2;
@@ -70,17 +69,17 @@ public class AIPDistance : MonoBehaviour
     // Percent times 5.05 is the bar value, so 40 percent gives 202.
     float playerP = playerPercent * 5.05f;
     // Once 100 percent is reached the bar stops updating and holds its last value below 100.
-    if (!((double) playerPercent >= 100.0))
+    if (!(playerPercent >= 100f))
       this.PlayerP = playerP;
-    if (MultiPlayerLAN.multiplayer == isTrue)
+    if (MultiPlayerLAN.multiplayer)
       return;
     try
     {
-      AIPDistance.AIExist = isTrue;
+      AIPDistance.AIExist = true;
       float aiTravel = this.AI.transform.position.z - this.defaipos;
       float aiPercent = aiTravel / (finishZ - this.defaipos) * 100f;
       float aiP = aiPercent * 5.05f;
-      if ((double) aiPercent >= 100.0)
+      if (aiPercent >= 100f)
         return;
       this.AIP = aiP;
     }

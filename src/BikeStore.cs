@@ -1083,7 +1083,7 @@ public class BikeStore : UnityEngine.MonoBehaviour
 		this.loadingh = UnityEngine.Mathf.Lerp(this.loadingh, 945f, UnityEngine.Time.deltaTime);
 		// The negated comparison means width > 941. From 0 at about 60 fps, each frame closes
 		// roughly 1.7% of the gap, so this takes a few seconds.
-		if (!(this.loadingw <= 941f))
+		if (this.loadingw > 941f)
 		{
 			UnityEngine.Application.LoadLevel("DragGarage");
 		}
@@ -1097,9 +1097,9 @@ public class BikeStore : UnityEngine.MonoBehaviour
 		this.AudioSimplyVol = UnityEngine.Mathf.Lerp(this.AudioSimplyVol, 10f, UnityEngine.Time.deltaTime);
 		this.loadingw = UnityEngine.Mathf.Lerp(this.loadingw, 0f, UnityEngine.Time.deltaTime * 5f);
 		this.loadingh = UnityEngine.Mathf.Lerp(this.loadingh, 0f, UnityEngine.Time.deltaTime * 5f);
-		if (!(this.loadingw >= 40f))
+		if (this.loadingw < 40f)
 		{
-			if (!(this.AudioSimplyVol <= 9.9f))
+			if (this.AudioSimplyVol > 9.9f)
 			{
 				this.deload = false;
 			}

@@ -15,10 +15,9 @@ public class ColorBubleTrigger : MonoBehaviour {
 	public virtual void Start () {
 	}
 	public virtual void Update () {
-		var A = true;
 		// Visibility follows the static flag on every frame, so anything that sets
 		// BikeStore.colorbublebig shows or hides all six color objects.
-		if(BikeStore.colorbublebig == A)
+		if(BikeStore.colorbublebig)
 		{
 		color1.SetActive(true);
 		color2.SetActive(true);

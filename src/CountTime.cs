@@ -60,18 +60,17 @@ public class CountTime : MonoBehaviour {
 
 
 public virtual void OnGUI(){
-	var A = true;
 		float rx = Screen.width / native_width;
 		float ry = Screen.height / native_height;
 
 	GUI.matrix = Matrix4x4.TRS(new Vector3(0, 0, 0), Quaternion.identity, new Vector3(rx, ry, 1));
 	GUI.depth=(-1);
 
-	if(givetoken == A)
+	if(givetoken)
 	theight =  Mathf.Lerp (theight , 0, Time.deltaTime ); 
 	else
 	theight = Mathf.Lerp(theight , -90, Time.deltaTime* 10 );
-	if(showtoken == A)
+	if(showtoken)
 	GUI.DrawTexture(new Rect(332, theight, 136, 71), tokenimg);
 	
 

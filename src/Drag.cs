@@ -18,11 +18,10 @@ public class Drag : MonoBehaviour {
 	
 	public virtual void Update () {
 		
-		var A = true;
 		// The timer is rounded, so Go fires once DragTimer drops below 0.5, about 9.5 s after it
 		// starts from 10.
 		timer1=Mathf.Round(DragTimer);
-		if(ei==A)
+		if(ei)
 		{
 			// Keeps the player's bike in neutral for the whole countdown.
 			Rideing.netrual = true;
@@ -36,7 +35,7 @@ public class Drag : MonoBehaviour {
 			Rideing.netrual = false;
 		}
 		}	
-		if(playhorn == A)
+		if(playhorn)
 		{
 			audio.PlayOneShot(horn);
 			playhorn = false;

@@ -83,12 +83,11 @@ public class DragAI : MonoBehaviour {
 	
 	public virtual void Start () {
 	
-	var A = true;
 	
 	// In test drive or wheelie challenge there is no rival, so the AI bike removes itself; the
 	// code after this still runs in this frame.
-	if(DragGarage.TestDrive ==A) Destroy (gameObject);
-	if(Rideing.challengeWheelie == A) Destroy (gameObject);
+	if(DragGarage.TestDrive) Destroy (gameObject);
+	if(Rideing.challengeWheelie) Destroy (gameObject);
 	
 	// Random.Range with ints leaves out the upper bound, so 0 to 3 here.
 	bkcolor2int = Random.Range(0, 4);
@@ -287,14 +286,13 @@ public class DragAI : MonoBehaviour {
 
 
 	public virtual void Update () {
-		var @in = true;
 
 	// speedo is the wheel rpm divided by 10 and is compared against the dif speed thresholds, so
 	// it is not the same unit as speed.
-	wheelsobj[0].transform.Rotate(Vector3.left * ((WheelCollider)wheel.GetComponent(typeof(WheelCollider))).rpm / 10);
-	wheelsobj[1].transform.Rotate(Vector3.left * ((WheelCollider)wheel.GetComponent(typeof(WheelCollider))).rpm / 10);
+	wheelsobj[0].transform.Rotate(Vector3.left * wheel.GetComponent<WheelCollider>().rpm / 10);
+	wheelsobj[1].transform.Rotate(Vector3.left * wheel.GetComponent<WheelCollider>().rpm / 10);
 	 speed= (rigidbody.velocity.z * 2) ;
-	 speedo = ((WheelCollider)wheel.GetComponent(typeof(WheelCollider))).rpm / 10 ;
+	 speedo = wheel.GetComponent<WheelCollider>().rpm / 10 ;
 	 
 	 // The wheel keeps no pitch: its angle about x is set to 0.
 	 Vector3 wheelRotation = wheel.transform.eulerAngles;
@@ -302,13 +300,13 @@ public class DragAI : MonoBehaviour {
 	 wheel.transform.eulerAngles = wheelRotation;
 
 	
-		if(Drag.Go == @in)
+		if(Drag.Go)
 		{
 		// Once go is set it stays on even after Drag.Go goes false, until DragFinish clears it.
 		AITimer += Time.deltaTime;
 		go = true;
 		}
-		if(go == @in)
+		if(go)
 		{
 			if (speedo <= difstartspeed)power = Mathf.Lerp( power , difstartpower, Time.deltaTime/startdevidelevel  );  //ilk takilma zayinlik
 			else if (speedo > difstartspeed)
@@ -320,20 +318,20 @@ public class DragAI : MonoBehaviour {
 			// brake is applied to bring the front wheel down.
 			if(transform.rotation.eulerAngles.x > 280)
 			{
-				((WheelCollider)wheel.GetComponent(typeof(WheelCollider))).motorTorque =0;
-				((WheelCollider)wheel.GetComponent(typeof(WheelCollider))).brakeTorque = 4;
+				wheel.GetComponent<WheelCollider>().motorTorque =0;
+				wheel.GetComponent<WheelCollider>().brakeTorque = 4;
 			}
 			else 
 			{
-				((WheelCollider)wheel.GetComponent(typeof(WheelCollider))).motorTorque = power * 1.8f;
-				((WheelCollider)wheel.GetComponent(typeof(WheelCollider))).brakeTorque = 0;
+				wheel.GetComponent<WheelCollider>().motorTorque = power * 1.8f;
+				wheel.GetComponent<WheelCollider>().brakeTorque = 0;
 			}
 		}
 		else
 		{
 			
-			((WheelCollider)wheel.GetComponent(typeof(WheelCollider))).motorTorque = 0;
-			((WheelCollider)wheel.GetComponent(typeof(WheelCollider))).brakeTorque = Mathf.Lerp(0, 60, Time.deltaTime * 30);
+			wheel.GetComponent<WheelCollider>().motorTorque = 0;
+			wheel.GetComponent<WheelCollider>().brakeTorque = Mathf.Lerp(0, 60, Time.deltaTime * 30);
 		}
 	}
 }

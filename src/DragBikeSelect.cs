@@ -19,16 +19,15 @@ public class DragBikeSelect : MonoBehaviour {
 
 
 	public virtual void Awake () {
-	var A = true;
 	// Both branches pick Start1, so TestDrive makes no difference to the spawn point.
-	if(DragGarage.TestDrive == A)Startup = Start1;
+	if(DragGarage.TestDrive)Startup = Start1;
 	else Startup = Start1;
 	// Arcade mode reads the bike from ArcadeGarage; otherwise DragGarage sets it.
-	if(arcade == A) biketype = ArcadeGarage.biketype;
+	if(arcade) biketype = ArcadeGarage.biketype;
 	else biketype =DragGarage.biketype;
 	
 		// The host spawns at mphost's position but still uses Startup's rotation.
-		if(MultiPlayerLAN.host == A)
+		if(MultiPlayerLAN.host)
 			{
 			if(biketype == 0) Instantiate(biketype0, mphost.position, Startup.rotation);
 			else if(biketype == 1) Instantiate(biketype1, mphost.position, Startup.rotation); 

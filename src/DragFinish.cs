@@ -25,15 +25,14 @@ public class DragFinish : MonoBehaviour {
 
 	}
 	 public virtual void Update () {
-	 var A=true;
 	 
 	 // Length 4 keeps moving the line to 1000 units ahead of the player, so neither bike can reach
 	 // it.
 	 if(lenght == 4 ) transform.position = new Vector3(transform.position.x, transform.position.y, Player.transform.position.z + 1000);
 	 	// go1 stays set after Drag.Go is cleared, so the finish check keeps running after the AI
 	 	// stops the race.
-	 	if(Drag.Go == A) go1 = true;
-	 	if(go1 == A)
+	 	if(Drag.Go) go1 = true;
+	 	if(go1)
 		{
 			 
 			// Only when there is a rival does reaching the line stop both the AI and Go.

@@ -15,9 +15,4 @@ public class DragPlayerEdit : MonoBehaviour
     {
 
     }
-
-    /// <summary>
-    /// Empty Main, as in DragGarage; Unity never calls it.
-    /// </summary>
-    public virtual void Main() { }
 }

@@ -164,7 +164,7 @@ public class GameModeSelectScene : MonoBehaviour
 		
 		// Lerp toward 945 only approaches it, so the level loads once the width passes 941 rather
 		// than waiting to reach 945.
-		if(!(loadingw <= 941))
+		if(loadingw > 941)
 		Application.LoadLevel(leveltoload);
 	}
 	
@@ -176,7 +176,7 @@ public class GameModeSelectScene : MonoBehaviour
 		
 		// Lerp toward 0 never reaches it, so shrinking stops below 40; the overlay is then no
 		// longer drawn.
-		if(!(loadingw >= 40))
+		if(loadingw < 40)
 		deload = false;
 	}
 }

@@ -44,9 +44,9 @@ public class GetDataSkins : MonoBehaviour
     // The current static id is appended straight onto the URL, so uploader must end where the id
     // belongs.
     WWW hs_get = new WWW(this.uploader + GetDataSkins.id);
-    yield return (object) hs_get;
+    yield return hs_get;
     if (!string.IsNullOrEmpty(hs_get.error))
-      MonoBehaviour.print((object) (string.Empty + hs_get.error));
+      MonoBehaviour.print(hs_get.error);
     else
       this.UploaderText.text = hs_get.text;
   }
@@ -54,10 +54,10 @@ public class GetDataSkins : MonoBehaviour
   public virtual IEnumerator GetMaxId()
   {
     WWW hs_get = new WWW(this.ID_req_text);
-    yield return (object) hs_get;
+    yield return hs_get;
     if (!string.IsNullOrEmpty(hs_get.error))
     {
-      MonoBehaviour.print((object) (string.Empty + hs_get.error));
+      MonoBehaviour.print(hs_get.error);
     }
     else
     {
@@ -71,9 +71,9 @@ public class GetDataSkins : MonoBehaviour
   public virtual IEnumerator GetSkinName()
   {
     WWW hs_get = new WWW(this.skinnameurl + GetDataSkins.id);
-    yield return (object) hs_get;
+    yield return hs_get;
     if (!string.IsNullOrEmpty(hs_get.error))
-      MonoBehaviour.print((object) (string.Empty + hs_get.error));
+      MonoBehaviour.print(hs_get.error);
     else
       this.SkinName.text = hs_get.text;
   }

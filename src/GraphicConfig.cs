@@ -20,13 +20,12 @@ public class GraphicConfig : MonoBehaviour
 
     void Update ()
     {
-        bool t = true;
         // The static switches are copied each frame into these instance flags.
         this.AmbientObscurance=AmbientSwitch;
         this.SSAOEffect=SSAOSwitch;
         Antialiasing=AASwitch;
         // Sun shafts and depth of field follow the ambient switch, not switches of their own.
-        if(AmbientSwitch==t)
+        if(AmbientSwitch)
         {
             SunS.enabled=true;
             AmbientEffect.enabled=true;
@@ -42,11 +41,11 @@ public class GraphicConfig : MonoBehaviour
             try{Focus.enabled=false;}catch(Exception)
             {}
         }
-        if(SSAOSwitch==t)
+        if(SSAOSwitch)
             SSAO.enabled=true;
         else
             SSAO.enabled=false;
-        if(AASwitch==t)
+        if(AASwitch)
             AA.enabled=true;
         else
             AA.enabled=false;

@@ -18,18 +18,18 @@ public class RewardGarage : MonoBehaviour
   {
     if (Advertisement.isSupported)
       Advertisement.Initialize(this.gameId, this.enableTestMode);
-    while (!Advertisement.isInitialized || !Advertisement.IsReady((string) null))
-      yield return (object) new WaitForSeconds(0.5f);
+    while (!Advertisement.isInitialized || !Advertisement.IsReady())
+      yield return new WaitForSeconds(0.5f);
   }
 
   public virtual void Update()
   {
     // A one-shot request: another script sets showad and this clears it in the same frame the ad
     // is shown.
-    if (RewardGarage.showad != true)
+    if (!RewardGarage.showad)
       return;
     ShowOptions options = new ShowOptions();
-    options.resultCallback = new System.Action<ShowResult>(this.AdCallbackhanler);
+    options.resultCallback = this.AdCallbackhanler;
     Advertisement.Show(this.zoneId, options);
     RewardGarage.showad = false;
   }
@@ -39,17 +39,17 @@ public class RewardGarage : MonoBehaviour
     switch (result)
     {
       case ShowResult.Finished:
-        Debug.Log((object) "Ad Finished. Rewarding player...");
+        Debug.Log("Ad Finished. Rewarding player...");
         // Money is added only for a fully watched ad; skipped and failed results grant nothing.
         DragGarage.money = DragGarage.money + RewardGarage.Amount;
         PlayerPrefs.SetFloat("Money", DragGarage.money);
         PlayerPrefs.Save();
         break;
       case ShowResult.Skipped:
-        Debug.Log((object) "Ad Skipped");
+        Debug.Log("Ad Skipped");
         break;
       case ShowResult.Failed:
-        Debug.Log((object) "Ad failed");
+        Debug.Log("Ad failed");
         break;
     }
   }

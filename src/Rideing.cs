@@ -414,17 +414,16 @@ public class Rideing : MonoBehaviour
 
     public void Animation1()
     {
-        bool b = true;
 
         RiderObj.GetComponent<Animator>().SetFloat("idletoacc", rideridletoaccanimation);
         RiderObj.GetComponent<Animator>().SetFloat("Leaning", LeanEf);
 
-        if (Lean == b)
+        if (Lean)
             RiderObj.GetComponent<Animator>().SetBool("Lean", true);
         else
             RiderObj.GetComponent<Animator>().SetBool("Lean", false);
 
-        if (touchscreen == b)
+        if (touchscreen)
         {
             // Tilt sets the rider lean. Acceleration x of 0 maps to 0.5, the neutral value used by
             // leanforce.
@@ -432,7 +431,7 @@ public class Rideing : MonoBehaviour
         }
 
         // Below 2 km/h the rider puts a foot down.
-        if (!(speedo >= 2))
+        if (speedo < 2)
             RiderObj.GetComponent<Animator>().SetBool("FootDown", true);
         else
             RiderObj.GetComponent<Animator>().SetBool("FootDown", false);
@@ -1261,35 +1260,27 @@ public class Rideing : MonoBehaviour
         {
             if(biketype == 2||biketype == 4)
             {
-                float temp = 3.637706f;
-
                 Vector3 anchor = psalidiHinge.GetComponent<HingeJoint>().connectedAnchor;
-                anchor.z = temp;
+                anchor.z = 3.637706f;
                 psalidiHinge.GetComponent<HingeJoint>().connectedAnchor = anchor;
             
             }
             else if(biketype == 1||biketype == 0)
             {
-                float temp = 4.568144f;
-
                 Vector3 anchor = psalidiHinge.GetComponent<HingeJoint>().connectedAnchor;
-                anchor.z = temp;
+                anchor.z = 4.568144f;
                 psalidiHinge.GetComponent<HingeJoint>().connectedAnchor = anchor;
             }
             else if (biketype == 3)
             {
-                float temp = 4.995447f;
-
                 Vector3 anchor = psalidiHinge.GetComponent<HingeJoint>().connectedAnchor;
-                anchor.z = temp;
+                anchor.z = 4.995447f;
                 psalidiHinge.GetComponent<HingeJoint>().connectedAnchor = anchor;
             }
             else if (biketype == 5)
             {
-                float temp = 0f;
-
                 Vector3 anchor = psalidiHinge.GetComponent<HingeJoint>().anchor;
-                anchor.z = temp;
+                anchor.z = 0f;
                 psalidiHinge.GetComponent<HingeJoint>().anchor = anchor;
 
             }
@@ -1304,35 +1295,27 @@ public class Rideing : MonoBehaviour
         {
             if (biketype == 2||biketype == 4)
             {
-                float temp = 4.03f;
-
                 Vector3 anchor = psalidiHinge.GetComponent<HingeJoint>().connectedAnchor;
-                anchor.z = temp;
+                anchor.z = 4.03f;
                 psalidiHinge.GetComponent<HingeJoint>().connectedAnchor = anchor;
 
             }
             else if (biketype == 1||biketype == 0)
             {
-                float temp = 4.96f;
-
                 Vector3 anchor = psalidiHinge.GetComponent<HingeJoint>().connectedAnchor;
-                anchor.z = temp;
+                anchor.z = 4.96f;
                 psalidiHinge.GetComponent<HingeJoint>().connectedAnchor = anchor;
             }
             else if (biketype == 3)
             {
-                float temp = 6f;
-
                 Vector3 anchor = psalidiHinge.GetComponent<HingeJoint>().connectedAnchor;
-                anchor.z = temp;
+                anchor.z = 6f;
                 psalidiHinge.GetComponent<HingeJoint>().connectedAnchor = anchor;
             }
             else if (biketype == 5)
             {
-                float temp = -0.01f;
-
                 Vector3 anchor = psalidiHinge.GetComponent<HingeJoint>().anchor;
-                anchor.z = temp;
+                anchor.z = -0.01f;
                 psalidiHinge.GetComponent<HingeJoint>().anchor = anchor;
 
             }
@@ -1346,37 +1329,29 @@ public class Rideing : MonoBehaviour
         {
             if (biketype == 2||biketype == 4)
             {
-                float temp = 4.38f;
-
                 Vector3 anchor = psalidiHinge.GetComponent<HingeJoint>().connectedAnchor;
-                anchor.z = temp;
+                anchor.z = 4.38f;
                 psalidiHinge.GetComponent<HingeJoint>().connectedAnchor = anchor;
 
             }
             else if (biketype == 1||biketype == 0)
             {
-                float temp = 5.31f;
-
                 Vector3 anchor = psalidiHinge.GetComponent<HingeJoint>().connectedAnchor;
-                anchor.z = temp;
+                anchor.z = 5.31f;
                 psalidiHinge.GetComponent<HingeJoint>().connectedAnchor = anchor;
             }
 
             else if (biketype == 3)
             {
-                float temp = 6.8f;
-
                 Vector3 anchor = psalidiHinge.GetComponent<HingeJoint>().connectedAnchor;
-                anchor.z = temp;
+                anchor.z = 6.8f;
                 psalidiHinge.GetComponent<HingeJoint>().connectedAnchor = anchor;
             }
 
             else if (biketype == 5)
             {
-                float temp = -0.02f;
-
                 Vector3 anchor = psalidiHinge.GetComponent<HingeJoint>().anchor;
-                anchor.z = temp;
+                anchor.z = -0.02f;
                 psalidiHinge.GetComponent<HingeJoint>().anchor = anchor;
 
             }
@@ -1497,8 +1472,7 @@ public class Rideing : MonoBehaviour
 
     public void brake()
     {
-        bool b = true;
-        if (brakeing == b)
+        if (brakeing)
         {
             if (!netrual)
                 enginerpm = 0.5f;
@@ -1506,7 +1480,7 @@ public class Rideing : MonoBehaviour
             (wheelfront.GetComponent<WheelCollider>() as WheelCollider).brakeTorque = 0;
             (wheeltorque.GetComponent<WheelCollider>() as WheelCollider).motorTorque = 0;
         }
-        else if (frontbrake == b)
+        else if (frontbrake)
         {
             (wheeltorque.GetComponent<WheelCollider>() as WheelCollider).brakeTorque = accbraketorque;
             (wheelfront.GetComponent<WheelCollider>() as WheelCollider).brakeTorque = Mathf.Lerp(0, 90, Time.deltaTime * frontbrakebias);
@@ -1515,18 +1489,18 @@ public class Rideing : MonoBehaviour
         else
         { 
             (wheelfront.GetComponent<WheelCollider>() as WheelCollider).brakeTorque = 0;
-                if (!(rpm >= koftislimit + 0.5f))
+                if (rpm < koftislimit + 0.5f)
                 {
-                    if (netrual == b)
+                    if (netrual)
                     {
-                        if (accelerate == b)
+                        if (accelerate)
                             (wheeltorque.GetComponent<WheelCollider>() as WheelCollider).brakeTorque = 2;
                         else
                             (wheeltorque.GetComponent<WheelCollider>() as WheelCollider).brakeTorque = 2;
                     }
                     else
                     {
-                        if (accelerate == b)
+                        if (accelerate)
                             (wheeltorque.GetComponent<WheelCollider>() as WheelCollider).brakeTorque = 0;
                         else
                             (wheeltorque.GetComponent<WheelCollider>() as WheelCollider).brakeTorque = accbraketorque;
@@ -1536,7 +1510,7 @@ public class Rideing : MonoBehaviour
                 {
                     // Far past the limit (more than 3 over koftisbike), the rear wheel is
                     // hard-braked and the engine zeroed to stop a runaway.
-                    if (!(rpm <= koftisbike + 3))
+                    if (rpm > koftisbike + 3)
                     {
                         enginerpm = 0;
                         (wheeltorque.GetComponent<WheelCollider>() as WheelCollider).brakeTorque = 150;
@@ -1565,19 +1539,18 @@ public class Rideing : MonoBehaviour
 
     public void Update()
     {
-        bool b = true;
-        if (MultiPlayerLAN.multiplayer == b)
+        if (MultiPlayerLAN.multiplayer)
         {
             mpplayertime = playerTimeVisible;
 
             // Each side marks its own ready flag. The race opens only once the other side's flag
             // is also set, with the same steps as the single-player start button.
-            if (MPReady == b)
+            if (MPReady)
             {
                 if (Network.isClient)
                 {
                 MultiPlayerLAN.p2Ready = true;
-                    if (MultiPlayerLAN.p1Ready == b)
+                    if (MultiPlayerLAN.p1Ready)
                     {
                         lockb = true;
                         brakeing = false;
@@ -1590,7 +1563,7 @@ public class Rideing : MonoBehaviour
                 else
                 {
                     MultiPlayerLAN.p1Ready = true;
-                    if (MultiPlayerLAN.p2Ready == b)
+                    if (MultiPlayerLAN.p2Ready)
                     {
                         lockb = true;
                         brakeing = false;
@@ -1604,11 +1577,11 @@ public class Rideing : MonoBehaviour
 
             //end pause end mp
 
-            if (dragend == b)
+            if (dragend)
             {
                 // In multiplayer, the lower time rounded to hundredths wins. An opponent time of 0
                 // means they have not finished, so the local player wins unless they crashed.
-                if (!(Math.Round(playerTimeVisible,2) <= Math.Round(MultiPlayerLAN.P2time,2)))
+                if (Math.Round(playerTimeVisible,2) > Math.Round(MultiPlayerLAN.P2time,2))
                 {
                     if (Math.Round(MultiPlayerLAN.P2time,2) == 0)
                     {
@@ -1641,14 +1614,14 @@ public class Rideing : MonoBehaviour
         StartCoroutine(stopmotionf());
 
 
-        if (DragBikeSelect.arcade == b)
+        if (DragBikeSelect.arcade)
         {
             usedlevel = 0;
         }
 
 
         //CHEAT
-        if (turbocheat == b)
+        if (turbocheat)
         {
             // The turbo flag or the T key overrides the ECM limits with 32/35/30. This lasts until
             // the next scene load, since Awake is the only place that sets them.
@@ -1673,7 +1646,7 @@ public class Rideing : MonoBehaviour
        
         this.rigidbody.AddForce(0, 0, leanforce);
 
-        if (Automatic == b)
+        if (Automatic)
             AutomaticGearboxFunct();
 
 
@@ -1687,7 +1660,7 @@ public class Rideing : MonoBehaviour
         
         if (Input.GetKeyDown(KeyCode.F10))
         {
-            if (UIEnable == b)
+            if (UIEnable)
                 UIEnable = false;
             else
                 UIEnable = true;
@@ -1698,7 +1671,7 @@ public class Rideing : MonoBehaviour
         {
             Animation1();
 
-            if (challengeWheelie == b){
+            if (challengeWheelie){
             if (!frontwheelground)
                 {
                     // Wheelie score accumulates per frame at 0.1 times speed, so it depends on
@@ -1709,7 +1682,7 @@ public class Rideing : MonoBehaviour
                 {
                     // In the wheelie challenge, landing the front wheel after z 250 counts as a
                     // crash.
-                    if (!(transform.position.z <= 250))
+                    if (transform.position.z > 250)
                     {
                         Debug.Log("failed");
                         PlayerHit.playerLose = true;
@@ -1741,7 +1714,7 @@ public class Rideing : MonoBehaviour
 
         // A crash ends the race as a loss once; the dragend check stops this repeating on later
         // frames.
-        if (!dragend && PlayerHit.playerLose == b)
+        if (!dragend && PlayerHit.playerLose)
         {
             DragFinish.winner = "AI";
             dragstart = false;
@@ -1753,7 +1726,7 @@ public class Rideing : MonoBehaviour
 
         handleshakespeed = 40;
 		
-        if (!(WindSpeed <= 80))
+        if (WindSpeed > 80)
         {
             handleshakea = 0.95f;
         }
@@ -1825,20 +1798,20 @@ public class Rideing : MonoBehaviour
             this.rigidbody.constraints = RigidbodyConstraints.None;
 
 
-        if (closemenu == b)
+        if (closemenu)
             CloseMenufunct();   
         
         //Audio Control
         AudioListener.volume = AudioSimplyVol / 10;
 
-        if (this.loading == b)
+        if (this.loading)
             LoadingFunct();
 
-        if (deload == b)
+        if (deload)
             StartCoroutine(DeLoad());
         
         //drag time
-        if (Drag.Go == b){
+        if (Drag.Go){
             if (!dragend)
                 playerTime += Time.deltaTime * 95313;
             else
@@ -1848,17 +1821,17 @@ public class Rideing : MonoBehaviour
 
 
         if (!netrual)
-            if (!(enginerpm >= lowrpm))
+            if (enginerpm < lowrpm)
                 enginerpm = Mathf.Lerp(enginerpm, lowrpm + 1, Time.deltaTime*lowrpmtoupspeed);
 
         GetComponent<Animator>().enabled = false;
 
         //smoke clouds
         smoke.transform.GetChild(0).GetComponent<ParticleEmitter>().minEnergy = 1f;
-        if (burnout == b)
+        if (burnout)
         {
             smoke.particleEmitter.emit = true;
-            if (!(burnoutpower <= 90))
+            if (burnoutpower > 90)
             {
                 burnouttimer += Time.deltaTime;
                 smoke.transform.GetChild(0).GetComponent<ParticleEmitter>().emit = true;
@@ -1868,7 +1841,7 @@ public class Rideing : MonoBehaviour
                 burnouttimer = 0;
             }
 
-            if (!(burnouttimer <= 7))
+            if (burnouttimer > 7)
             {
                 smoke.transform.GetChild(0).GetComponent<ParticleEmitter>().maxEnergy = burnoutpower / 2;
             }
@@ -1917,7 +1890,7 @@ public class Rideing : MonoBehaviour
 
         // Rev limiter: once enginerpm reaches koftislimit it is pulled quickly down toward
         // koftisfloat, which is set at or just below the limit in Awake.
-        if (!(enginerpm < koftislimit))
+        if (enginerpm >= koftislimit)
         {
             enginerpm = Mathf.Lerp(enginerpm, koftisfloat, Time.deltaTime * 50);
         }
@@ -1925,9 +1898,9 @@ public class Rideing : MonoBehaviour
 
 
 
-        if (burnout == b)
+        if (burnout)
         {
-            if (!(enginerpm <= 0.5f))
+            if (enginerpm > 0.5f)
             {
                 // Holding a burnout builds heat toward 100. Above 90 the smoke timer runs, and
                 // after 7 seconds the smoke lifetime grows to half the heat value.
@@ -1936,12 +1909,12 @@ public class Rideing : MonoBehaviour
         }
 
         //FLY
-        if (turnup == b)
+        if (turnup)
         {
             this.rigidbody.AddTorque(Vector3.left * offset);
             LeanEf = Mathf.Lerp(LeanEf, 0f, Time.deltaTime*3);
         }
-        if (turndown == b)
+        if (turndown)
         {
 
             LeanEf = Mathf.Lerp(LeanEf, 1f, Time.deltaTime*3);
@@ -1983,7 +1956,7 @@ public class Rideing : MonoBehaviour
 
         // Throttle plus front brake in first gear is the burnout. Neutral is forced so gearbox()
         // revs freely while the rear wheel is spun visually.
-        if (accelerate == b && frontbrake == b)
+        if (accelerate && frontbrake)
         {
             if (gear == 1)
             {
@@ -1991,7 +1964,7 @@ public class Rideing : MonoBehaviour
                 netrual = true;
                 if (!stopmotion)
                     wheelsobj[0].transform.Rotate(Vector3.left * enginerpm);	
-                if (backwheelground == b)
+                if (backwheelground)
                 {
                     smoke.GetComponent<ParticleEmitter> ().particleEmitter.emit = true;
                 }
@@ -2011,13 +1984,13 @@ public class Rideing : MonoBehaviour
         // actually running.
         if (!accelerate || !frontbrake)
         {
-            if (burnout == b)
+            if (burnout)
             netrual = false;
             burnout = false;
         }
 		
 
-        if (accelerate == b)
+        if (accelerate)
         {
             rideridletoaccanimation = Mathf.Lerp(rideridletoaccanimation, 1, Time.deltaTime*10);
             acc = Mathf.Lerp(acc, 13, Time.deltaTime);
@@ -2036,13 +2009,13 @@ public class Rideing : MonoBehaviour
         lookPosition.z = this.transform.position.z + 5;
         riderlook.transform.position = lookPosition;
 
-        if (!(riderhelmet.transform.localEulerAngles.z < 190))
+        if (riderhelmet.transform.localEulerAngles.z >= 190)
         {
             Vector3 helmetAngles = riderhelmet.transform.localEulerAngles;
             helmetAngles.z = Mathf.Lerp(riderhelmet.transform.localEulerAngles.z, 189, Time.deltaTime * 5);
             riderhelmet.transform.localEulerAngles = helmetAngles;
         }
-        else if (!(riderhelmet.transform.localEulerAngles.z > 131))
+        else if (riderhelmet.transform.localEulerAngles.z <= 131)
         {
             Vector3 helmetAngles = riderhelmet.transform.localEulerAngles;
             helmetAngles.z = Mathf.Lerp(riderhelmet.transform.localEulerAngles.z, 132, Time.deltaTime * 5);
@@ -2063,7 +2036,7 @@ public class Rideing : MonoBehaviour
 
         if (brakeing == true)
         {
-            if (!(speedo <= 3))
+            if (speedo > 3)
             {
                 if (backwheelground == true)
                     smoke.GetComponent<ParticleEmitter> ().particleEmitter.emit = true;
@@ -2079,7 +2052,7 @@ public class Rideing : MonoBehaviour
         {
             // The rear wheel mesh follows the collider rpm only when not braking and not in a
             // burnout; otherwise the burnout paths spin it.
-            if (!(burnoutpower > 65))
+            if (burnoutpower <= 65)
             {
                 if (!stopmotion)
                 wheelsobj[0].transform.Rotate(Vector3.left * (wheeltorque.GetComponent<WheelCollider>() as WheelCollider).rpm / 10);
@@ -2103,7 +2076,7 @@ public class Rideing : MonoBehaviour
         exhustaud2.pitch = audiopitch / 4;
 
         //EXHUST AUDIOLEVEL
-        if (!(enginerpm >= 1.5f))
+        if (enginerpm < 1.5f)
         {
             exhustaudiolevel = Mathf.Lerp(exhustaudiolevel, 0f, Time.deltaTime);
             exhustaud2.volume = Mathf.Lerp(exhustaud2.volume, 0f, Time.deltaTime);
@@ -2157,9 +2130,9 @@ public class Rideing : MonoBehaviour
             // Burnout heat decays slowly, with a factor of deltaTime/10. While it stays above 65,
             // the rear wheel keeps spinning and smoking and gear 1 uses the boosted power path.
             burnoutpower = Mathf.Lerp(burnoutpower, 0, Time.deltaTime / 10);
-            if (!(burnoutpower <= 65))
+            if (burnoutpower > 65)
             {
-                if (!(enginerpm <= 0.5f))
+                if (enginerpm > 0.5f)
                 {
                     if (gear != 0)
                     {
@@ -2168,7 +2141,7 @@ public class Rideing : MonoBehaviour
                     }
                 }
 
-                if (backwheelground == b)
+                if (backwheelground)
                 {
                     smoke.GetComponent<ParticleEmitter> ().particleEmitter.emit = true;
                 }
@@ -2188,15 +2161,15 @@ public class Rideing : MonoBehaviour
         {
             // Drive torque is cut entirely once rpm exceeds the limit plus 0.5. This is the hard
             // cutoff that pairs with the limiter bounce below.
-            if (!(rpm <= koftislimit + 0.5f))
+            if (rpm > koftislimit + 0.5f)
             {
                 (wheeltorque.GetComponent<WheelCollider>() as WheelCollider).motorTorque = 0;
             }
-            else if (!(rpm >= koftislimit + 0.5f))
+            else if (rpm < koftislimit + 0.5f)
             {
-                if (!(burnoutpower <= 65))
+                if (burnoutpower > 65)
                 {
-                    if (!(enginerpm >= koftisbike))
+                    if (enginerpm < koftisbike)
                     {
                         if (power == 0)
                         { 
@@ -2211,7 +2184,7 @@ public class Rideing : MonoBehaviour
                     }
                     else
                     {
-                        if (!(enginerpm <= koftisbike))
+                        if (enginerpm > koftisbike)
                         {
                             if (biketype == 0 ||biketype == 1)
                                 (wheeltorque.GetComponent<WheelCollider>() as WheelCollider).motorTorque = power / (((power / 5) + 0.1f));							
@@ -2226,7 +2199,7 @@ public class Rideing : MonoBehaviour
                 {
                     if (gear != 0)					
                     {
-                        if (!(enginerpm >= koftisbike))
+                        if (enginerpm < koftisbike)
                         {
                             if (power == 0)
                             { 
@@ -2241,7 +2214,7 @@ public class Rideing : MonoBehaviour
                         }
                         else
                         {
-                            if (!(enginerpm <= koftisbike))
+                            if (enginerpm > koftisbike)
                             {
                                 if (biketype == 0 ||biketype == 1)
                                     (wheeltorque.GetComponent<WheelCollider>() as WheelCollider).motorTorque = power / (((power / 5) + 0.1f));
@@ -2261,7 +2234,7 @@ public class Rideing : MonoBehaviour
         }
 	
         //START THINGS
-        if (dragend == b || dragstart == b)
+        if (dragend || dragstart)
         {
             // While the start or end screen is up, the bike is held with both brakes in neutral
             // and no throttle, whatever the input.
@@ -2275,7 +2248,7 @@ public class Rideing : MonoBehaviour
         else
         {
             //check if touchscreen is on
-            if (touchscreen == b)
+            if (touchscreen)
             {
                 // Only the most recent touch is examined. With no touches the index is -1, and
                 // GetTouch then throws; the empty catch absorbs that.
@@ -2286,19 +2259,19 @@ public class Rideing : MonoBehaviour
                     if (Input.GetTouch(i).phase == TouchPhase.Began)
                     {
                         //AcceleratorSTRUCT
-                        if (!(Input.GetTouch(i).position.x <= Screen.width / 2))
+                        if (Input.GetTouch(i).position.x > Screen.width / 2)
                         {
                             //gas button up
-                            if (!(Input.GetTouch(i).position.y >= Screen.height / 2))
+                            if (Input.GetTouch(i).position.y < Screen.height / 2)
                             {
                                 accelerate =true;
                             }
                         }
 
                         //BrakeSTRUCT
-                        if (!(Input.GetTouch(i).position.x <= Screen.width / 2))
+                        if (Input.GetTouch(i).position.x > Screen.width / 2)
                         {
-                            if (!(Input.GetTouch(i).position.y <= Screen.height / 2))
+                            if (Input.GetTouch(i).position.y > Screen.height / 2)
                             {
                                 // The braketoggle setting chooses whether the top-right touch
                                 // works the rear brake or the front brake.
@@ -2310,17 +2283,17 @@ public class Rideing : MonoBehaviour
                         }
 
                         //Gear - STRUCT
-                        if (!(Input.GetTouch(i).position.x >= Screen.width / 2))
+                        if (Input.GetTouch(i).position.x < Screen.width / 2)
                         {
-                            if (!(Input.GetTouch(i).position.y >= Screen.height / 2))
+                            if (Input.GetTouch(i).position.y < Screen.height / 2)
                             {
                                 netrual = true;
                                 gearint = 1;
                             }
                         }
-                        if (!(Input.GetTouch(i).position.x >= Screen.width / 2))
+                        if (Input.GetTouch(i).position.x < Screen.width / 2)
                         {
-                            if (!(Input.GetTouch(i).position.y <= Screen.height / 2))
+                            if (Input.GetTouch(i).position.y > Screen.height / 2)
                             {
                                 netrual = true;
                                 gearint = 2;
@@ -2330,17 +2303,17 @@ public class Rideing : MonoBehaviour
                     else if (Input.GetTouch(i).phase == TouchPhase.Ended)
                     {
 
-                        if (!(Input.GetTouch(i).position.x <= Screen.width / 2))
+                        if (Input.GetTouch(i).position.x > Screen.width / 2)
                         {
                             //gas button up
-                            if (!(Input.GetTouch(i).position.y >= Screen.height / 2))
+                            if (Input.GetTouch(i).position.y < Screen.height / 2)
                             {
                                 accelerate = false;
                             }
                         }
-                        if (!(Input.GetTouch(i).position.x <= Screen.width / 2))
+                        if (Input.GetTouch(i).position.x > Screen.width / 2)
                         {
-                            if (!(Input.GetTouch(i).position.y <= Screen.height / 2))
+                            if (Input.GetTouch(i).position.y > Screen.height / 2)
                             {
                                 if (braketoggle == 1)//Brake
                                     brakeing =false;//Brake
@@ -2349,12 +2322,12 @@ public class Rideing : MonoBehaviour
                             }
                         }
 
-                        if (!(Input.GetTouch(i).position.x >= Screen.width / 2))
+                        if (Input.GetTouch(i).position.x < Screen.width / 2)
                         {
-                            if (!(Input.GetTouch(i).position.y >= Screen.height / 2))
+                            if (Input.GetTouch(i).position.y < Screen.height / 2)
                             {
                                 gearint = 0;
-                                if (gear == 0 && accelerate == b && frontbrake == b)
+                                if (gear == 0 && accelerate && frontbrake)
                                 {
                                     burnout = false;
                                     netrual = false;
@@ -2367,9 +2340,9 @@ public class Rideing : MonoBehaviour
                                 netrual = false;
                             }
                         }
-                        if (!(Input.GetTouch(i).position.x >= Screen.width / 2))
+                        if (Input.GetTouch(i).position.x < Screen.width / 2)
                         {
-                            if (!(Input.GetTouch(i).position.y <= Screen.height / 2))
+                            if (Input.GetTouch(i).position.y > Screen.height / 2)
                             {
                                 gearint = 0;
                                 if (gear != 0)
@@ -2450,15 +2423,15 @@ public class Rideing : MonoBehaviour
                 {
                     // Shift-light bands for bike type 5 sit higher to match its 14 limiter. Good
                     // is the ideal window, none is too late and ok is early.
-                    if (!(enginerpm < 11) && !(enginerpm > 13))
+                    if (enginerpm >= 11 && enginerpm <= 13)
                     {
                         gearhelp = gearhelpgood;
                     }
-                    else if (!(enginerpm < 13.1f) && !(enginerpm > 14))
+                    else if (enginerpm >= 13.1f && enginerpm <= 14)
                     {
                         gearhelp = gearhelpnone;
                     }
-                    else if (!(enginerpm < 9) && !(enginerpm > 10.9f))
+                    else if (enginerpm >= 9 && enginerpm <= 10.9f)
                     {
                         gearhelp = gearhelpok;
                     }
@@ -2472,15 +2445,15 @@ public class Rideing : MonoBehaviour
 
                     if (Mathf.Round(speedo) == 0)//STARADJUST
                     {
-                        if (!(enginerpm < 11) && !(enginerpm > 12))
+                        if (enginerpm >= 11 && enginerpm <= 12)
                         {
                             gearhelp = gearhelpgood;
                         }
-                        else if (!(enginerpm < 12.1f) && !(enginerpm > 14))
+                        else if (enginerpm >= 12.1f && enginerpm <= 14)
                         {
                             gearhelp = gearhelpnone;
                         }
-                        else if (!(enginerpm < 9) && !(enginerpm > 10.9f))
+                        else if (enginerpm >= 9 && enginerpm <= 10.9f)
                         {
                             gearhelp = gearhelpok;
                         }
@@ -2491,15 +2464,15 @@ public class Rideing : MonoBehaviour
                     }
                     else
                     {
-                        if (!(enginerpm < 12) && !(enginerpm > 13.5f))
+                        if (enginerpm >= 12 && enginerpm <= 13.5f)
                         {
                             gearhelp = gearhelpgood;
                         }
-                        else if (!(enginerpm < 13.6f) && !(enginerpm > 14))
+                        else if (enginerpm >= 13.6f && enginerpm <= 14)
                         {
                             gearhelp = gearhelpnone;
                         }
-                        else if (!(enginerpm < 9) && !(enginerpm > 11.9f))
+                        else if (enginerpm >= 9 && enginerpm <= 11.9f)
                         {
                             gearhelp = gearhelpok;
                         }
@@ -2511,15 +2484,15 @@ public class Rideing : MonoBehaviour
                 }
                 else if (gear == 2)
                 {
-                    if (!(enginerpm < 12) && !(enginerpm > 13.5f))
+                    if (enginerpm >= 12 && enginerpm <= 13.5f)
                     {
                         gearhelp = gearhelpgood;
                     }
-                    else if (!(enginerpm < 13.6f) && !(enginerpm > 14))
+                    else if (enginerpm >= 13.6f && enginerpm <= 14)
                     {
                         gearhelp = gearhelpnone;
                     }
-                    else if (!(enginerpm < 9) && !(enginerpm > 11.9f))
+                    else if (enginerpm >= 9 && enginerpm <= 11.9f)
                     {
                         gearhelp = gearhelpok;
                     }
@@ -2530,15 +2503,15 @@ public class Rideing : MonoBehaviour
                 }
                 else if (gear == 3)
                 {
-                    if (!(enginerpm < 12.2f) && !(enginerpm > 13.7f))
+                    if (enginerpm >= 12.2f && enginerpm <= 13.7f)
                     {
                         gearhelp = gearhelpgood;
                     }
-                    else if (!(enginerpm < 13.8f) && !(enginerpm > 14))
+                    else if (enginerpm >= 13.8f && enginerpm <= 14)
                     {
                         gearhelp = gearhelpnone;
                     }
-                    else if (!(enginerpm < 10) && !(enginerpm > 12.1f))
+                    else if (enginerpm >= 10 && enginerpm <= 12.1f)
                     {
                         gearhelp = gearhelpok;
                     }
@@ -2549,15 +2522,15 @@ public class Rideing : MonoBehaviour
                 }
                 else if (gear == 4)
                 {
-                    if (!(enginerpm < 12.4f) && !(enginerpm > 13.7f))
+                    if (enginerpm >= 12.4f && enginerpm <= 13.7f)
                     {
                         gearhelp = gearhelpgood;
                     }
-                    else if (!(enginerpm < 13.8f) && !(enginerpm > 14))
+                    else if (enginerpm >= 13.8f && enginerpm <= 14)
                     {
                         gearhelp = gearhelpnone;
                     }
-                    else if (!(enginerpm < 11) && !(enginerpm > 12.3f))
+                    else if (enginerpm >= 11 && enginerpm <= 12.3f)
                     {
                         gearhelp = gearhelpok;
                     }
@@ -2568,15 +2541,15 @@ public class Rideing : MonoBehaviour
                 }
                 else if (gear == 5)
                 {
-                    if (!(enginerpm < 13) && !(enginerpm > 14))
+                    if (enginerpm >= 13 && enginerpm <= 14)
                     {
                         gearhelp = gearhelpgood;
                     }
-                    else if (!(enginerpm < 14.1f) && !(enginerpm > 14.2f))
+                    else if (enginerpm >= 14.1f && enginerpm <= 14.2f)
                     {
                         gearhelp = gearhelpnone;
                     }
-                    else if (!(enginerpm < 11) && !(enginerpm > 12.9f))
+                    else if (enginerpm >= 11 && enginerpm <= 12.9f)
                     {
                         gearhelp = gearhelpok;
                     }
@@ -2587,15 +2560,15 @@ public class Rideing : MonoBehaviour
                 }
                 else if (gear == 6)
                 {
-                    if (!(enginerpm < 13.1f) && !(enginerpm > 14))
+                    if (enginerpm >= 13.1f && enginerpm <= 14)
                     {
                         gearhelp = gearhelpgood;
                     }
-                    else if (!(enginerpm < 14.1f) && !(enginerpm > 14.2f))
+                    else if (enginerpm >= 14.1f && enginerpm <= 14.2f)
                     {
                         gearhelp = gearhelpnone;
                     }
-                    else if (!(enginerpm < 11.3f) && !(enginerpm > 13))
+                    else if (enginerpm >= 11.3f && enginerpm <= 13)
                     {
                         gearhelp = gearhelpok;
                     }
@@ -2609,15 +2582,15 @@ public class Rideing : MonoBehaviour
             {
                 if (gear == 0)
                 {
-                    if (!(enginerpm < 7) && !(enginerpm > 8))
+                    if (enginerpm >= 7 && enginerpm <= 8)
                     {
                         gearhelp = gearhelpgood;
                     }
-                    else if (!(enginerpm < 8.1f) && !(enginerpm > 13))
+                    else if (enginerpm >= 8.1f && enginerpm <= 13)
                     {
                         gearhelp = gearhelpnone;
                     }
-                    else if (!(enginerpm < 5) && !(enginerpm > 6.9f))
+                    else if (enginerpm >= 5 && enginerpm <= 6.9f)
                     {
                         gearhelp = gearhelpok;
                     }
@@ -2631,15 +2604,15 @@ public class Rideing : MonoBehaviour
 
                     if (Mathf.Round(speedo) == 0)//STARADJUST
                     {
-                        if (!(enginerpm < 7) && !(enginerpm > 8))
+                        if (enginerpm >= 7 && enginerpm <= 8)
                         {
                             gearhelp = gearhelpgood;
                         }
-                        else if (!(enginerpm < 8.1f) && !(enginerpm > 13))
+                        else if (enginerpm >= 8.1f && enginerpm <= 13)
                         {
                             gearhelp = gearhelpnone;
                         }
-                        else if (!(enginerpm < 5) && !(enginerpm > 6.9f))
+                        else if (enginerpm >= 5 && enginerpm <= 6.9f)
                         {
                             gearhelp = gearhelpok;
                         }
@@ -2650,15 +2623,15 @@ public class Rideing : MonoBehaviour
                     }
                     else
                     {
-                        if (!(enginerpm < 9) && !(enginerpm > 11))
+                        if (enginerpm >= 9 && enginerpm <= 11)
                         {
                             gearhelp = gearhelpgood;
                         }
-                        else if (!(enginerpm < 11.1f) && !(enginerpm > 13))
+                        else if (enginerpm >= 11.1f && enginerpm <= 13)
                         {
                             gearhelp = gearhelpnone;
                         }
-                        else if (!(enginerpm < 7) && !(enginerpm > 8.9f))
+                        else if (enginerpm >= 7 && enginerpm <= 8.9f)
                         {
                             gearhelp = gearhelpok;
                         }
@@ -2670,15 +2643,15 @@ public class Rideing : MonoBehaviour
                 }
                 else if (gear == 2)
                 {
-                    if (!(enginerpm < 9.5f) && !(enginerpm > 10.6f))
+                    if (enginerpm >= 9.5f && enginerpm <= 10.6f)
                     {
                         gearhelp = gearhelpgood;
                     }
-                    else if (!(enginerpm < 10.7f) && !(enginerpm > 13))
+                    else if (enginerpm >= 10.7f && enginerpm <= 13)
                     {
                         gearhelp = gearhelpnone;
                     }
-                    else if (!(enginerpm < 8) && !(enginerpm > 9.4f))
+                    else if (enginerpm >= 8 && enginerpm <= 9.4f)
                     {
                         gearhelp = gearhelpok;
                     }
@@ -2689,15 +2662,15 @@ public class Rideing : MonoBehaviour
                 }
                 else if (gear == 3)
                 {
-                    if (!(enginerpm < 9.5f) && !(enginerpm > 10.6f))
+                    if (enginerpm >= 9.5f && enginerpm <= 10.6f)
                     {
                         gearhelp = gearhelpgood;
                     }
-                    else if (!(enginerpm < 10.7f) && !(enginerpm > 13))
+                    else if (enginerpm >= 10.7f && enginerpm <= 13)
                     {
                         gearhelp = gearhelpnone;
                     }
-                    else if (!(enginerpm < 8) && !(enginerpm > 9.9f))
+                    else if (enginerpm >= 8 && enginerpm <= 9.9f)
                     {
                         gearhelp = gearhelpok;
                     }
@@ -2708,15 +2681,15 @@ public class Rideing : MonoBehaviour
                 }
                 else if (gear == 4)
                 {
-                    if (!(enginerpm < 9.5f) && !(enginerpm > 10.6f))
+                    if (enginerpm >= 9.5f && enginerpm <= 10.6f)
                     {
                         gearhelp = gearhelpgood;
                     }
-                    else if (!(enginerpm < 10.7f) && !(enginerpm > 13))
+                    else if (enginerpm >= 10.7f && enginerpm <= 13)
                     {
                         gearhelp = gearhelpnone;
                     }
-                    else if (!(enginerpm < 8) && !(enginerpm > 9.4f))
+                    else if (enginerpm >= 8 && enginerpm <= 9.4f)
                     {
                         gearhelp = gearhelpok;
                     }
@@ -2727,15 +2700,15 @@ public class Rideing : MonoBehaviour
                 }
                 else if (gear == 5)
                 {
-                    if (!(enginerpm < 9.5f) && !(enginerpm > 10.6f))
+                    if (enginerpm >= 9.5f && enginerpm <= 10.6f)
                     {
                         gearhelp = gearhelpgood;
                     }
-                    else if (!(enginerpm < 10.7f) && !(enginerpm > 13))
+                    else if (enginerpm >= 10.7f && enginerpm <= 13)
                     {
                         gearhelp = gearhelpnone;
                     }
-                    else if (!(enginerpm < 8) && !(enginerpm > 9.4f))
+                    else if (enginerpm >= 8 && enginerpm <= 9.4f)
                     {
                         gearhelp = gearhelpok;
                     }
@@ -2746,15 +2719,15 @@ public class Rideing : MonoBehaviour
                 }
                 else if (gear == 6)
                 {
-                    if (!(enginerpm < 10) && !(enginerpm > 10.6f))
+                    if (enginerpm >= 10 && enginerpm <= 10.6f)
                     {
                         gearhelp = gearhelpgood;
                     }
-                    else if (!(enginerpm < 10.7f) && !(enginerpm > 13))
+                    else if (enginerpm >= 10.7f && enginerpm <= 13)
                     {
                         gearhelp = gearhelpnone;
                     }
-                    else if (!(enginerpm < 8) && !(enginerpm > 9.4f))
+                    else if (enginerpm >= 8 && enginerpm <= 9.4f)
                     {
                         gearhelp = gearhelpok;
                     }
@@ -2778,9 +2751,9 @@ public class Rideing : MonoBehaviour
             {
                 // Heat rises only with the throttle held within 1 of the limiter and outside the
                 // wheelie challenge. Below that it cools ten times more slowly than it heats.
-                if (!(enginerpm <= koftislimit - 1f))
+                if (enginerpm > koftislimit - 1f)
                 {
-                    if (accelerate == b && !challengeWheelie)
+                    if (accelerate && !challengeWheelie)
                     {
                         overheatfloat = Mathf.Lerp(overheatfloat, 100, Time.deltaTime);
                     }
@@ -2792,9 +2765,9 @@ public class Rideing : MonoBehaviour
             }
             else if (ecmint == 0 && biketype == 3)
             {
-                if (!(enginerpm <= koftislimit - 1f))
+                if (enginerpm > koftislimit - 1f)
                 {
-                    if (accelerate == b && !challengeWheelie)
+                    if (accelerate && !challengeWheelie)
                     {
                         overheatfloat = Mathf.Lerp(overheatfloat, 100, Time.deltaTime);
                     }
@@ -2811,7 +2784,7 @@ public class Rideing : MonoBehaviour
             overheattextureh = 6000 - overheatfloat * 55.5f;
             // Above 99 the engine stalls and the race is lost. The value is reset to 98 so this
             // branch does not replay the stall sound every frame after the end.
-            if (!(overheatfloat <= 99))
+            if (overheatfloat > 99)
             {
                 this.audio.PlayOneShot(stallaud);
                 overheatfloat = 98;
@@ -2852,7 +2825,7 @@ public class Rideing : MonoBehaviour
 
             // Automatic shifts up when rpm comes within GearChangeRPM of the limiter. With
             // koftislimit 11 that is above 10.5, or above 10.8 on bike type 3.
-            if (!(rpm <= koftislimit - GearChangeRPM))
+            if (rpm > koftislimit - GearChangeRPM)
             {
                 if (gear != maxgears)
                 {
@@ -2862,7 +2835,7 @@ public class Rideing : MonoBehaviour
         }
         // Automatic shifts down when rpm falls more than 6 below the limit, for example below 5
         // with a limit of 11. It never drops below first.
-        if (!(rpm >= koftislimit - 6))
+        if (rpm < koftislimit - 6)
         {
             if (gear != 1 && gear != 0)
                 {
@@ -2879,13 +2852,12 @@ public class Rideing : MonoBehaviour
 
     public IEnumerator gearboxup()
     {
-        bool b = true;
         // The shift takes effect only after gearchangedelay. netrual is set on key down, so power
         // is cut for the whole delay.
         yield return new WaitForSeconds(gearchangedelay);
         // Shifting out of gear 0 while holding the burnout combo ends the burnout and drops rpm to
         // 0 so the launch starts from the wheel speed.
-        if (gear == 0 && accelerate == b && frontbrake == b)
+        if (gear == 0 && accelerate && frontbrake)
         {	
             burnout = false;
             netrual = false;
@@ -2908,47 +2880,46 @@ public class Rideing : MonoBehaviour
 
     public void gearbox()
     {
-        bool b = true;
-        if (netrual == b)
+        if (netrual)
         {
             power = 0;
-            if (accelerate == b)
+            if (accelerate)
             {
-                if (!(rpm >= koftislimit + 0.5f))
+                if (rpm < koftislimit + 0.5f)
                     rpm += 0.4f;
             }
             else
             {
-                if (!(rpm <= 2))
+                if (rpm > 2)
                     rpm -= 0.9f;
             }
         }
         else
         {
-            if (backwheelground == b)
+            if (backwheelground)
             {
                 if (gear == 0)
                 {
                     power = 0;
-                    if (accelerate == b)
+                    if (accelerate)
                     {
-                        if (!(rpm >= koftislimit + 0.5f))
+                        if (rpm < koftislimit + 0.5f)
                             rpm += 0.4f;
                     }
                     else
                     {
-                        if (!(rpm <= 2))
+                        if (rpm > 2)
                             rpm -= 0.4f;
                     }
                 }
 
                 else if (gear == 1)
                 {
-                    if (!(burnoutpower <= 65))
+                    if (burnoutpower > 65)
                     {
-                        if (burnout == b)
+                        if (burnout)
                             rpm = Mathf.Lerp(rpm, ((wheeltorque.GetComponent<WheelCollider>() as WheelCollider).rpm / gear1size + 1), Time.deltaTime / 4);
-                        else if (accelerate == b && !brakeing)
+                        else if (accelerate && !brakeing)
                             rpm = Mathf.Lerp(rpm, ((wheeltorque.GetComponent<WheelCollider>() as WheelCollider).rpm / gear1size + 1), Time.deltaTime / 4);
                         else
                             rpm = ((wheeltorque.GetComponent<WheelCollider>() as WheelCollider).rpm / gear1size + 1);
@@ -2991,14 +2962,14 @@ public class Rideing : MonoBehaviour
                 power = 0;
                 if (!stopmotion)
                     wheelsobj[0].transform.Rotate(Vector3.left * enginerpm);	
-                if (accelerate == b)
+                if (accelerate)
                 {
-                    if (!(rpm >= koftislimit + 0.5f))
+                    if (rpm < koftislimit + 0.5f)
                         rpm += 0.4f;
                 }
                 else
                 {
-                    if (!(rpm <= 2))
+                    if (rpm > 2)
                         rpm -= 0.4f;
                 }
             }
@@ -3222,7 +3193,7 @@ public class Rideing : MonoBehaviour
                                         // The wheelie payout is the displayed score divided by 4,
                                         // truncated. A raw score of 1234 shows 123 and pays 30.
                                         winmoney = (int)(Mathf.Round(wheeliescore/10)/4);
-                                        if (!(wheeliescore <= oldscore))
+                                        if (wheeliescore > oldscore)
                                         {
                                             oldscore = wheeliescore;
                                             PlayerPrefs.SetFloat("oldscore", oldscore);
@@ -3619,11 +3590,11 @@ public class Rideing : MonoBehaviour
                         GUI.DrawTexture(new Rect(550 - sizew / 2, 325 - sizeh /2, sizew, sizeh), touchscreenacc);	
                         GUI.DrawTexture(new Rect(550 - sizewb / 2, 125 - sizehb /2, sizewb, sizehb), touchscreenbrake);	
                     }
-                    if (!(overheatfloat <= 90))
+                    if (overheatfloat > 90)
                     {
                         //FLASH LIGHT
                         overheatindicatorfloat = Mathf.Repeat(Time.time * 2, 2);
-                        if (!(overheatindicatorfloat <= 1))
+                        if (overheatindicatorfloat > 1)
                         {
                             GUI.DrawTexture(new Rect(684,61,18,89), overheatidicator);
 
@@ -3661,7 +3632,7 @@ public class Rideing : MonoBehaviour
                 }
             }
 
-            if (!(overheatfloat <= 1))
+            if (overheatfloat > 1)
                 GUI.DrawTexture(new Rect(native_width/2 - overheattexturew/2, native_height/2 - overheattextureh/2, overheattexturew, overheattextureh), overheattexture);
 
             // DragTimer is rounded to choose the light frame. At 0 the lights are hidden one
@@ -3733,7 +3704,7 @@ public class Rideing : MonoBehaviour
 
         // loadingw grows from below toward 945, and the scene loads once it passes 941. The static
         // race flags are reset first because they outlive the scene.
-        if (!(loadingw <= 941))
+        if (loadingw > 941)
         {
             DragFinish.go1 = false;
             DragFinish.finish = false;
@@ -3757,7 +3728,7 @@ public class Rideing : MonoBehaviour
 
         // The fade-in ends only when the overlay is almost gone and the volume is near 6;
         // AudioListener uses a tenth of that value.
-        if (!(loadingw >= 40) && !(AudioSimplyVol <= 5.9f))
+        if (loadingw < 40 && AudioSimplyVol > 5.9f)
         {
             deload = false;
         }
@@ -3772,7 +3743,7 @@ public class Rideing : MonoBehaviour
         startbuttonanim = Mathf.Lerp(startbuttonanim, -450, Time.deltaTime *10);
         // The menu counts as closed once its background has shrunk under 5 units. Only then does
         // the race unpause and Drag is signalled.
-        if (!(widthbg >= 5))
+        if (widthbg < 5)
         {
             Drag.ei = true;
             pause = false;
@@ -3788,8 +3759,7 @@ public class Rideing : MonoBehaviour
 
     public IEnumerator stopmotionf()
     {
-        bool b = true;
-        if (stopmotion == b)
+        if (stopmotion)
         {
             yield return new WaitForSeconds(0.5f);
             Time.timeScale = slowMotionSpeed;
@@ -3815,7 +3785,7 @@ public class Rideing : MonoBehaviour
     {
         // The best time is posted only for track 1 at the 400m length and only after a win.
         HSController.fscore = (float)Math.Round(playerTime / 95313,2);
-        HSController.fsbike = this.gameObject.name.ToString();
+        HSController.fsbike = this.gameObject.name;
         HSController.postscorebo = true;
     }
 

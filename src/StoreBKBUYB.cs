@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Empty behaviour; its Start, Update and Main do nothing.
+/// Empty behaviour; its Start and Update do nothing.
 /// </summary>
 public class StoreBKBUYB : MonoBehaviour {
 
@@ -13,9 +13,5 @@ public class StoreBKBUYB : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		
-	}
-	
-	void Main ()
-	{
 	}
 }

@@ -379,8 +379,4 @@ public class TeamName : MonoBehaviour {
 		if(loadingw < 20)
 			deload=false;
 	}
-	
-	void Main ()
-	{
-	}
 }

@@ -22,16 +22,16 @@ public class rewardfinishline : MonoBehaviour
       Rideing.RewardAd = true;
     if (Advertisement.isSupported)
       Advertisement.Initialize(this.gameId, this.enableTestMode);
-    while (!Advertisement.isInitialized || !Advertisement.IsReady((string) null))
-      yield return (object) new WaitForSeconds(0.5f);
+    while (!Advertisement.isInitialized || !Advertisement.IsReady())
+      yield return new WaitForSeconds(0.5f);
   }
 
   public virtual void Update()
   {
-    if (rewardfinishline.showad != true)
+    if (!rewardfinishline.showad)
       return;
     ShowOptions options = new ShowOptions();
-    options.resultCallback = new System.Action<ShowResult>(this.AdCallbackhanler);
+    options.resultCallback = this.AdCallbackhanler;
     Advertisement.Show(this.zoneId, options);
     rewardfinishline.showad = false;
   }
@@ -42,15 +42,15 @@ public class rewardfinishline : MonoBehaviour
     {
       // Finished leaves RewardMoney as it is, so the pending finish-line reward is kept.
       case ShowResult.Finished:
-        Debug.Log((object) "Ad Finished. Rewarding player...");
+        Debug.Log("Ad Finished. Rewarding player...");
         break;
       case ShowResult.Skipped:
-        Debug.Log((object) "Ad Skipped");
+        Debug.Log("Ad Skipped");
         // Skipping or failing drops the pending finish-line reward to zero.
         Rideing.RewardMoney = 0;
         break;
       case ShowResult.Failed:
-        Debug.Log((object) "Ad failed");
+        Debug.Log("Ad failed");
         Rideing.RewardMoney = 0;
         break;
     }
@@ -59,7 +59,7 @@ public class rewardfinishline : MonoBehaviour
   public virtual IEnumerator checkInternetConnection()
   {
     WWW www = new WWW("http://google.com");
-    yield return (object) www;
+    yield return www;
     // Any request error, not only lack of connectivity, turns the reward ad off.
     if (www.error != null)
     {
