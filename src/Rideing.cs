@@ -3081,21 +3081,21 @@ public class Rideing : MonoBehaviour
 
                         if(challengeWheelie == true)
                         {
-                            GUI.Label(new Rect(startbuttonanim, 0, 100, 20),string.Empty + "Wheelie" , "GUI_CHALLENGE");
-                            GUI.Label(new Rect(startbuttonanim, 0, 100, 20),string.Empty + TrackLenght , GUI.skin.GetStyle("GUI_LENGHT"));
-                            GUI.Label(new Rect(startbuttonanim, 0, 100, 20), string.Empty + money + "$", GUI.skin.GetStyle("GUI_CASH"));
+                            GUI.Label(new Rect(startbuttonanim, 0, 100, 20),"Wheelie" , "GUI_CHALLENGE");
+                            GUI.Label(new Rect(startbuttonanim, 0, 100, 20),TrackLenght , GUI.skin.GetStyle("GUI_LENGHT"));
+                            GUI.Label(new Rect(startbuttonanim, 0, 100, 20), money + "$", GUI.skin.GetStyle("GUI_CASH"));
                         }
                         else
                         {
-                            GUI.Label(new Rect(startbuttonanim, 0, 190, 20),string.Empty + Difficulty , GUI.skin.GetStyle("GUI_DIFFICULT"));
+                            GUI.Label(new Rect(startbuttonanim, 0, 190, 20),Difficulty , GUI.skin.GetStyle("GUI_DIFFICULT"));
                             if (!DragBikeSelect.arcade)
                             {
-                                GUI.Label(new Rect(startbuttonanim, 0, 100, 20), string.Empty + winmoney + "$", GUI.skin.GetStyle("GUI_BET"));
-                                GUI.Label(new Rect(startbuttonanim, 0, 100, 20), string.Empty + money + "$", GUI.skin.GetStyle("GUI_CASH"));
-                                GUI.Label(new Rect(startbuttonanim, 0, 100, 20),string.Empty + TrackLenght , GUI.skin.GetStyle("GUI_LENGHT"));
+                                GUI.Label(new Rect(startbuttonanim, 0, 100, 20), winmoney + "$", GUI.skin.GetStyle("GUI_BET"));
+                                GUI.Label(new Rect(startbuttonanim, 0, 100, 20), money + "$", GUI.skin.GetStyle("GUI_CASH"));
+                                GUI.Label(new Rect(startbuttonanim, 0, 100, 20),TrackLenght , GUI.skin.GetStyle("GUI_LENGHT"));
                             }
                             else
-                                GUI.Label(new Rect(startbuttonanim, 0, 100, 20),string.Empty + TrackLenght , GUI.skin.GetStyle("GUI_LENGHT"));
+                                GUI.Label(new Rect(startbuttonanim, 0, 100, 20),TrackLenght , GUI.skin.GetStyle("GUI_LENGHT"));
                         }
 
                         //StartButtons
@@ -3249,39 +3249,39 @@ public class Rideing : MonoBehaviour
 
                             if (challengeWheelie == true)
                             {
-                                GUI.Label(new Rect(69, 95, 300, 17), string.Empty +  Math.Round(playerTimeVisible,2) + " sec" , "END_TIME");
-                                GUI.Label(new Rect(69, 125, 300, 17), string.Empty + "Wheelie" , "END_OPTIME");
-                                GUI.Label(new Rect(69, 128, 300, 17), string.Empty + Mathf.Round(wheeliescore/10), "wheelienumbend");
-                                GUI.Label(new Rect(69, 128, 300, 17), string.Empty + Mathf.Round(oldscore/10), "wheelienumbendOld");
-                                GUI.Label(new Rect(69, 128, 300, 17), string.Empty + "High", "wheelienumbendOldHigh");
-                                GUI.Label(new Rect(69, 128, 300, 17), string.Empty + "Score", "wheelienumbendOldScore");
+                                GUI.Label(new Rect(69, 95, 300, 17),  Math.Round(playerTimeVisible,2) + " sec" , "END_TIME");
+                                GUI.Label(new Rect(69, 125, 300, 17), "Wheelie" , "END_OPTIME");
+                                GUI.Label(new Rect(69, 128, 300, 17), Mathf.Round(wheeliescore/10).ToString(), "wheelienumbend");
+                                GUI.Label(new Rect(69, 128, 300, 17), Mathf.Round(oldscore/10).ToString(), "wheelienumbendOld");
+                                GUI.Label(new Rect(69, 128, 300, 17), "High", "wheelienumbendOldHigh");
+                                GUI.Label(new Rect(69, 128, 300, 17), "Score", "wheelienumbendOldScore");
 
                                 if (!DragBikeSelect.arcade)
                                 {
-                                    GUI.Label(new Rect(69, 246, 300, 60), string.Empty + (winmoney+RewardMoney) + "$", GUI.skin.GetStyle("END_CASH"));
-                                    GUI.Label(new Rect(startbuttonanim, 0, 100, 20), string.Empty + (money+winmoney+RewardMoney) + "$", GUI.skin.GetStyle("END_CASHGAR"));
+                                    GUI.Label(new Rect(69, 246, 300, 60), (winmoney+RewardMoney) + "$", GUI.skin.GetStyle("END_CASH"));
+                                    GUI.Label(new Rect(startbuttonanim, 0, 100, 20), (money+winmoney+RewardMoney) + "$", GUI.skin.GetStyle("END_CASHGAR"));
                                 }
                             }
                             else
                             {
-                                GUI.Label(new Rect(69, 95, 300, 17), string.Empty + Math.Round(playerTimeVisible,2) + " sec" , GUI.skin.GetStyle("END_TIME"));
+                                GUI.Label(new Rect(69, 95, 300, 17), Math.Round(playerTimeVisible,2) + " sec" , GUI.skin.GetStyle("END_TIME"));
 
                                 if (MultiPlayerLAN.multiplayer == true)
                                 {
-                                    GUI.Label(new Rect(69, 125, 300, 17), string.Empty +Math.Round(MultiPlayerLAN.P2time,2) + " sec" , "END_OPTIME");
+                                    GUI.Label(new Rect(69, 125, 300, 17), Math.Round(MultiPlayerLAN.P2time,2) + " sec" , "END_OPTIME");
                                     GUI.Label(new Rect(69, 189, 300, 60), winnertext, "dragwinlose");
 
                                 }
                                 else
                                 {
-                                    GUI.Label(new Rect(69, 125, 300, 17), string.Empty + Math.Round(DragAI.AITimer,2) + " sec" , "END_OPTIME");
+                                    GUI.Label(new Rect(69, 125, 300, 17), Math.Round(DragAI.AITimer,2) + " sec" , "END_OPTIME");
                                     GUI.Label(new Rect(69, 189, 300, 60), winnertext, "dragwinlose");
                                 }
 
                                 if (!DragBikeSelect.arcade)
                                 {
-                                    GUI.Label(new Rect(69, 246, 300, 60), string.Empty + (winmoney+RewardMoney) + "$", GUI.skin.GetStyle("END_CASH"));
-                                    GUI.Label(new Rect(startbuttonanim, 0, 100, 20), string.Empty + (money+winmoney+RewardMoney) + "$", GUI.skin.GetStyle("END_CASHGAR"));
+                                    GUI.Label(new Rect(69, 246, 300, 60), (winmoney+RewardMoney) + "$", GUI.skin.GetStyle("END_CASH"));
+                                    GUI.Label(new Rect(startbuttonanim, 0, 100, 20), (money+winmoney+RewardMoney) + "$", GUI.skin.GetStyle("END_CASHGAR"));
 
 
 						
@@ -3621,7 +3621,7 @@ public class Rideing : MonoBehaviour
                         GUI.DrawTexture(new Rect(712, 366, 11, 11), gearhelp);
                     }
 
-                    GUI.Label(new Rect(656, 450, 100, 30), string.Empty + gear , GUI.skin.GetStyle("speedogear"));
+                    GUI.Label(new Rect(656, 450, 100, 30), gear.ToString() , GUI.skin.GetStyle("speedogear"));
 
                     GUI.DrawTexture(new Rect(0, 0, 800, 450), posbar);
 
