@@ -46,24 +46,23 @@ public class Cautions : MonoBehaviour {
 }
 
 public virtual void Update () {
-var A = true;
 	// Skipping works only when the static skip flag has been set elsewhere, so the first visit has
 	// to sit through the splash screens.
-	if (skip == A)
+	if (skip)
 	{
 	if (Input.GetKeyDown (KeyCode.Space)) Application.LoadLevel (Application.loadedLevel + 1);
 	if (Input.touchCount > 0)
             if (Input.GetTouch(0).phase == TouchPhase.Began) Application.LoadLevel (Application.loadedLevel + 1);
         
 	}
-	if(end == A)
+	if(end)
 	{
 		// Opacity runs on a 0 to 255 scale; the Lerp only nears its target, so the byte cast below
 		// can round down to 254 and a fade out can stop at 1.
 		opacity1 = Mathf.Lerp (opacity1, 0, Time.deltaTime * 2 );
 		opacity2 = Mathf.Lerp (opacity2, 0, Time.deltaTime * 2 );
 	}
-	else if(firstcaution == A)
+	else if(firstcaution)
 	{
 	opacity1 = Mathf.Lerp (opacity1, 255, Time.deltaTime * 2 );
 	opacity2 = Mathf.Lerp (opacity2, 0, Time.deltaTime * 2 );
@@ -77,7 +76,6 @@ var A = true;
 	caution2.color = new Color32(255, 255, 255, (byte)opacity2);
 }
 public virtual void OnGUI(){
-var A = true;
 		GUI.skin = UISKIN;
 		// GUI rects are laid out for an 800x450 screen and scaled per axis; at 1600x900 both rx
 		// and ry are 2.
@@ -85,7 +83,7 @@ var A = true;
 		float ry = Screen.height / native_height;
 
 	GUI.matrix = Matrix4x4.TRS(new Vector3(0, 0, 0), Quaternion.identity, new Vector3(rx, ry, 1));
-	if (errormessege==A)
+	if (errormessege)
 	{
 	// Filling the whole 800x450 area means the error image covers the full screen under the
 	// matrix.

@@ -193,10 +193,9 @@ public class Driving : MonoBehaviour {
 
 	public virtual void Start () {
 
-		bool c = true;
 
 		//CHRISTMAS
-		if (bikeselect.christmas==c){
+		if (bikeselect.christmas){
 			c1.mainTexture = snowtc1;
 			c2.mainTexture = snowtc2;
 			c3.mainTexture = snowtc3;
@@ -232,7 +231,7 @@ public class Driving : MonoBehaviour {
 
 		// Automatic starts in gear 1, because gear 0 would give no throttle. Manual starts in
 		// neutral.
-		if (automatic== c) gear = 1;
+		if (automatic) gear = 1;
 		else gear = 0;
 
 		maxspeedtun = ftiaksimoscript.maxspeed;
@@ -270,7 +269,7 @@ public class Driving : MonoBehaviour {
 
 		
 		//Sky box locks for day and night
-		if (night == c){
+		if (night){
 			RenderSettings.skybox = nightsky;
 			guiscore3d1.color = Color.white;
 			guiscore3d2.color = Color.white;
@@ -597,7 +596,6 @@ public class Driving : MonoBehaviour {
 	/// </summary>
 	public virtual System.Collections.IEnumerator copshow(){
 
-		bool r = true;
 		
 		var playerposonce = transform.position.z;
 
@@ -612,7 +610,7 @@ public class Driving : MonoBehaviour {
 			playerposonce = transform.position.z;
 		}
 
-		if (showcop==r)
+		if (showcop)
 			Instantiate(copcarsit, pos1, rot1);
 		showcop = false;
 	
@@ -642,15 +640,12 @@ public class Driving : MonoBehaviour {
 
 				// While the car is more than 25 behind the rider, it drives 15 faster than the
 				// rider.
-				if (!(cop.transform.position.z >=transform.position.z -25)){
+				if (cop.transform.position.z < transform.position.z -25){
 
-
-				var copspeed1once =
-					gameObject.rigidbody.velocity.z + 15;
 
 				var copspeed1 = cop.rigidbody.velocity;
 
-				copspeed1.z =copspeed1once;
+				copspeed1.z = gameObject.rigidbody.velocity.z + 15;
 
 
 				cop.rigidbody.velocity = copspeed1;
@@ -660,7 +655,7 @@ public class Driving : MonoBehaviour {
 				
 				}
 
-				else if (!(cop.transform.position.z  < transform.position.z -25))
+				else if (cop.transform.position.z >= transform.position.z -25)
 					copstartdone = true;
 
 
@@ -669,25 +664,19 @@ public class Driving : MonoBehaviour {
 		else {
 
 			if (!playing){
-				var copspeed3once =
-					gameObject.rigidbody.velocity.z;
-				
 				var copspeed3 = cop.rigidbody.velocity;
 				
-				copspeed3.z = copspeed3once;
+				copspeed3.z = gameObject.rigidbody.velocity.z;
 				
 				cop.rigidbody.velocity = copspeed3;
 
 				
 			}
-			else if (!(gameObject.rigidbody.velocity.z <=cop.rigidbody.velocity.z)){
-				
-				var copspeed4once =
-					gameObject.rigidbody.velocity.z;
+			else if (gameObject.rigidbody.velocity.z > cop.rigidbody.velocity.z){
 				
 				var copspeed4 = cop.rigidbody.velocity;
 				
-				copspeed4.z = copspeed4once;
+				copspeed4.z = gameObject.rigidbody.velocity.z;
 				
 				cop.rigidbody.velocity = copspeed4;
 
@@ -695,21 +684,18 @@ public class Driving : MonoBehaviour {
 				copveloonce = gameObject.rigidbody.velocity.z;
 			}
 
-			else if (!(gameObject.rigidbody.velocity.z >=cop.rigidbody.velocity.z)){
-				
-				var copspeed5once =
-					copveloonce;
+			else if (gameObject.rigidbody.velocity.z < cop.rigidbody.velocity.z){
 				
 				var copspeed5 = cop.rigidbody.velocity;
 				
-				copspeed5.z = copspeed5once;
+				copspeed5.z = copveloonce;
 				
 				cop.rigidbody.velocity = copspeed5;
 				
 			}
 
 			// More than 150 behind, the chase stops until Update pulls the car in again.
-			if (!(cop.transform.position.z >=transform.position.z +(-150))){
+			if (cop.transform.position.z < transform.position.z +(-150)){
 				
 					copstart = false;
 				
@@ -721,77 +707,64 @@ public class Driving : MonoBehaviour {
 
 	public virtual void Update () {
 
-		bool mr = true;
-
-		var bouncesz =
-			transform.position.z;
 
 		// bounds follows the rider in z and y, while its x stays fixed.
 		var boundspos1 = bounds.transform.position;
 
-		boundspos1.z = bouncesz;
+		boundspos1.z = transform.position.z;
 
 		bounds.transform.position = boundspos1;
 
-        var boundspos2 =
-			transform.position.y;
-
 		var boundspos3 = bounds.transform.position;
 		
-		boundspos3.y = boundspos2;
+		boundspos3.y = transform.position.y;
 
 
 		bounds.transform.position = boundspos3;
 
 
 
-		if (copsirinaenabled == mr)
+		if (copsirinaenabled)
 			copsirinafun ();
 
-		if (copmode == mr) {
+		if (copmode) {
 
 
 			copspeeddebug = cop.rigidbody.velocity.z;
 
-			if (cophit == mr)
+			if (cophit)
 				playing = false;
 				
 			// The police car's lights and siren turn on once the rider has passed the car in z.
-			if (!(transform.position.z <=cop.transform.position.z)){
+			if (transform.position.z > cop.transform.position.z){
 			
 				copfaros.SetActive(true);
 				copfaros.transform.Rotate(Vector3.up * Time.deltaTime *150);
-				copsirina = (true);
+				copsirina = true;
 			}
 
 			// If the rider gets more than 150 ahead, the car is pulled to exactly 150 behind and
 			// the chase logic starts.
-			if (!(transform.position.z <=cop.transform.position.z +150)){
+			if (transform.position.z > cop.transform.position.z +150){
 			
-				var copspeed2once =
-					transform.position.z - 150;
-
 				var copspeed2 = cop.transform.position;
 
-				copspeed2.z = copspeed2once;
+				copspeed2.z = transform.position.z - 150;
 
 				cop.transform.position = copspeed2;
 
-				copstart = (true);
+				copstart = true;
 			}
 
-			if (copstart == mr) {
+			if (copstart) {
 				copcom ();
 				
 				
 				// While chasing, the car is pinned to the rider's x, to a fixed height, and to a
 				// heading of 180 degrees.
-				var copspeed6 =
-					transform.position.x;
-				
 				var copspeed7 = cop.transform.position;
 				
-				copspeed7.x = copspeed6;
+				copspeed7.x = transform.position.x;
 				
 				
 				cop.transform.position = copspeed7;
@@ -799,12 +772,9 @@ public class Driving : MonoBehaviour {
 				
 			
 				
-				var copspeed8 =
-					-0.3065724f;
-				
 				var copspeed9 = cop.transform.position;
 				
-				copspeed9.y = copspeed8;
+				copspeed9.y = -0.3065724f;
 				
 				
 				cop.transform.position = copspeed9;
@@ -813,7 +783,7 @@ public class Driving : MonoBehaviour {
 
 
 			}
-		if (copsirina== mr)
+		if (copsirina)
 				copsirinaenabled = true;
 
 
@@ -823,7 +793,7 @@ public class Driving : MonoBehaviour {
 		
 		gearsystem();
 		
-		if (practice==mr) {
+		if (practice) {
 			
 			guiscore3d1.gameObject.SetActive(false);
 			
@@ -853,9 +823,8 @@ public class Driving : MonoBehaviour {
 		ar22.Set(0,0,0,0);
 		//end
 		//alala alammas AXMPQ
-		float killerobjpl = (transform.position.z) - 800;
 		var killerobjpos = killerobj.position;
-		killerobjpos.z = killerobjpl;
+		killerobjpos.z = (transform.position.z) - 800;
 		killerobj.position = killerobjpos;
 		//end
 		//alala alammas emodisi
@@ -864,11 +833,9 @@ public class Driving : MonoBehaviour {
 			// Past the gear ceiling, forward velocity is set to speed/2. Because speed is twice
 			// the z velocity, this holds the bike at its current velocity and stops further gain,
 			// for example speed 120 gives z velocity 60.
-			int kindynos = speed/2;
-
 			var kindyna = rigidbody.velocity;
 
-			kindyna.z = kindynos;
+			kindyna.z = speed/2;
 
 
 			rigidbody.velocity= kindyna;
@@ -877,7 +844,7 @@ public class Driving : MonoBehaviour {
 		// More than 10 over the ceiling, throttle is cut and the rear brake is applied, at 19 in
 		// hard mode and 9 otherwise.
 		if (speed > (maxspeedgear+10)){
-			if (hard == mr){
+			if (hard){
 				wheel[1].GetComponent<WheelCollider>().motorTorque = 0;
 				wheel[1].GetComponent<WheelCollider>().brakeTorque = 19;
 			}
@@ -889,14 +856,14 @@ public class Driving : MonoBehaviour {
 		//end
 		
 		//tra0imo fwndras
-		if (playing == mr)
+		if (playing)
 			riderhelmet.transform.rotation = riderlook.transform.rotation;
 		
 		if(speed < 2) ridersfootcalf.animation.Play("footdownanim");
 		else ridersfootcalf.animation.Play("idlefootanim");
 		//end
 		//score
-		if (playing == mr){
+		if (playing){
 			// Score grows by the whole-number forward velocity every frame, so it depends on frame
 			// rate. Displays divide it by 100.
 			score += 1*veloc;
@@ -920,11 +887,11 @@ public class Driving : MonoBehaviour {
 		}
 		else
 		{
-			if (practice==mr)
+			if (practice)
 			{
 				
 			}
-			else if(!practice) if (hard == mr)
+			else if(!practice) if (hard)
 			{
 				PlayerPrefs.SetInt("scorerealism", highscore_realism);
 				PlayerPrefs.Save();
@@ -941,17 +908,16 @@ public class Driving : MonoBehaviour {
 		//end
 		
 		//GUI taxyth
-		if (maincam_enabled == mr)
+		if (maincam_enabled)
 			// 1st person-gui
 			maincamera.gameObject.SetActive(true);
 		else{
 			// 3n person-gui
 			maincamera.gameObject.SetActive(false);
-			var speedometerposl = speedometerint;
 			var speedometerpos = speedometer.transform.rotation;
-			speedometerpos.z = speedometerposl;
+			speedometerpos.z = speedometerint;
 			speedometer.transform.rotation = speedometerpos;
-			speedotext.text = string.Empty + speed;
+			speedotext.text = speed.ToString();
 		}
 		//end
 		//speed calc
@@ -964,7 +930,7 @@ public class Driving : MonoBehaviour {
 		//end
 		
 		//sta kataxorimata
-		if (playing == mr)
+		if (playing)
 			if (speed < 10)
 				wheelsobj[0].Rotate(Vector3.left * veloc/2);
 			else if (!practice)
@@ -976,7 +942,7 @@ public class Driving : MonoBehaviour {
 
 		wheelsobj[1].Rotate(Vector3.left * veloc/2);
 		//end
-		if (!(transform.position.z <= pczaxes+50)){
+		if (transform.position.z > pczaxes+50){
 			
 			pczaxes = transform.position.z + 360;
 			
@@ -1001,7 +967,7 @@ public class Driving : MonoBehaviour {
 				if (score > highscore_realism) highscore_realism = score;
 			}
 			
-			if(practice==mr){
+			if(practice){
 				
 			}
 			else{
@@ -1045,7 +1011,7 @@ public class Driving : MonoBehaviour {
 			
 			// distance counts frames in which the bike's x rotation component is above this small
 			// threshold, not metres travelled.
-			if (!(transform.rotation.x <= -3.913293e-08f)){
+			if (transform.rotation.x > -3.913293e-08f){
 				distance += 1;
 			}
 			
@@ -1103,8 +1069,7 @@ public class Driving : MonoBehaviour {
 
 	public virtual void acceleration (){
 
-		bool ydro = true;
-		if (playing == ydro)
+		if (playing)
 		{
 			//KAYSTA XAL0XA SOUSTA
 			wheel[1].GetComponent<WheelCollider>().motorTorque = wheel[1].GetComponent<WheelCollider>().motorTorque+gkazigear;
@@ -1128,11 +1093,10 @@ public class Driving : MonoBehaviour {
 	/// </summary>
 	public virtual void braking (){
 
-		bool ydro = true;
 		fospiso.renderer.material.mainTexture = fospiso_anixto;
 		brakelight.intensity = 3;
 		wheel[1].GetComponent<WheelCollider>().motorTorque = 0;
-		if (hard == ydro){
+		if (hard){
 			wheel[1].GetComponent<WheelCollider>().brakeTorque = frenotun;}
 		else{
 			wheel[1].GetComponent<WheelCollider>().brakeTorque = frenotun;}
@@ -1141,14 +1105,13 @@ public class Driving : MonoBehaviour {
 	public virtual void driving (){
 
 
-			bool ydro = true;
 
-		if (playing == ydro) {
+		if (playing) {
 
 		// The left half of the screen brakes and the right half accelerates. Only the first touch
 		// is read, and only on its Began and Ended phases.
-		if (touchscreen == ydro && Input.touchCount > 0) {
-			if (!(Input.GetTouch(0).position.x <= Screen.width / 2)) {
+		if (touchscreen && Input.touchCount > 0) {
+			if (Input.GetTouch(0).position.x > Screen.width / 2) {
 				if (Input.GetTouch(0).phase == TouchPhase.Began) {
 
 
@@ -1186,7 +1149,7 @@ public class Driving : MonoBehaviour {
 					wheel[1].GetComponent<WheelCollider>().motorTorque = 0;
 					// Releasing throttle or brake leaves a light drag brake: 19 in hard mode, 9
 					// otherwise.
-					if (hard == ydro){wheel[1].GetComponent<WheelCollider>().brakeTorque=19;}
+					if (hard){wheel[1].GetComponent<WheelCollider>().brakeTorque=19;}
 					else {wheel[1].GetComponent<WheelCollider>().brakeTorque=9;}
 					}
 			}
@@ -1213,7 +1176,7 @@ public class Driving : MonoBehaviour {
 						//END
 						brakelight.intensity = 0;
 					wheel[1].GetComponent<WheelCollider>().motorTorque = 0;
-					if (hard == ydro){wheel[1].GetComponent<WheelCollider>().brakeTorque=19;}
+					if (hard){wheel[1].GetComponent<WheelCollider>().brakeTorque=19;}
 					else {wheel[1].GetComponent<WheelCollider>().brakeTorque=9;}
 					}
 				}
@@ -1259,7 +1222,7 @@ public class Driving : MonoBehaviour {
 				audio.loop = false;
 				
 				wheel[1].GetComponent<WheelCollider>().motorTorque = 0;
-				if (hard == ydro){wheel[1].GetComponent<WheelCollider>().brakeTorque=19;}
+				if (hard){wheel[1].GetComponent<WheelCollider>().brakeTorque=19;}
 				else {wheel[1].GetComponent<WheelCollider>().brakeTorque=9;}
 			}
 			
@@ -1283,13 +1246,13 @@ public class Driving : MonoBehaviour {
 				
 				brakelight.intensity = 0;
 				wheel[1].GetComponent<WheelCollider>().motorTorque = 0;
-				if (hard == ydro){wheel[1].GetComponent<WheelCollider>().brakeTorque=19;}
+				if (hard){wheel[1].GetComponent<WheelCollider>().brakeTorque=19;}
 				else {wheel[1].GetComponent<WheelCollider>().brakeTorque=9;}
 			}
 		}
 		else
 		{
-			if (hard == ydro){
+			if (hard){
 				wheel[1].GetComponent<WheelCollider>().motorTorque = 0;
 				wheel[1].GetComponent<WheelCollider>().brakeTorque = 19;
 			}
@@ -1302,7 +1265,6 @@ public class Driving : MonoBehaviour {
 
 	public virtual void OnGUI (){
 
-		bool ydro = true;
 
 		//scale panw se oles tis analyseis
 		float rx = (Screen.width/native_width);
@@ -1326,7 +1288,7 @@ public class Driving : MonoBehaviour {
 		//end
 		
 		//speedometro
-		if (maincam_enabled == ydro){
+		if (maincam_enabled){
 			GUI.Label(new Rect(native_width-10, 10, 100, 20), "Km/h: " + speed, speedogui);
 			GUI.Label(new Rect(native_width-10, 30, 100, 20), "Gear "+ gear, speedogui);
 		}
@@ -1337,14 +1299,14 @@ public class Driving : MonoBehaviour {
 
 			GUI.DrawTexture (new Rect (native_width/2-122*2, native_height/2-67*2, 122*4, 67*4), EndingBg,ScaleMode.ScaleToFit, true, 0);
 			//tis gameover twn topikwn simmetoxwn
-			if (hard == ydro)
-				GUI.Label(new Rect(native_width/2, native_height/2-85, 100, 10), string.Empty + (highscore_realism/100), endhighscore);
+			if (hard)
+				GUI.Label(new Rect(native_width/2, native_height/2-85, 100, 10), (highscore_realism/100).ToString(), endhighscore);
 
 			else
-				GUI.Label(new Rect(native_width/2, native_height/2-85, 100, 10), string.Empty + (highscore_normal/100), endhighscore);
+				GUI.Label(new Rect(native_width/2, native_height/2-85, 100, 10), (highscore_normal/100).ToString(), endhighscore);
 			
 			//vasika gameover
-			GUI.Label(new Rect(native_width/2, native_height/2-40, 100, 10), string.Empty + (score/100), endstyle);
+			GUI.Label(new Rect(native_width/2, native_height/2-40, 100, 10), (score/100).ToString(), endstyle);
 
 
 			//koumpia sto menu
@@ -1402,7 +1364,7 @@ public class Driving : MonoBehaviour {
 		//end
 		
 		//odigiw
-		if (tutgui == ydro)
+		if (tutgui)
 			GUI.DrawTexture(new Rect(0, 0, native_width, native_height), tutguiimage, ScaleMode.StretchToFill, true, 0);
 		}
 		//end
@@ -1428,7 +1390,6 @@ public class Driving : MonoBehaviour {
 
 	public virtual void gearsystem(){
 
-		bool ydro = true;
 		
 		// Top gear uses a wider downshift band, so the automatic box drops out of gear 4 only once
 		// speed is 60 below its ceiling, rather than 40.
@@ -1437,7 +1398,7 @@ public class Driving : MonoBehaviour {
 		else
 			minusspeed = 40;
 		
-		if (automatic == ydro){
+		if (automatic){
 			// The automatic box shifts up 2 below the ceiling and down at ceiling minus
 			// minusspeed. It stays between gear 1 and gear 4, so it never selects neutral.
 			if (speed > maxspeedgear-2){

@@ -18,16 +18,14 @@ public class Floating : MonoBehaviour
     else if (this.transform.localPosition.y <= -0.09f) this.sinking = false;
     if (!this.sinking)
     {
-      float newY = Mathf.Lerp(this.transform.localPosition.y, 0.1f, Time.deltaTime);
       Vector3 localPosition = this.transform.localPosition;
-      localPosition.y = newY;
+      localPosition.y = Mathf.Lerp(this.transform.localPosition.y, 0.1f, Time.deltaTime);
       this.transform.localPosition = localPosition;
     }
     else
     {
-      float newY = Mathf.Lerp(this.transform.localPosition.y, -0.1f, Time.deltaTime);
       Vector3 localPosition = this.transform.localPosition;
-      localPosition.y = newY;
+      localPosition.y = Mathf.Lerp(this.transform.localPosition.y, -0.1f, Time.deltaTime);
       this.transform.localPosition = localPosition;
     }
   }

@@ -15,8 +15,8 @@ public class Regular : MonoBehaviour
       Advertisement.Initialize(this.gameId, this.enableTestMode);
     // Polls twice a second until the default placement is ready; the ad below is shown once, on
     // that first ready state.
-    while (!Advertisement.isInitialized || !Advertisement.IsReady((string) null))
-      yield return (object) new WaitForSeconds(0.5f);
+    while (!Advertisement.isInitialized || !Advertisement.IsReady())
+      yield return new WaitForSeconds(0.5f);
     ShowOptions options = new ShowOptions();
     Advertisement.Show(this.zoneId, options);
   }

@@ -13,22 +13,22 @@ public class Reward : MonoBehaviour
   public virtual void Awake()
   {
     // Survives scene loads, so its Update keeps watching ad readiness across scenes.
-    Object.DontDestroyOnLoad((Object) this.transform.gameObject);
+    Object.DontDestroyOnLoad(this.gameObject);
   }
 
   public virtual IEnumerator Start()
   {
     if (Advertisement.isSupported)
       Advertisement.Initialize(this.gameId, this.enableTestMode);
-    while (!Advertisement.isInitialized || !Advertisement.IsReady((string) null))
-      yield return (object) new WaitForSeconds(0.5f);
+    while (!Advertisement.isInitialized || !Advertisement.IsReady())
+      yield return new WaitForSeconds(0.5f);
   }
 
   public virtual void Update()
   {
     // Nothing is ever reset here, so once an ad has been ready, skip, ready and the cleared label
     // stay set even if readiness is lost.
-    if (!Advertisement.IsReady((string) null))
+    if (!Advertisement.IsReady())
       return;
     Cautions.skip = true;
     this.ready = true;

@@ -29,8 +29,4 @@ public class WorkInP : MonoBehaviour
 		ShowOptions options = new ShowOptions();
 		Advertisement.Show(zoneId,options);
 	}
-	
-	void Main ()
-	{
-	}
 }

@@ -198,8 +198,4 @@ public virtual	IEnumerator animate () {
 			showachivement = false;
 		}
 	}
-	
-	void Main ()
-	{
-	}
 }

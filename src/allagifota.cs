@@ -35,8 +35,4 @@ cam.audio.PlayOneShot(audioscrew);
 			else
 			fotazmat.color = new Color(.03f,.03f,.03f,1);
 }
-	
-	void Main ()
-	{
-	}
 }

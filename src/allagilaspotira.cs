@@ -45,8 +45,4 @@ public virtual void  OnMouseDown ()
 	if(bikeselect.extrastatus==2)
 		laspots =0;
 }
-	
-	void Main ()
-	{
-	}
 }

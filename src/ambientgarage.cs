@@ -15,13 +15,9 @@ public bool playing;
 		playing = musicplayer.playnow;
 		// Checked every frame: silent while music plays, 0.169 otherwise.
 		if(musicplayer.playnow==true)
-			((AudioSource)GetComponent(typeof(AudioSource))).volume = 0;
+			GetComponent<AudioSource>().volume = 0;
 		else
-			((AudioSource)GetComponent(typeof(AudioSource))).volume = 0.169f;
+			GetComponent<AudioSource>().volume = 0.169f;
 	}
 	
-	
-	void Main ()
-	{
-	}
 }

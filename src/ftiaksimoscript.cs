@@ -66,15 +66,13 @@ public virtual void  Update ()
 	
 	// A zero tuning value means not set, so the default 19 is used instead.
 	if(soustampros == 0){
-	int defaultspring = 19;
  	JointDrive drive = soustamprosobj.GetComponent<ConfigurableJoint>().zDrive;
-     	drive.positionSpring = defaultspring;
+     	drive.positionSpring = 19;
      	soustamprosobj.GetComponent<ConfigurableJoint>().zDrive = drive;
 
 	}else{
-float  springvalue = soustampros;
 JointDrive  drive = soustamprosobj.GetComponent<ConfigurableJoint>().zDrive;
- 	drive.positionSpring = springvalue;
+ 	drive.positionSpring = soustampros;
  	soustamprosobj.GetComponent<ConfigurableJoint>().zDrive = drive;
 
 }
@@ -83,15 +81,13 @@ JointDrive  drive = soustamprosobj.GetComponent<ConfigurableJoint>().zDrive;
 }else if(bikeselect.bikeint == 1){
 	
 	if(soustampros == 0){
-	int  defaultspring = 19;
 JointDrive  drive = soustamprosobj.GetComponent<ConfigurableJoint>().zDrive;
- 	drive.positionSpring = defaultspring;
+ 	drive.positionSpring = 19;
  	soustamprosobj.GetComponent<ConfigurableJoint>().zDrive = drive;
 
 	}else{
-float  springvalue = soustampros;
 JointDrive  drive = soustamprosobj.GetComponent<ConfigurableJoint>().zDrive;
- 	drive.positionSpring = springvalue;
+ 	drive.positionSpring = soustampros;
  	soustamprosobj.GetComponent<ConfigurableJoint>().zDrive = drive;
 
 }

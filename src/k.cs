@@ -12,13 +12,11 @@ public class k : MonoBehaviour
   {
     // Vector3.up.x and Vector3.left.z are both 0, so this zeroes the raw quaternion x and z
     // components every frame without renormalising.
-    float upX = Vector3.up.x;
     Quaternion rotation1 = this.transform.rotation;
-    rotation1.x = upX;
+    rotation1.x = Vector3.up.x;
     this.transform.rotation = rotation1;
-    float leftZ = Vector3.left.z;
     Quaternion rotation2 = this.transform.rotation;
-    rotation2.z = leftZ;
+    rotation2.z = Vector3.left.z;
     this.transform.rotation = rotation2;
   }
 }

@@ -23,13 +23,10 @@ public virtual void  Awake ()
 
 // Only the case matching bikeint spawns a bike; other values spawn nothing and leave Driving
 // unset.
-Vector3 killersa = default(Vector3);
-Quaternion killersb = default(Quaternion);
-
 if(bikeint == 0){
 // Bike 0 uses its own height and a 270 degree tilt; the other three share a spot.
-killersa = new Vector3(1038.641f, 0.4847132f, 957.6158f);
-killersb = Quaternion.Euler (270, 180, 0);
+Vector3 killersa = new Vector3(1038.641f, 0.4847132f, 957.6158f);
+Quaternion killersb = Quaternion.Euler (270, 180, 0);
 
 // Driving gets this transform, the rider view and the camera before the bike is made.
 Driving.killerobj = this.transform;

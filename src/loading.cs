@@ -53,30 +53,23 @@ StartCoroutine(loadinggame());
 {
  
  if(Driving.practice == true){
-loadingt = null;
 loadingt = loadingtexture1p;
 yield return new WaitForSeconds (2);
-loadingt = null;
 loadingt = loadingtexture2p;
 yield return new WaitForSeconds (2);
-loadingt = null;
 loadingt = loadingtexture3p;
 }
 else if(Driving.copmode == true){
 
-loadingt = null;
 loadingt = loadingtexture1c;
 yield return new WaitForSeconds (2);
-loadingt = null;
 loadingt = loadingtexture2c;
 yield return new WaitForSeconds (3);
 
 }else{
 
-loadingt = null;
 loadingt = loadingtexture1e;
 yield return new WaitForSeconds (2);
-loadingt = null;
 loadingt = loadingtexture2e;
 yield return new WaitForSeconds (3);
 }

@@ -51,11 +51,10 @@ public class musicplayer : MonoBehaviour {
 
 	void Start ()
 	{
-		bool flg1 = true;
 		// Random.Range with int arguments excludes maxtracks, so with maxtracks 5 the index is 0
 		// to 4 and the sixth clip is never picked here.
 		trackindex = Random.Range(0,maxtracks);
-		if(Race==flg1) Volume = racevolume;
+		if(Race) Volume = racevolume;
 		else Volume = audiovolumesongs;
 		// A zero volume leaves the clip empty and starts no coroutine; Update starts playback
 		// later if the volume rises.
@@ -71,8 +70,7 @@ public class musicplayer : MonoBehaviour {
 	
 	void Update () 
 	{
-			bool flg1 = true;
-	if(Race==flg1) Volume = racevolume;
+	if(Race) Volume = racevolume;
 	else 
 	{
 			GetComponent<AudioSource>().minDistance=6;
@@ -210,7 +208,6 @@ public class musicplayer : MonoBehaviour {
 
 	void OnGUI ()
 	{
-		bool flg1 = true;
 		
 		// GUI is laid out for 800x450 and stretched to the screen, so 1600x900 scales everything
 		// by 2.
@@ -219,7 +216,7 @@ public class musicplayer : MonoBehaviour {
 		GUI.matrix = Matrix4x4.TRS(new Vector3(0, 0, 0), Quaternion.identity,
 		   new Vector3(rx, ry, 1)); 
 		
-		if(showsong==flg1)
+		if(showsong)
 		{
 			GUI.Label(new Rect(animatepos,heightpos,288,66), songname,songstyle);
 			GUI.Label(new Rect(animatepos,heightpos,288,66), author,authorstyle);
@@ -227,11 +224,6 @@ public class musicplayer : MonoBehaviour {
 	}
 
 	void OnMouseDown ()
-	{
-	
-	}
-
-	void Main ()
 	{
 	
 	}

@@ -15,9 +15,8 @@ public class newmodding : MonoBehaviour {
 
 	void Update ()
 	{
-		bool flg1 = true;
 	
-		if(go==flg1)
+		if(go)
 		{
 			// The object name must match one of these strings exactly, or the click only clears
 			// custombikecolor.
@@ -29,10 +28,5 @@ public class newmodding : MonoBehaviour {
 			else if(gameObject.name == "ftiaksimo") bikeselect.ftiaksimo = true;
 			go = false;
 		}
-	}
-
-	void Main ()
-	{
-	
 	}
 }

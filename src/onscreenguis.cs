@@ -19,9 +19,4 @@ public class onscreenguis : MonoBehaviour {
 	rot.y=Vector3.left.y;
 	transform.rotation = rot;
 	}
-
-	void Main ()
-	{
-	
-	}
 }

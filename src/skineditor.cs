@@ -37,8 +37,7 @@ public class skineditor : MonoBehaviour
 
 	void Update ()
 	{
-	bool flg1 = true;
-	if(tuned == flg1)
+	if(tuned)
 	{
 		// bikes needs at least two entries; index 1 is the tuned model, index 0 the stock one.
 		bikes[1].SetActive(true);
@@ -50,7 +49,7 @@ public class skineditor : MonoBehaviour
 		bikes[1].SetActive(false);
 	}
 
-	if(dark==flg1)
+	if(dark)
 	{
 		// Lerping by deltaTime from the current value eases toward the target, closing about a
 		// sixtieth of the gap per frame at 60 fps.
@@ -80,16 +79,14 @@ public class skineditor : MonoBehaviour
 	if(Input.GetMouseButton(0)) bikepivot.transform.Rotate(new Vector3(0, -Input.GetAxis("Mouse X"), 0) * Time.deltaTime*speed);
 
 		// Each scroll step moves the camera along z by four times the axis value, with no limit.
-		var g = camera.transform.position.z - Input.GetAxis("Mouse ScrollWheel")*4 ;
 		var camz = camera.transform.position;
-		camz.z = g;
+		camz.z = camera.transform.position.z - Input.GetAxis("Mouse ScrollWheel")*4 ;
 	camera.transform.position=camz;
 
 	}
 
 	void OnGUI ()
 	{
-		bool flg1 = true;
 	GUI.skin = EditorSkin;
 	
 	if(GUI.Button(new Rect(10,Screen.height-80-10,110,80),"Apply")) StartCoroutine(Getfileurl());
@@ -103,7 +100,7 @@ public class skineditor : MonoBehaviour
 		
 		if(GUI.Button(new Rect(10,Screen.height-80-10-80-10,110,80),"Dark/Light Background"))
 		{
-			if(dark == flg1) dark=false;
+			if(dark) dark=false;
 			else dark = true;
 		}		
 	
@@ -121,15 +118,9 @@ public class skineditor : MonoBehaviour
 
 	 IEnumerator DownloadImage()
      {
-          WWW www;
-          www = new WWW(skinpath);
+          WWW www = new WWW(skinpath);
           yield return www;
           if (www.error == null) skinMaterial.mainTexture = www.texture;
      }
-
-	void Main ()
-	{
-	
-	}
 
 }

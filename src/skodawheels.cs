@@ -29,9 +29,4 @@ public class skodawheels : MonoBehaviour {
 	}
 
 
-	void Main ()
-	{
-	
-	}
-
 }
