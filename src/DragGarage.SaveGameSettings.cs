@@ -46,16 +46,14 @@ public virtual void SaveGameSettings(){
 			PlayerPrefs.SetInt("tiresints1",tiresint);
 			PlayerPrefs.SetInt("gearboxints1",gearboxint);
 			PlayerPrefs.SetInt("lightsints1",lightsint);
-			// The light colour channels are cast to int, which truncates toward zero. If
-			// lightscolor holds Unity's usual 0 to 1 range, every channel below 1.0 is stored as
-			// 0, so 0.8 becomes 0 and only a full 1.0 survives as 1. The paint colours below keep
-			// their fraction because they use SetFloat.
+			// The light colour channels are Color32 bytes, 0 to 255, and are stored whole as ints.
+			// The paint colours below use SetFloat.
 			PlayerPrefs.SetInt("lightsints1_r",lightscolor.r);
 			PlayerPrefs.SetInt("lightsints1_g",lightscolor.g);
 			PlayerPrefs.SetInt("lightsints1_b",lightscolor.b);
 			PlayerPrefs.SetInt("backlightsints1",backlightsint);
-			// The back light colour goes through the same int truncation as the front lights. A
-			// loader that divides by 255 or treats these as floats will not get the colour back.
+			// The back light colour is stored as the front lights' is; a loader must read these as
+			// ints on the 0 to 255 scale.
 			PlayerPrefs.SetInt("backlightsints1_r",backlightscolor.r);
 			PlayerPrefs.SetInt("backlightsints1_g",backlightscolor.g);
 			PlayerPrefs.SetInt("backlightsints1_b",backlightscolor.b);

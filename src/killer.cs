@@ -25,48 +25,48 @@ public virtual void  Awake ()
 // unset.
 if(bikeint == 0){
 // Bike 0 uses its own height and a 270 degree tilt; the other three share a spot.
-Vector3 killersa = new Vector3(1038.641f, 0.4847132f, 957.6158f);
-Quaternion killersb = Quaternion.Euler (270, 180, 0);
+Vector3 spawnpos = new Vector3(1038.641f, 0.4847132f, 957.6158f);
+Quaternion spawnrot = Quaternion.Euler (270, 180, 0);
 
 // Driving gets this transform, the rider view and the camera before the bike is made.
 Driving.killerobj = this.transform;
 Driving.riderlook = riderlook;
 Driving.maincamera = maincamera;
 
-Instantiate (bike1, killersa, killersb);
+Instantiate (bike1, spawnpos, spawnrot);
 }
 
 if(bikeint == 1){
-Vector3 killersc = new Vector3(1038.641f, -0.9243259f, 957.6158f);
-Quaternion killersd = Quaternion.Euler (0, 180, 0);
+Vector3 spawnpos = new Vector3(1038.641f, -0.9243259f, 957.6158f);
+Quaternion spawnrot = Quaternion.Euler (0, 180, 0);
 
 Driving.killerobj = this.transform;
 Driving.riderlook = riderlook;
 Driving.maincamera = maincamera;
 
-Instantiate (bike2, killersc, killersd);
+Instantiate (bike2, spawnpos, spawnrot);
 }
 
 if(bikeint == 2){
-Vector3 killerse = new Vector3(1038.641f, -0.9243259f, 957.6158f);
-Quaternion killersf = Quaternion.Euler (0, 180, 0);
+Vector3 spawnpos = new Vector3(1038.641f, -0.9243259f, 957.6158f);
+Quaternion spawnrot = Quaternion.Euler (0, 180, 0);
 
 Driving.killerobj = this.transform;
 Driving.riderlook = riderlook;
 Driving.maincamera = maincamera;
 
-Instantiate (bike3, killerse, killersf);
+Instantiate (bike3, spawnpos, spawnrot);
 }
 
 if(bikeint == 3){
-Vector3 killersg = new Vector3(1038.641f, -0.9243259f, 957.6158f);
-Quaternion killersh = Quaternion.Euler (0, 180, 0);
+Vector3 spawnpos = new Vector3(1038.641f, -0.9243259f, 957.6158f);
+Quaternion spawnrot = Quaternion.Euler (0, 180, 0);
 
 Driving.killerobj = this.transform;
 Driving.riderlook = riderlook;
 Driving.maincamera = maincamera;
 
-Instantiate (bike4, killersg, killersh);
+Instantiate (bike4, spawnpos, spawnrot);
 }
 
 
