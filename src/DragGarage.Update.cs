@@ -140,15 +140,15 @@ if(movec == true)
 
 // Each axis eases a fraction deltaTime*movecspeed of the remaining distance per frame. If that
 // product reaches 1 or more, Lerp clamps and the camera snaps to the target.
-Vector3 ops = transform.position;
-ops.x = Mathf.Lerp(transform.position.x,newposx,Time.deltaTime*movecspeed);
-transform.position = ops;
-Vector3 ops1 = transform.position;
-ops1.y = Mathf.Lerp(transform.position.y,newposy,Time.deltaTime*movecspeed);
-transform.position = ops1;
-Vector3 ops2 = transform.position;
-ops2.z = Mathf.Lerp(transform.position.z,newposz,Time.deltaTime*movecspeed);
-transform.position = ops2;
+Vector3 pos = transform.position;
+pos.x = Mathf.Lerp(transform.position.x,newposx,Time.deltaTime*movecspeed);
+transform.position = pos;
+Vector3 pos1 = transform.position;
+pos1.y = Mathf.Lerp(transform.position.y,newposy,Time.deltaTime*movecspeed);
+transform.position = pos1;
+Vector3 pos2 = transform.position;
+pos2.z = Mathf.Lerp(transform.position.z,newposz,Time.deltaTime*movecspeed);
+transform.position = pos2;
 }
 
 
